@@ -1,0 +1,6 @@
+namespace BRITEVEX.MathSM.Instrument
+{
+    internal class Conversions
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BRITEVEX.MathSM.LinearAlgebra.Geometry
+{
+    /// <summary>
+    /// This class exposes geometry utility methods
+    /// </summary>
+    public static class GeometryUtility
+    {
+    }
+}

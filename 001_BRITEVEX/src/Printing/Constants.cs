@@ -1,0 +1,15 @@
+using BRITEVEX.Convert;
+using BRITEVEX.Communication.Envelopes;
+using BRITEVEX.IO.PhysicalLayers;
+using BRITEVEX.Communication.PhysicalLayers;
+
+namespace BRITEVEX.Printing
+{		
+    public class Constants
+    {
+        /// <summary>
+        /// This is a const, so its value is compiled into every assembly that references it.
+        /// </summary>
+        public const string FONT_NAME_PR11 = "MS Sans Serif";
+    }
+}
