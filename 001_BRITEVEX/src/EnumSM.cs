@@ -2,13 +2,13 @@ using System;
 
 namespace BRITEVEX
 {
-    public class EnumSM
+    public static class EnumSM
     {
         /// <summary>
         /// True when self equals any listed value in both type and value. An empty list gives
         /// false.
         /// </summary>
-        public static bool IsOneOf(Enum self, params Enum[] values)
+        public static bool IsOneOf(this Enum self, params Enum[] values)
         {
             foreach (Enum val in values) if (self.Equals(val)) return true;
             return false;
@@ -18,9 +18,9 @@ namespace BRITEVEX
         /// True when self shares any bit with value, so a value of 0 always gives false. A negative
         /// underlying value makes Convert.ToUInt32 throw OverflowException.
         /// </summary>
-        public static bool IsOneOf(Enum self, uint value)
+        public static bool IsOneOf(this Enum self, uint value)
         {
-            uint thisvalue = Convert.ToUInt32(self);
+            uint thisvalue = System.Convert.ToUInt32(self);
             return !((thisvalue & value) == 0);
         }
         public static Array GetValues<T>()

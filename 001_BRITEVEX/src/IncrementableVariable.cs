@@ -1,4 +1,3 @@
-using MSG = BRITEVEX.Lang.Language;
 
 namespace BRITEVEX
 {

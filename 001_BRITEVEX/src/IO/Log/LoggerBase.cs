@@ -1,0 +1,37 @@
+using System;
+
+namespace BRITEVEX.IO.Log
+{
+    /// <summary>
+    /// Base of the loggers: each one writes the records it is given somewhere (a port, a file...).
+    /// </summary>
+    public abstract class LoggerBase : ILogger
+    {
+        public abstract void Dispose();
+
+        public abstract void LogRecord(string str);
+
+        /// <summary>
+        /// One logged line with the time it was logged.
+        /// </summary>
+        public class Record
+        {
+            public DateTime Time;
+            public string Text;
+
+            public Record(DateTime time, string text)
+            {
+                Time = time;
+                Text = text;
+            }
+
+            /// <summary>
+            /// "yyyy-MM-dd HH:mm:ss.fff text".
+            /// </summary>
+            public override string ToString()
+            {
+                return Time.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + Text;
+            }
+        }
+    }
+}
