@@ -256,7 +256,7 @@ namespace BRITEVEX.Roughness
             // measuring system.
             ISO3274.GetλValues(λc, λcCustom, λs, λsCustom, measureSystem, out _λcValue, out _λsValue);
             _λsValueISO12085 = ISO12085.GetλsValue(motif, λsISO12085, λsCustomISO12085);
-            ISO12085.GetMotif(motif, motifACustom, motifBCustom, out _motifA, out _motifB);
+            ISO12085.GetMotif(motif, motifACustom, motifBCustom, ref _motifA, ref _motifB);
 
 
             #region 1. ISO 3274 profiles

@@ -27,7 +27,7 @@ namespace BRITEVEX.Roughness
 		/// halfλcIndexes is filled from the uncropped data. Its first entry is always 0, so the
 		/// indexes stay valid for the cropped profile.
 		/// </summary>
-		internal static Profile CropTotal(double[] totalProfileX, double[] totalProfileZ, double λcValue, ref int[] halfλcIndexes)
+		internal static Profile CropTotal(double[] totalProfileX, double[] totalProfileZ, double λcValue, out int[] halfλcIndexes)
 		{
 			Profile totalProfile = new Profile(totalProfileX, totalProfileZ);
 
@@ -46,7 +46,7 @@ namespace BRITEVEX.Roughness
 		/// first and last half cut-offs are skipped and indexes are shifted to start at 0: for
 		/// 0,3,3,7,7,11,11,15,15,19,19,23 it gives nλc = 2 and pairs (0,8),(8,16).
 		/// </summary>
-		internal static int[] HalfλcIndexesToλcIndexes(int[] halfλcIndexes, bool prePostRun, ref int nλc)
+		internal static int[] HalfλcIndexesToλcIndexes(int[] halfλcIndexes, bool prePostRun, out int nλc)
 		{
 			nλc = (halfλcIndexes.Length - (prePostRun ? 4 : 0)) / 4;
 			int[] λcIndexes = new int[nλc * 2];
@@ -1074,7 +1074,7 @@ namespace BRITEVEX.Roughness
 			return x;
 		}
 
-		internal double GetInterpoledZ(double x_in, InterpolationType interpolationType, double[,] splineCoeff)
+		internal double GetInterpoledZ(double x_in, InterpolationType interpolationType, double[,] splineCoeff = null)
 		{
 			int index = 0;
 			double y_out = 0;

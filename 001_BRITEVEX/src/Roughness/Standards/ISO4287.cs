@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SM.Filters;
 using BRITEVEX.MathSM.Geometry;
-using BRITEVEX.Roughness.Analysis;
+using static BRITEVEX.Roughness.Analysis;
 
 namespace BRITEVEX.Roughness.Standards
 {
@@ -601,7 +600,7 @@ namespace BRITEVEX.Roughness.Standards
             double Pku = GetXku(primary, indexes);
             // The peak-count threshold is either an absolute height or a fraction of Pt, depending
             // on the settings. Example: ppc_lim_val = 0.1 with Pt = 5 gives a limit of 0.5.
-            double ppcLimit = calcSett.ppc_absrel == _010Percent_Pt.Absolute ? calcSett.ppc_lim_val : calcSett.ppc_lim_val * Pt;
+            double ppcLimit = calcSett.ppc_absrel == Database.LIMIT_XPc.ABS ? calcSett.ppc_lim_val : calcSett.ppc_lim_val * Pt;
             profileElements = primary.GetProfileElements(indexes, ppcLimit, 0.01 * λcValue);
             // The reference length of 1e7 is divided by the mean element spacing, so PPc is the
             // number of elements that would fit in that length.
@@ -647,7 +646,7 @@ namespace BRITEVEX.Roughness.Standards
             double WΔq = GetXΔq(waviness, indexes);
             double Wsk = GetXsk(waviness, indexes);
             double Wku = GetXku(waviness, indexes);
-            double wpcLimit = calcSett.wpc_absrel == _010Percent_Pt.Absolute ? calcSett.wpc_lim_val : calcSett.wpc_lim_val * Wt;
+            double wpcLimit = calcSett.wpc_absrel == Database.LIMIT_XPc.ABS ? calcSett.wpc_lim_val : calcSett.wpc_lim_val * Wt;
             profileElements = waviness.GetProfileElements(λcIndexes, wpcLimit, 0.01 * λcValue);
             double WPc = GetXPc(waviness, 1e7, profileElements);
             return new Parameter[]
@@ -690,7 +689,7 @@ namespace BRITEVEX.Roughness.Standards
             double RΔq = GetXΔq(roughness, indexes);
             double Rsk = GetXsk(roughness, indexes);
             double Rku = GetXku(roughness, indexes);
-            double rpcLimit = calcSett.rpc_absrel == _010Percent_Pt.Absolute ? calcSett.rpc_lim_val : calcSett.rpc_lim_val * Rt;
+            double rpcLimit = calcSett.rpc_absrel == Database.LIMIT_XPc.ABS ? calcSett.rpc_lim_val : calcSett.rpc_lim_val * Rt;
             profileElements = roughness.GetProfileElements(λcIndexes, rpcLimit, 0.01 * λcValue);
             double RPc = GetXPc(roughness, 1e7, profileElements);
             // Rmax is taken from the ASMEB461 routine over the same λc segments.

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SM.DatabaseClasses;
 using BRITEVEX.Database.DataTypes;
 using BRITEVEX.Database;
 using BRITEVEX.Roughness;

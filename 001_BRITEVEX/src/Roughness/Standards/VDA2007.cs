@@ -301,9 +301,9 @@ namespace BRITEVEX.Roughness.Standards
 			parameter = new Parameter[]
 			{
 				// Wdc [nm]
-				new Parameter(Parameters.Wdc, wdc, validityRange, lowerLimit, upperLimit),
+				new Parameter(Parameters.WDc, wdc, validityRange, lowerLimit, upperLimit),
 				// Wdt [nm]
-				new Parameter(Parameters.Wdt, wdt, validityRange, lowerLimit, upperLimit),
+				new Parameter(Parameters.WDt, wdt, validityRange, lowerLimit, upperLimit),
 				// Wdsm [nm]
 				new Parameter(Parameters.WDSm, wdsm)
 			};
