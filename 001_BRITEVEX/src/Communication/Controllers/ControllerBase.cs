@@ -7,7 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using BRITEVEX.Communication.Protocols;
-using BRITEVEX.Communication.Protocols.RemoteControllerServer;
+using static BRITEVEX.Communication.Protocols.RemoteControllerServer;
 using BRITEVEX.Threading;
 
 

@@ -2,16 +2,13 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.Linq;
-using BRITEVEX.Communication.Protocols.RemoteControllerServer;
+using static BRITEVEX.Communication.Protocols.RemoteControllerServer;
 using BRITEVEX.Threading;
 using BRITEVEX.Communication.PhysicalLayers;
 using System.Collections.Specialized;
 using BRITEVEX.Convert;
-using BRITEVEX.Communication.Envelopes;
 using BRITEVEX.IO;
 using BRITEVEX.IO.Log;
-using BRITEVEX.Collections;
-using BRITEVEX.IO.UI;
 
 
 namespace BRITEVEX.Communication.Controllers

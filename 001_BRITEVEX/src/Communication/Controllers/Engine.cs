@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using BRITEVEX.Communication.Controllers;
-using BRITEVEX.Communication.Protocols.RemoteControllerServer;
-using BRITEVEX.Collections;
+using static BRITEVEX.Communication.Protocols.RemoteControllerServer;
 using BRITEVEX.IO.Log;
 using BRITEVEX.Communication.PhysicalLayers;
 using System.Net;
 using BRITEVEX.Communication.Protocols;
 using BRITEVEX.IO;
-using BRITEVEX.IO.UI;
 using System.Runtime.InteropServices.ComTypes;
-using BRITEVEX.IO.PhysicalLayers;
 
 
 namespace BRITEVEX.Communication.Controllers
