@@ -95,7 +95,7 @@ namespace BRITEVEX.Mathematics
         /// </summary>
         public override string ToString()
         {
-            return "x = " + Convert.ToString(this.x, CultureInfo.CurrentCulture) + " y = " + Convert.ToString(this.y, CultureInfo.CurrentCulture);
+            return "x = " + System.Convert.ToString(this.x, CultureInfo.CurrentCulture) + " y = " + System.Convert.ToString(this.y, CultureInfo.CurrentCulture);
         }
         #endregion ToString
     }
