@@ -146,23 +146,25 @@ namespace BRITEVEX.Mathematics
 
         /// <summary>
         /// Ricostruzione morfologica della superficie dalla traccia della punta: per ogni x il
-        /// minimo su tutta la forma della punta di traccia(x - u) + t(u). La forma della punta è un
-        /// profilo con u riferito all'apice e t ≥ 0 l'altezza sopra l'apice (un solo punto (0, 0)
-        /// lascia il profilo com'è).
+        /// minimo su tutta la forma della punta di traccia(x - u) + t(u). La forma della punta
+        /// (Probe.TipShape) ha righe (u, t) con u riferito all'apice e t ≥ 0 l'altezza sopra
+        /// l'apice; senza forma (null) il profilo resta com'è.
         /// </summary>
-        public Profile Erosione(Profile formaPunta)
+        public Profile Erosione(double[,] formaPunta)
         {
             double[] x = GetAscisse, z = new double[Lunghezza];
+            if (formaPunta == null)
+                return new Profile(x, GetOrdinate);
             double xMin = x[0], xMax = x[Lunghezza - 1];
             for (int i = 0; i < Lunghezza; i++)
             {
                 z[i] = punti[i, 1];
-                for (int k = 0; k < formaPunta.Lunghezza; k++)
+                for (int k = 0; k < formaPunta.GetLength(0); k++)
                 {
-                    double xs = x[i] - formaPunta.valori[k, 0];
+                    double xs = x[i] - formaPunta[k, 0];
                     if (xs < xMin || xs > xMax)
                         continue;
-                    double zs = yInterpolato(xs, GradoInterpolazione.LINEARE, null) + formaPunta.valori[k, 1];
+                    double zs = yInterpolato(xs, GradoInterpolazione.LINEARE, null) + formaPunta[k, 1];
                     if (zs < z[i])
                         z[i] = zs;
                 }
