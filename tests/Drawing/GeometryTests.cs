@@ -58,6 +58,11 @@ namespace Tests.Drawing
             Assert.Equal(16000, step.valori[1, 0] - step.valori[0, 0], 6);
             double[,] coeff = few.InterpolazioneSplineCubica();
             Assert.Equal(few.valori[1234, 1], few.yInterpolato(few.valori[1234, 0], Profile.GradoInterpolazione.SPLINE, coeff), 6);
+
+            // Tip erosion: a 100 nm dip in a flat trace widens by the tip outline (50 nm at ±1 µm).
+            Profile dip = new Profile(Enumerable.Range(0, 21).Select(i => i == 10 ? -100.0 : 0).ToArray(), 1000)
+                .Erosione(new double[,] { { -1000, 50 }, { 0, 0 }, { 1000, 50 } });
+            Assert.Equal(new[] { 0, -50.0, -100, -50, 0 }, dip.GetOrdinate.Skip(8).Take(5));
         }
     }
 }
