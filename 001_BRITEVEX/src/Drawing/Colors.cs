@@ -103,14 +103,14 @@ namespace BRITEVEX.Drawing
 		static public System.Drawing.Color ColorFromHSV(double hue, double saturation, double value)
 		{
 			// Finds the 60-degree sextant; the modulo maps a hue of 360 back to sextant 0.
-			int hi = Convert.ToInt32(Math.Floor(hue / 60)) % 6;
+			int hi = System.Convert.ToInt32(Math.Floor(hue / 60)) % 6;
 			double f = hue / 60 - Math.Floor(hue / 60);
 
 			value = value * 255;
-			int v = Convert.ToInt32(value);
-			int p = Convert.ToInt32(value * (1 - saturation));
-			int q = Convert.ToInt32(value * (1 - f * saturation));
-			int t = Convert.ToInt32(value * (1 - (1 - f) * saturation));
+			int v = System.Convert.ToInt32(value);
+			int p = System.Convert.ToInt32(value * (1 - saturation));
+			int q = System.Convert.ToInt32(value * (1 - f * saturation));
+			int t = System.Convert.ToInt32(value * (1 - (1 - f) * saturation));
 
 			if (hi == 0)
 				return System.Drawing.Color.FromArgb(255, v, t, p);
@@ -143,9 +143,9 @@ namespace BRITEVEX.Drawing
 			// strings throw.
 			int k = (rgbString[0] == '#') ? 1 : 0;
 			
-			byte r = Convert.ToByte(rgbString.Substring(k, 2), 16);
-			byte g = Convert.ToByte(rgbString.Substring(k + 2, 2), 16);
-			byte b = Convert.ToByte(rgbString.Substring(k + 4, 2), 16);
+			byte r = System.Convert.ToByte(rgbString.Substring(k, 2), 16);
+			byte g = System.Convert.ToByte(rgbString.Substring(k + 2, 2), 16);
+			byte b = System.Convert.ToByte(rgbString.Substring(k + 4, 2), 16);
 
 			return System.Drawing.Color.FromArgb(r, g, b);
 		}

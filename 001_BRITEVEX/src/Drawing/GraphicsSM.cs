@@ -7,11 +7,12 @@ using BRITEVEX.Roughness;
 using BRITEVEX.Convert;
 using BRITEVEX.MathSM.Geometry;
 using BRITEVEX.Drawing.Printing;
-using BRITEVEX.MathSM.Chart;
 using BRITEVEX.Roughness.Drawing;
 
 namespace BRITEVEX.Drawing
 {
+    using Standard = BRITEVEX.Roughness.Standard;
+
     public class GraphicsSM
     {
         /// <summary>
@@ -474,7 +475,7 @@ namespace BRITEVEX.Drawing
                             // converted to µm or in according to data.unit.
                             name = row.name + " Rel";
                             int nDec1 = (int)Parameter.GetNDecimalsForParam(Parameters.Pδc, data.unit);
-                            Length.UNIT unP = (int)data.unit == 0 ? Length.UNIT.MICROMETERS : Length.UNIT.INCHES;
+                            Length.UNIT unP = (int)data.unit == 0 ? Length.UNIT.µm : Length.UNIT.inch;
                             parString = "(" + row.par1.ToString("F1") + "% - " + Length.FromNm(row.par2, unP).ToString("F" + nDec1) + unP + ")";
                             break;
                         case "Pmr_c":
@@ -487,7 +488,7 @@ namespace BRITEVEX.Drawing
                             // A negative par1 is a percentage, with its sign flipped for display.
                             // Otherwise par1 is a length in nm.
                             nDec1 = (row.par1 < 0) ? 1 : Parameter.GetNDecimalsForParam(Parameters.Pδc, data.unit);
-                            unP = (int)data.unit == 0 ? Length.UNIT.MICROMETERS : Length.UNIT.INCHES;
+                            unP = (int)data.unit == 0 ? Length.UNIT.µm : Length.UNIT.inch;
                             parString = "(" + (row.par1 < 0 ? (-row.par1).ToString("F1") + "%" : Length.FromNm(row.par1, unP).ToString("F" + nDec1) + unP.ToString()) + ")";
                             break;
                     }

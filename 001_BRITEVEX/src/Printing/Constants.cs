@@ -1,7 +1,4 @@
 using BRITEVEX.Convert;
-using BRITEVEX.Communication.Envelopes;
-using BRITEVEX.IO.PhysicalLayers;
-using BRITEVEX.Communication.PhysicalLayers;
 
 namespace BRITEVEX.Printing
 {		

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BRITEVEX.Roughness;
-using BRITEVEX.Exceptions;
 using BRITEVEX.Database;
 
 

@@ -12,6 +12,8 @@ using Angle = BRITEVEX.Convert.Angle;
 
 namespace BRITEVEX.Drawing.Printing
 {
+    using Standard = BRITEVEX.Roughness.Standard;
+
     ///<summary>Generates print documents using the print document class.</summary>
     public class PrintProfile
     {

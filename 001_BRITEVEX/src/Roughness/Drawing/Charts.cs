@@ -312,7 +312,7 @@ namespace BRITEVEX.Roughness.Drawing
                 // The X axis of a bearing chart is always 0 to 100 %, so each pixel column covers
                 // 100 / width percent.
                 xPix = 100.0 / (metadata.BRX - metadata.ULX);
-                double lungUnitTick = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.μm : Length.UNIT.μin, zstepVal);
+                double lungUnitTick = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin, zstepVal);
                 double ucRange = 0.0;
                 // Rounds the Z full scale up to a whole number of grid steps, so the top grid line
                 // falls on the top border. For example, maxZ = 3700 nm with a 1000 nm tick gives
@@ -328,7 +328,7 @@ namespace BRITEVEX.Roughness.Drawing
                 // In a density chart the density values in vectZ run horizontally, so the width is
                 // scaled to maxZ.
                 xPix = (double)maxZ / (double)(metadata.BRX - metadata.ULX);
-                double lungUnitTick = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.μm : Length.UNIT.μin, zstepVal);
+                double lungUnitTick = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin, zstepVal);
                 double ucRange = 0.0;
                 // The same rounding as the bearing chart, but on X, because a density chart plots
                 // height vertically. The rounded value replaces maxX.
@@ -646,7 +646,7 @@ namespace BRITEVEX.Roughness.Drawing
                 double yval;
                 double ytest;
 
-                pixell_per_μm = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.μm : Length.UNIT.μin, zstepVal);
+                pixell_per_μm = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin, zstepVal);
                 // Finds the fewest decimals, from 1 to 5, that show the step exactly. For example,
                 // 0.25 gives 2.5 % 1 ≠ 0 but 25 % 1 = 0, so 2 decimals; 2.5 gives 1.
                 // Floating-point error can push steps such as 0.3 to a higher count.
@@ -1483,7 +1483,7 @@ namespace BRITEVEX.Roughness.Drawing
                 if (IsProfileChart(category))
                 {
                     data.xUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.mm : Length.UNIT.inch;
-                    data.zUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.μm : Length.UNIT.μin;
+                    data.zUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin;
                 }
 
                 switch (category)
@@ -1599,7 +1599,7 @@ namespace BRITEVEX.Roughness.Drawing
                 if (IsProfileChart(category))
                 {
                     data.xUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.mm : Length.UNIT.inch;
-                    data.zUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.μm : Length.UNIT.μin;
+                    data.zUnit = data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin;
                 }
                 data.motif = roughnessAnalysis.Motif;
                 switch (category)

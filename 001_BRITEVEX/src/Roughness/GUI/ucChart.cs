@@ -18,15 +18,6 @@ using ChartMetadata = BRITEVEX.Roughness.Drawing.Charts.ChartMetadata;
 
 namespace BRITEVEX.Roughness.GUI
 {
-	public delegate void PortanceLinesChangedEventHandler (double xVal, double yVal);
-	public delegate void XδcLinesChangedEventHandler (double xVal, int theHook);
-	public delegate void XδcLinesSwappedEventHandler ();
-	public delegate void RelXmrLinesChangedEventHandler(double xVal_atY_p5, double xVal_atY_p5_minus_step);
-	public delegate void StableValueEventHandler();
-	public delegate void ManualZoomPerformedEventHandler ();
-	public delegate void MyDoubleClickEventHandler();
-	public delegate void MyDownEventHandler();
-	public delegate void MyUpEventHandler();
 
 
 	public class ucChart : UserControl
