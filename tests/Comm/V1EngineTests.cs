@@ -1,6 +1,7 @@
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
+using BRITEVEX.Communication;
 using BRITEVEX.Communication.Controllers;
 using BRITEVEX.Communication.PhysicalLayers;
 using BRITEVEX.Communication.Protocols;

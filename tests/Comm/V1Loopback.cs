@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using BRITEVEX.Communication;
 using BRITEVEX.Communication.PhysicalLayers;
 
 namespace Tests.Comm

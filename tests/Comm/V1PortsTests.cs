@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
+using BRITEVEX.Communication;
 using BRITEVEX.Communication.PhysicalLayers;
 using BRITEVEX.Communication.Protocols;
 using Xunit;

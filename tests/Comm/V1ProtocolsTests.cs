@@ -4,6 +4,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 using System.Xml.Linq;
+using BRITEVEX.Communication;
 using BRITEVEX.Communication.Controllers;
 using BRITEVEX.Communication.PhysicalLayers;
 using BRITEVEX.Communication.Protocols;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using BRITEVEX.Instruments;
-using BRITEVEX.Instruments.SMI.RT110;
+using static BRITEVEX.Instruments.SMI.RT110;
 
 namespace BRITEVEX.Communication.Protocols
 {
@@ -16,7 +16,7 @@ namespace BRITEVEX.Communication.Protocols
         public event EventHandler<EventArgs> SizeChanged;
         public event EventHandler<EventArgs> LanguageChanged;
 
-        private Brand _brand = Brand.SM;
+        private Brand _brand = Brand.BRITEVEX;
         public Brand Brand { get { return _brand; } }
         private BRITEVEX.Globalization.Language _language = BRITEVEX.Globalization.Language.English;
         public BRITEVEX.Globalization.Language Language { get { return _language; } }
