@@ -36,8 +36,8 @@ namespace BRITEVEX
                 Guid pGuid = AppGuid;
                 string strPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                 // The folder name is the product name followed by the upper-case braced GUID, e.g.
-                // "App{XXXXXXXX-...}", with a trailing backslash.
-                string strAppPath = string.Format("{0}\\{1}\\", strPath, Application.ProductName + pGuid.ToString("B").ToUpper());
+                // "App{XXXXXXXX-...}", with a trailing directory separator.
+                string strAppPath = Path.Combine(strPath, Application.ProductName + pGuid.ToString("B").ToUpper()) + Path.DirectorySeparatorChar;
                 return CheckDir(strAppPath);
             }
         }
@@ -48,7 +48,7 @@ namespace BRITEVEX
             {
                 Guid pGuid = AppGuid;
                 string strPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                string strAppPath = string.Format("{0}\\{1}\\", strPath, Application.ProductName + pGuid.ToString("B").ToUpper());
+                string strAppPath = Path.Combine(strPath, Application.ProductName + pGuid.ToString("B").ToUpper()) + Path.DirectorySeparatorChar;
                 return CheckDir(strAppPath);
             }
         }
@@ -59,7 +59,7 @@ namespace BRITEVEX
             {
                 Guid pGuid = AppGuid;
                 string strPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-                string strAppPath = string.Format("{0}\\{1}\\", strPath, Application.ProductName + pGuid.ToString("B").ToUpper());
+                string strAppPath = Path.Combine(strPath, Application.ProductName + pGuid.ToString("B").ToUpper()) + Path.DirectorySeparatorChar;
                 return CheckDir(strAppPath);
             }
         }

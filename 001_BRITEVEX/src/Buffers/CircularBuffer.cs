@@ -100,7 +100,9 @@ namespace BRITEVEX.Buffers
 		/// </summary>
 		public bool HasPrevious()
 		{
-			return (index != start);
+			// Back never lands on start, so there is a previous element only if the slot before
+			// index is not start.
+			return (index != start) && (((index - 1 + dati.Length) % dati.Length) != start);
 		}
 	}
 }

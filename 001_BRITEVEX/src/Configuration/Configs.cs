@@ -80,8 +80,8 @@ namespace BRITEVEX.Configuration
 
 
 
-        static string[] types = new string[] { "Double", "Boolean", "Int32" };
-        static Func<string, object>[] parseMethods = new Func<string, object>[] { (string s) => double.Parse(s), (string s) => bool.Parse(s), (string s) => int.Parse(s) };
+        static string[] types = new string[] { "Double", "Boolean", "Int32", "Single" };
+        static Func<string, object>[] parseMethods = new Func<string, object>[] { (string s) => double.Parse(s), (string s) => bool.Parse(s), (string s) => int.Parse(s), (string s) => float.Parse(s) };
 
         /// <summary>
         /// Fields are matched by StartsWith. A field whose name begins with two of these prefixes
