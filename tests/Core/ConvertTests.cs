@@ -1,11 +1,23 @@
 using System;
 using BRITEVEX.Convert;
+using BRITEVEX.Roughness;
 using Xunit;
 
 namespace Tests.Core
 {
     public class ConvertTests
     {
+        [Fact]
+        public void Length_Conversions()
+        {
+            Assert.Equal(254, Length.ToNm(Length.UNIT.μin, 10), 9);
+            Assert.Equal(25.4, Length.Toµm(Length.UNIT.mils, 1), 9);
+            Assert.Equal(1, Length.FromNm(25400000, Length.UNIT.inch), 12);
+            Assert.Equal(100, Length.nmToCurrentUnitμ(2540, MeasureSystem.Imperial), 9);
+            Assert.Equal(2540, Length.CurrentUnitμToNm(2.54, MeasureSystem.Metric), 9);
+            Assert.Equal(25.4, Length.PixelToMm(96, 96), 12);
+        }
+
         [Fact]
         public void Angle_Conversions()
         {
