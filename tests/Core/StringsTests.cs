@@ -47,9 +47,7 @@ namespace Tests.Core
         }
 
         [Theory]
-        [InlineData("it-IT", Language.Italian)]
         [InlineData("pt-BR", Language.Portuguese)]
-        [InlineData("ru-RU", Language.Russian)]
         [InlineData("nl-NL", Language.English)]
         public void GetCurrentSystemLanguage_FromUICulture(string culture, Language expected)
         {

@@ -17,7 +17,6 @@ namespace BRITEVEX.Threading
 
         public ThreadPoolSM(int maxConcurrent)
         {
-            if (maxConcurrent < 1) throw new ArgumentOutOfRangeException("maxConcurrent");
             _maxConcurrent = maxConcurrent;
         }
 

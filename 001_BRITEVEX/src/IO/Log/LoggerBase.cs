@@ -16,13 +16,13 @@ namespace BRITEVEX.IO.Log
         /// </summary>
         public class Record
         {
-            public DateTime Time;
-            public string Text;
+            private DateTime _time;
+            private string _text;
 
             public Record(DateTime time, string text)
             {
-                Time = time;
-                Text = text;
+                _time = time;
+                _text = text;
             }
 
             /// <summary>
@@ -30,7 +30,7 @@ namespace BRITEVEX.IO.Log
             /// </summary>
             public override string ToString()
             {
-                return Time.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + Text;
+                return _time.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + _text;
             }
         }
     }
