@@ -5,11 +5,11 @@ using System.Threading;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
 using BRITEVEX.Instruments;
-using SM.Cal;
 using BRITEVEX.Convert;
 using BRITEVEX.Communication.Protocols_V2.Parameters;
 using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using BRITEVEX.Communication.Ports_V2;
+using BRITEVEX.Communication.RT110;
 
 namespace MireTro.Communication
 {
@@ -157,6 +157,24 @@ namespace MireTro.Communication
         }
 
         /// <summary>
+        /// Raises an event that carries no value.
+        /// </summary>
+        protected void RaiseEventAndSetStatus(InstrumentEvent instrumentEvent)
+        {
+            RaiseEventAndSetStatus(instrumentEvent, (Object)null);
+        }
+
+        /// <summary>
+        /// Raises an event that ends a request with its data. Subscribers get the data as the value;
+        /// an error reaches them as the value of the event raised with (event, error) before it, or
+        /// as the data being empty.
+        /// </summary>
+        protected void RaiseEventAndSetStatus(InstrumentEvent instrumentEvent, ErrorOccurred error, Object value)
+        {
+            RaiseEventAndSetStatus(instrumentEvent, value);
+        }
+
+        /// <summary>
         /// Handler of the event stating that the communications between istrument and software have been interrupted
         /// </summary>
         public delegate void DisposedEventHandler();
@@ -202,7 +220,7 @@ namespace MireTro.Communication
 
         private Instrument _instrument;
         private InstrumentSettings _instrumentSettings;
-        private Status _status;
+        private InstrumentStatus _status;
 
         private Task _asyncErrorTask, _eventsTask, _positionUpdateTask;
         private TaskScheduler _tsAsynchError, _tsEvents, _tsPositionUpdate;
@@ -212,7 +230,7 @@ namespace MireTro.Communication
 
         public Instrument Instrument { get { return _instrument; } }
         public InstrumentSettings InstrumentSettings { get { return _instrumentSettings; } set { _instrumentSettings = value; } }
-        public Status Status { get { return _status; } }
+        public InstrumentStatus Status { get { return _status; } }
         public List<Position> MeasurementData { get { return _measurementData; } set { _measurementData = value; } }
 
         /// <summary>
@@ -245,7 +263,7 @@ namespace MireTro.Communication
         /// </summary>
         private ManagerBase()
         {
-            _status = new Status();
+            _status = new InstrumentStatus();
 
             _managerStatus = ManagerStatus.Idle;
 
@@ -274,16 +292,16 @@ namespace MireTro.Communication
 
             switch (instrument)
             {
-                case Instruments.CP400:
+                case Instruments.Mitutoyo_CP400:
                     _instrument = new BRITEVEX.Instruments.Mitutoyo.CP400();
                     break;
 
-                case Instruments.PGS200:
+                case Instruments.SM_PGS200:
                     _instrument = new BRITEVEX.Instruments.SMI.PGS200(m_Comm.GetMeasureCalibr());
                     _instrument.SetKxTraslatore(m_Comm.GetKxTraslatore());
                     break;
 
-                case Instruments.PGS200C:
+                case Instruments.SM_PGS200C:
                     m_Comm.GetVersionInfo(ref versionInfo, GestoreComm.VerInfoType.VersioneBin);
                     // Only firmware with a minor version above 8 reports a Z step-to-nm factor, so
                     // older units use the constructor without it.
@@ -294,7 +312,7 @@ namespace MireTro.Communication
                     _instrument.SetKxTraslatore(m_Comm.GetKxTraslatore());
                     break;
 
-                case Instruments.RT120:
+                case Instruments.SM_RT120:
                     m_Comm.GetVersionInfo(ref versionInfo, GestoreComm.VerInfoType.VersioneBin);
                     // Same rule with a threshold of 12: the Z step factor is passed only when the
                     // minor version is above 12.
@@ -304,11 +322,11 @@ namespace MireTro.Communication
                         _instrument = new BRITEVEX.Instruments.SMI.RT120();
                     break;
 
-                case Instruments.TalysurfSeries2_120mm:
+                case Instruments.TaylorHobson_TalysurfSeries2_120mm:
                     _instrument = new BRITEVEX.Instruments.TaylorHobson.TalysurfSeries2_120mm();
                     break;
 
-                case Instruments.Rugosurf90G:
+                case Instruments.Dallavel_Rugosurf90G:
                     _instrument = new BRITEVEX.Instruments.DALLAVEL.Rugosurf90G();
                     break;
 
@@ -334,11 +352,11 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.RT110:
+                case Instruments.SM_RT110:
                     _instrument = new BRITEVEX.Instruments.SMI.RT110();
                     break;
 
-                case Instruments.RT11:
+                case Instruments.SM_RT11:
                     _instrument = new BRITEVEX.Instruments.SMI.RT11();
                     break;
             }
@@ -449,6 +467,14 @@ namespace MireTro.Communication
             _mutex.ReleaseMutex();
         }
 
+
+        /// <summary>
+        /// Enqueues work nobody waits for.
+        /// </summary>
+        protected void PushEvent(Func<bool> command)
+        {
+            PushEvent(command, null);
+        }
         #endregion
 
         #region Status queues
@@ -598,17 +624,17 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.PGS200:
-                case Instruments.PGS200C:
-                case Instruments.RT120:
-                case Instruments.TalysurfSeries2_120mm:
+                case Instruments.SM_PGS200:
+                case Instruments.SM_PGS200C:
+                case Instruments.SM_RT120:
+                case Instruments.TaylorHobson_TalysurfSeries2_120mm:
                     return new ManagerSmLaboratory(m_comm, instrument);
 
-                case Instruments.CP400:
+                case Instruments.Mitutoyo_CP400:
                     return new ManagerMitutoyo(m_comm, instrument);
 
-                case Instruments.RT110:
-                case Instruments.RT11:
+                case Instruments.SM_RT110:
+                case Instruments.SM_RT11:
                     break;
             }
 
@@ -624,10 +650,10 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.RT110:
+                case Instruments.SM_RT110:
                     return new ManagerSmPortable(port, instrument);
 
-                case Instruments.RT11:
+                case Instruments.SM_RT11:
                     return new ManagerRT11(port, instrument);
             }
 
@@ -639,7 +665,7 @@ namespace MireTro.Communication
             // Maps the wireless device name advertised by the instrument to the instrument type
             // used for it.
             ListDictionary dic = new ListDictionary();
-            dic.Add("WARPsurf", Instruments.RT110);
+            dic.Add("WARPsurf", Instruments.SM_RT110);
 
             return Autoriconoscimento(dic);
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using CoordN = BRITEVEX.Convert;
 using BRITEVEX.Instruments;
+using BRITEVEX.Communication.RT110;
 
 namespace MireTro.Communication
 {
@@ -197,7 +198,7 @@ namespace MireTro.Communication
       Instruments iSelect = Instrument.Name;
       // The Z range is only defined for this instrument. Other instruments or an unknown
       // magnification leave both limits as NaN.
-      if (iSelect == Instruments.MITUTOYO)
+      if (iSelect == Instruments.Mitutoyo_CP400)
       {
         Magnification Mgn = Status.ZMagnification;
         switch (Mgn)
@@ -207,28 +208,28 @@ namespace MireTro.Communication
           case Magnification._1X:
           case Magnification._2X:
           case Magnification._5X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -20);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 20);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -20);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 20);
             return;
           case Magnification._10X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -12.5);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 12.5);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -12.5);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 12.5);
             return;
           case Magnification._20X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -6.25);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 6.25);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -6.25);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 6.25);
             return;
           case Magnification._50X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -2.5);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 2.5);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -2.5);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 2.5);
             return;
           case Magnification._100X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -1.25);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 1.25);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -1.25);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 1.25);
             return;
           case Magnification._200X:
-            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.um, -0.625);
-            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.um, 0.625);
+            zMin = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, -0.625);
+            zMax = CoordN.Length.ToNm(CoordN.Length.UNIT.µm, 0.625);
             return;
           default:
             return;
@@ -261,7 +262,7 @@ namespace MireTro.Communication
         Position[] positions = new Position[0];
         ErrorOccurred errorCode = ErrorOccurred.NoError;
         Instruments iSelect = Instrument.Name;
-        if (iSelect == Instruments.MITUTOYO)
+        if (iSelect == Instruments.Mitutoyo_CP400)
           errorCode = GetMeasurementData(out positions);
         RaiseEventAndSetStatus(InstrumentEvent.LastMeasurementDataReady, errorCode, positions);
         _isReadyForRequest = true;

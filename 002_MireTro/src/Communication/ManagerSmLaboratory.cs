@@ -9,6 +9,7 @@ using Profile = BRITEVEX.Mathematics.Profile;
 using Line = BRITEVEX.Mathematics.Line;
 using BRITEVEX.Configuration;
 using BRITEVEX.Convert;
+using BRITEVEX.Communication.RT110;
 
 namespace MireTro.Communication
 {
@@ -156,7 +157,7 @@ namespace MireTro.Communication
             _mireTro.GetLastStatus(ref laststatuses, ref lastevents);
             // Speed-correction factors are only read for the two instruments that run speed
             // correction. Others keep the default 0.
-            if (instrument == Data.Instruments.MachineWithTilting || instrument == Data.Instruments.MachineWithoutTiltingWO)
+            if (instrument == Data.Instruments.SM_PGS200 || instrument == Data.Instruments.SM_PGS200C)
             {
                 _modLunghezzaAsta05mm = _mireTro.GetCorrectMeasureSpeed(StrumentoGenerico.Speed.Speed_05_mm_s, StrumentoGenerico.AstaPunta.Lunghezza_Asta);
                 _modAltezzaPunta05mm = _mireTro.GetCorrectMeasureSpeed(StrumentoGenerico.Speed.Speed_05_mm_s, StrumentoGenerico.AstaPunta.Altezza_Punta);
@@ -288,7 +289,7 @@ namespace MireTro.Communication
                     // On this instrument, Z reaching Still during an absolute or relative Z move
                     // is taken as completion (handle 0). The positioning-ended event is not waited
                     // for here.
-                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWO
+                    if (Instrument.Name == Data.Instruments.SM_PGS200C
                         && _managerStatus == ManagerStatus.MovingTraslatorZAbsRel
                         && _waitEndAction != null
                         && Status.ZTraslatorState == MovingState.Still)
@@ -330,7 +331,7 @@ namespace MireTro.Communication
                     // These two instruments are always reported as synchronized, whatever value
                     // the firmware sends. RequestLiftSynchronization therefore ends after a single
                     // pass on them.
-                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ || Instrument.Name == Data.Instruments.MachineForGasket)
+                    if (Instrument.Name == Data.Instruments.SM_RT120 || Instrument.Name == Data.Instruments.MachineForGasket)
                     {
                         Status.IsLiftSynchronized = true;
                     }
@@ -346,7 +347,7 @@ namespace MireTro.Communication
                 case L_ASSE_Z_SI_E_FERMATO:
                     // On this instrument the measuring flag is read directly from the link instead
                     // of using the value delivered with the status list.
-                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ)
+                    if (Instrument.Name == Data.Instruments.SM_RT120)
                     {
                         value = _mireTro.GetStatus(L_ASSE_Z_SI_E_FERMATO);
                     }
@@ -438,9 +439,9 @@ namespace MireTro.Communication
         {
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWO:
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_PGS200C:
+                case Data.Instruments.SM_RT120:
                     return statusCode;
                 case Data.Instruments.MachineForGasket:
                     switch (statusCode)
@@ -882,9 +883,9 @@ namespace MireTro.Communication
         {
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWO:
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_PGS200C:
+                case Data.Instruments.SM_RT120:
                     return eventNumber;
                 case Data.Instruments.MachineForGasket:
                     switch (eventNumber)
@@ -1233,9 +1234,9 @@ namespace MireTro.Communication
             List<InstrumentInfo> infoList = new List<InstrumentInfo>();
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithoutTiltingWO:
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_PGS200C:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_RT120:
                 case Data.Instruments.MachineForGasket:
 
 
@@ -1323,9 +1324,9 @@ namespace MireTro.Communication
                 switch (Instrument.Name)
                 {
 
-                    case Data.Instruments.MachineWithTilting:
-                    case Data.Instruments.MachineWithoutTiltingWO:
-                    case Data.Instruments.MachineWithoutTiltingWZ:
+                    case Data.Instruments.SM_PGS200:
+                    case Data.Instruments.SM_PGS200C:
+                    case Data.Instruments.SM_RT120:
                     case Data.Instruments.MachineForGasket:
                         // Seven handles, indexed as described in GetEvent. They must exist before
                         // Measuring is set, because event handling signals them by index.
@@ -1347,7 +1348,7 @@ namespace MireTro.Communication
 
                         int measureLength = InstrumentSettings.Measurement.LengthValue;
 
-                        if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ
+                        if (Instrument.Name == Data.Instruments.SM_RT120
                             || Instrument.Name == Data.Instruments.MachineForGasket)
                         {
                             // These instruments measure 2 % more than requested, kept between 10
@@ -1379,8 +1380,8 @@ namespace MireTro.Communication
                         int step = 500;
                         switch (Instrument.Name)
                         {
-                            case Data.Instruments.MachineWithTilting:
-                            case Data.Instruments.MachineWithoutTiltingWO:
+                            case Data.Instruments.SM_PGS200:
+                            case Data.Instruments.SM_PGS200C:
                                 if (speed <= 0.4)
                                     step = 500;
                                 else if (speed <= 0.75)
@@ -1390,7 +1391,7 @@ namespace MireTro.Communication
                                 else
                                     step = 3000;
                                 break;
-                            case Data.Instruments.MachineWithoutTiltingWZ:
+                            case Data.Instruments.SM_RT120:
                                 step = 500;
                                 break;
                             case Data.Instruments.MachineForGasket:
@@ -1613,9 +1614,9 @@ namespace MireTro.Communication
                 ErrorOccurred error = ErrorOccurred.NoError;
                 switch (Instrument.Name)
                 {
-                    case Data.Instruments.MachineWithTilting:
-                    case Data.Instruments.MachineWithoutTiltingWO:
-                    case Data.Instruments.MachineWithoutTiltingWZ:
+                    case Data.Instruments.SM_PGS200:
+                    case Data.Instruments.SM_PGS200C:
+                    case Data.Instruments.SM_RT120:
                     case Data.Instruments.MachineForGasket:
                         error = StopMisuraProf(StrumentoGenerico.Asse.X);
                         break;
@@ -1645,8 +1646,8 @@ namespace MireTro.Communication
                 ErrorOccurred error = ErrorOccurred.NoError;
                 switch (Instrument.Name)
                 {
-                    case Data.Instruments.MachineWithTilting:
-                    case Data.Instruments.MachineWithoutTiltingWO:
+                    case Data.Instruments.SM_PGS200:
+                    case Data.Instruments.SM_PGS200C:
                         InstrumentSettings.MeasurementValues backMeasure = InstrumentSettings.Measurement.Clone();
                         // PER FARE LA MEDIA: calcolo qua il valore di N cicli
                         int N = 3; 
@@ -1744,8 +1745,8 @@ namespace MireTro.Communication
                 Position startPos = new Position();
                 switch (Instrument.Name)
                 {
-                    case Data.Instruments.MachineWithTilting:
-                    case Data.Instruments.MachineWithoutTiltingWO:
+                    case Data.Instruments.SM_PGS200:
+                    case Data.Instruments.SM_PGS200C:
 
                         // The lift is lowered before the measurement handles are created, because
                         // MoveLift replaces _waitEndAction.
@@ -1900,7 +1901,7 @@ namespace MireTro.Communication
                             RaiseEventAndSetStatus(InstrumentEvent.SpindleCorrectionFailed, error);
                         }
                         break;
-                    case Data.Instruments.MachineWithoutTiltingWZ:
+                    case Data.Instruments.SM_RT120:
                         if (error == ErrorOccurred.NoError)
                             error = MoveZTraslator(MovementType.ToTipContact, 0);
 
@@ -2049,9 +2050,9 @@ namespace MireTro.Communication
 
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWO:
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_PGS200C:
+                case Data.Instruments.SM_RT120:
                     List<int> dataS = new List<int>();
                     for (int i = 0; i < 32; i++)
                         dataS.Add(0);
@@ -2086,9 +2087,9 @@ namespace MireTro.Communication
                 _isStopMovementRequested = true;
                 switch (Instrument.Name)
                 {
-                    case Data.Instruments.MachineWithTilting:
-                    case Data.Instruments.MachineWithoutTiltingWO:
-                    case Data.Instruments.MachineWithoutTiltingWZ:
+                    case Data.Instruments.SM_PGS200:
+                    case Data.Instruments.SM_PGS200C:
+                    case Data.Instruments.SM_RT120:
                     case Data.Instruments.MachineForGasket:
 
                         if (_managerStatus == ManagerStatus.Measuring)
@@ -2157,9 +2158,9 @@ namespace MireTro.Communication
 
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWO:
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_PGS200C:
+                case Data.Instruments.SM_RT120:
                 case Data.Instruments.MachineForGasket:
 
                     switch (movementType)
@@ -2213,7 +2214,7 @@ namespace MireTro.Communication
             SetManagerStatus(ManagerStatus.Idle);
             _waitEndAction = null;
             // On WZ every outcome except a user stop, including timeout, is reported as success.
-            if(Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ
+            if(Instrument.Name == Data.Instruments.SM_RT120
                 && !_isStopMovementRequested)
                 error = ErrorOccurred.NoError;
             return error;
@@ -2232,9 +2233,9 @@ namespace MireTro.Communication
 
                 switch (Instrument.Name)
                 {
-                    case Data.Instruments.MachineWithoutTiltingWZ:
+                    case Data.Instruments.SM_RT120:
                     case Data.Instruments.MachineForGasket:
-                    case Data.Instruments.MachineWithoutTiltingWO:
+                    case Data.Instruments.SM_PGS200C:
                         if (error == ErrorOccurred.NoError)
                         {
                             switch (movementType)
@@ -2305,7 +2306,7 @@ namespace MireTro.Communication
                                             StrumentoGenerico.MovementType.Absolute, value);
                                     break;
                                 case MovementType.ToTipContact:
-                                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ
+                                    if (Instrument.Name == Data.Instruments.SM_RT120
                                         || Instrument.Name == Data.Instruments.MachineForGasket)
                                     {
                                         SetManagerStatus(ManagerStatus.MovingTraslatorZToContact);
@@ -2318,7 +2319,7 @@ namespace MireTro.Communication
                                     // and only if the lift reading is more than ±50 ADC from zero
                                     // does it run axis A toward contact. Otherwise nothing moves,
                                     // the state stays Idle and no wait takes place.
-                                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWO)
+                                    if (Instrument.Name == Data.Instruments.SM_PGS200C)
                                     {
 
                                         if (error == ErrorOccurred.NoError)
@@ -2360,7 +2361,7 @@ namespace MireTro.Communication
                 }
                 SetManagerStatus(ManagerStatus.Idle);
                 _waitEndAction = null;              
-                if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWZ
+                if (Instrument.Name == Data.Instruments.SM_RT120
                 && !_isStopMovementRequested)
                     error = ErrorOccurred.NoError;
                 return error;
@@ -2439,8 +2440,8 @@ namespace MireTro.Communication
 
             switch (Instrument.Name)
             {
-                case Data.Instruments.MachineWithTilting:
-                case Data.Instruments.MachineWithoutTiltingWO:
+                case Data.Instruments.SM_PGS200:
+                case Data.Instruments.SM_PGS200C:
                     switch (movementType)
                     {
                         case MovementType.UntilPositiveLimitSwitch:
@@ -2485,7 +2486,7 @@ namespace MireTro.Communication
                     }
                     break;
 
-                case Data.Instruments.MachineWithoutTiltingWZ:
+                case Data.Instruments.SM_RT120:
                 case Data.Instruments.MachineForGasket:
                     error = ErrorOccurred.NoError;
                     break;
@@ -2939,7 +2940,7 @@ namespace MireTro.Communication
                     break;
                 case StrumentoGenerico.Asse.Z:
                     // Z direction is inverted on WO before conversion to motor steps.
-                    if (Instrument.Name == Data.Instruments.MachineWithoutTiltingWO)
+                    if (Instrument.Name == Data.Instruments.SM_PGS200C)
                         value *= -1;
                     value = Instrument.GetTraslatorZSteps(value);
                     break;

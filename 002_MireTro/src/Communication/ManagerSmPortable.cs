@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
+using BRITEVEX.Communication.RT110;
 
 namespace MireTro.Communication
 {
