@@ -1,6 +1,7 @@
 using System;
 using BRITEVEX.Roughness;
 using BRITEVEX.Mathematics;
+using Profile = BRITEVEX.Mathematics.Profile;
 
 namespace BRITEVEX.Instruments
 {

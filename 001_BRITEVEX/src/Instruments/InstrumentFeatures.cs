@@ -72,12 +72,28 @@ namespace BRITEVEX.Instruments
         Zenlelio_Rotos,
         Zenlelio_Rotos2,
         TaylorHobson_TalysurfSeries2_120mm,
+        RANGER_5_15,
+        MachineForGasket,
+        MachineWithTilting,
+        MachineWithoutTiltingWO,
+        MachineWithoutTiltingWZ,
+
+        // The names the serial-instrument library uses for the models above.
+        PGS200 = SM_PGS200,
+        PGS200C = SM_PGS200C,
+        RT120 = SM_RT120,
+        RT110 = SM_RT110,
+        RT11 = SM_RT11,
+        CP400 = Mitutoyo_CP400,
+        MITUTOYO = Mitutoyo_CP400,
+        Rugosurf90G = Dallavel_Rugosurf90G,
+        TalysurfSeries2_120mm = TaylorHobson_TalysurfSeries2_120mm,
     };
     
     #endregion Instruments List
     
-    public enum MeasurementType { Roughness, Profilometry };
-    public enum ProbeType { Spherical, Chisel, Conic, Diamond };
+    public enum MeasurementType { Roughness, Profilometry, STM };
+    public enum ProbeType { Spherical, Chisel, Conic, Diamond, Tylor };
     
 }
 

@@ -5,6 +5,7 @@ using System.Linq;
 
 using BRITEVEX.Instruments;
 using BRITEVEX.Mathematics;
+using Profile = BRITEVEX.Mathematics.Profile;
 using BRITEVEX.MathSM.Instrument;
 using BRITEVEX.Roughness;
 using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
@@ -125,7 +126,7 @@ namespace BRITEVEX.Instruments.SMI
 		{
 			switch (brand)
 			{
-				case Brand.SM:
+				case Brand.BRITEVEX:
 				case Brand.DORVILIA:
 					return "WARP";
 				case Brand.WELRILIN:

@@ -10,6 +10,7 @@ using System.IO;
 using Task = BRITEVEX.Threading.Tasks.Task;
 
 using BRITEVEX.Communication.Ports_V2;
+using BRITEVEX.Communication.Protocols_V2.Parameters;
 using BRITEVEX.Instruments;
 using BRITEVEX.Instruments.Zenlelio;
 using BRITEVEX.Instruments.SMI;
@@ -267,7 +268,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 					_Instrument = new RT11();
 					break;
 				case Instruments.SM_RT110:
-					_Instrument = new RT110();
+					_Instrument = new BRITEVEX.Instruments.SMI.RT110();
 					break;
 				case Instruments.Zenlelio_Rotos2:
 					_Instrument = new Rotos2();
@@ -442,10 +443,10 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 			return null;
 		}
 		public virtual void SetParam(Enum idParam, object value) {
-			SetParam(Convert.ToInt32(idParam), value);
+			SetParam(System.Convert.ToInt32(idParam), value);
 		}
 		public virtual object GetParam(Enum idParam) {
-			return GetParam(Convert.ToInt32(idParam));
+			return GetParam(System.Convert.ToInt32(idParam));
 		}
 
 		public abstract PropertyPool LowLevelStatus { get; }

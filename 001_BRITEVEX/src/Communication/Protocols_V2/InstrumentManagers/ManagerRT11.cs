@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
 using BRITEVEX.Instruments;
 using System.Threading;
@@ -22,6 +24,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 List<RT11Client.Events> events = new List<RT11Client.Events>();
                 proto.GetLastStatusAndEvents(ref statuses, ref events);
 
+                foreach (var item in statuses) { SetLowLevelStatus((RT11Client.StatusName)(byte)item.nCode, item.nValue); }
                 foreach (var item in events) { ProcessEvent(item); }
                 if (_managerStatus != ManagerStatus.Measuring) Thread.Sleep(40); // Delay agguiunto per ottimizzazione non l'ho profilatoi
             }
@@ -31,7 +34,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         {
             Profilometro.Status status = new Profilometro.Status();
             RT11Client.StatusName[] statusArr = new RT11Client.StatusName[] {
-                RT11Client.StatusName.DeviceStatus,
+                RT11Client.StatusName.XT0_Movement,
                 RT11Client.StatusName.XT0_IsPositioning,
                 RT11Client.StatusName.XT0_NegativeLimitSwitch,
                 RT11Client.StatusName.XT0_IsMeasuring,
@@ -44,8 +47,30 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             foreach (var statusName in statusArr)
             {
                 proto.GetStatus(statusName, ref status);
-                _lowLevelStatus.SetProperty((RT11Client.StatusName)(byte)status.nCode, status.nValue);
+                SetLowLevelStatus(statusName, status.nValue);
             }
+        }
+
+        /// <summary>
+        /// Stores a status value with the type of its pool entry, so the enum casts that read it
+        /// back hold. Statuses the pool does not hold are skipped.
+        /// </summary>
+        private void SetLowLevelStatus(RT11Client.StatusName name, int value)
+        {
+            if (!_lowLevelStatus.GetProperties().Any(P => P.Name.Equals(name))) return;
+            Type t = _lowLevelStatus[name].ValueType;
+            _lowLevelStatus.SetProperty(name, t.IsEnum ? EnumSM.ToObject(t, value) : value);
+        }
+
+        /// <summary>
+        /// Reads every data packet the instrument holds into the current measurement.
+        /// </summary>
+        private void ReadMeasureData()
+        {
+            int firstPack = 0, count = 0;
+            List<int> values = new List<int>();
+            while (proto.ReadData(RT11Client.Axis.XT0, -1, ref values, ref firstPack, ref count) && count > 0) { }
+            lock (_measureData) _measureData.AddRange(values);
         }
 
         private void ProcessEvent(RT11Client.Events e) 
@@ -121,6 +146,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     id = EventName.AxisOverflowEnded;
                     break;
                 case RT11Client.Events.MeasurementStart:
+                    id = EventName.MeasurementStarted;
+                    lock (_measureData) _measureData.Clear();
                     break;
                 case RT11Client.Events.NotInStartPosition:
                     id = EventName.MeasurementEnded;
@@ -131,16 +158,21 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     term = Termination.NotStarted;
                     break;
                 case RT11Client.Events.MeasurementEnd :
+                    id = EventName.MeasurementEnded;
+                    term = Termination.Success;
+                    positions = GetLastMeasure();
                     break;
                 case RT11Client.Events.MeasurementInterrupted :
                     id = EventName.MeasurementEnded;
                     term = Termination.Interruption;
+                    positions = GetLastMeasure();
                     break;
                 case RT11Client.Events.MeasurementFailed :
                     id = EventName.MeasurementEnded;
                     term = Termination.Failure;
                     break;
                 case RT11Client.Events.DataAvailable:
+                    ReadMeasureData();
                     break;
                 case RT11Client.Events.MeasurementSettingNotOk:
                     id = EventName.MeasurementEnded;
@@ -164,7 +196,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             StartMeasure();
             InstrumentEventArgs[] events = new InstrumentEventArgs[] { new InstrumentEventArgs(EventName.MeasurementEnded) };
             InstrumentEventArgs eOut = null;
-            int index = WaitForAnyEvent(events, out eOut);
+            int index = WaitForAnyEvent(events, ref eOut);
             if (index < 0) return new Position[0];
                         
             if (eOut.Termination == Termination.Success || eOut.Termination == Termination.Interruption) return eOut.Positions; return new Position[0];
@@ -215,6 +247,43 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             if (manual) proto.ManualMoveAxis(a, mmType, (short)value);
             else proto.MoveAxis(a, type, (int)value);
         }
+
+        /// <summary>
+        /// The instrument keeps only the measurement it streams: its points, with the data still
+        /// on the device read first. X is the measure step times the point index, Z the tip height
+        /// from the sensor value.
+        /// </summary>
+        public override Position[] GetLastMeasure()
+        {
+            ReadMeasureData();
+            int step = 0;
+            proto.SetMeasureStep(RT11Client.Axis.XT0, 0, ref step);
+            int[] values;
+            lock (_measureData) values = _measureData.ToArray();
+            return values.Select((V, I) => new Position()
+            {
+                TraslatorX = (double)I * step,
+                TipX = (double)I * step,
+                LiftADC = V,
+                LiftRad = Instrument.GetLiftRad(V),
+                TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
+            }).ToArray();
+        }
+
+        /// <summary>
+        /// Only the last measurement (index 0, or -1 as for the other managers) is there.
+        /// </summary>
+        public override Position[] GetMeasure(int index)
+        {
+            return (index == 0 || index == -1) ? GetLastMeasure() : new Position[0];
+        }
+
+        public override int GetMeasuresCount()
+        {
+            lock (_measureData) return _measureData.Count > 0 ? 1 : 0;
+        }
+
+        private List<int> _measureData = new List<int>();
 
         public override bool UpdateFirmware(byte[] binaryFile) { return false; }
     }

@@ -5,15 +5,15 @@ using System.Text;
 using System.Timers;
 using System.Threading;
 using System.Linq;
-using BRITEVEX.Files;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using BRITEVEX.Communication;
 
 using BRITEVEX.Instruments;
-using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols.Rotos2;
+using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
+using static BRITEVEX.Communication.Protocols_V2.InstrumentProtocols.Rotos2;
 using BRITEVEX.Communication.Protocols_V2;
-using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols.Profilometro;
+using Status = BRITEVEX.Communication.Protocols_V2.InstrumentProtocols.Profilometro.Status;
 
 namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 {
@@ -55,30 +55,30 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         {
             new PositioningAxisInfo()
             {
-                axis = Axis.XT0,
-                positioningStatus = StatusName.XT0_IsPositioning,
-                movingStatus = StatusName.XT0_Movement,
+                axis = Rotos2.Axis.XT0,
+                positioningStatus = Rotos2.StatusName.XT0_IsPositioning,
+                movingStatus = Rotos2.StatusName.XT0_Movement,
                 intorno = 50000
             },
             new PositioningAxisInfo()
             {
-                axis = Axis.XR5,
-                positioningStatus = StatusName.XR5_IsPositioning,
-                movingStatus = StatusName.XR5_Movement,
+                axis = Rotos2.Axis.XR5,
+                positioningStatus = Rotos2.StatusName.XR5_IsPositioning,
+                movingStatus = Rotos2.StatusName.XR5_Movement,
                 intorno = 50
             },
             new PositioningAxisInfo()
             {
-                axis = Axis.YR5,
-                positioningStatus = StatusName.YR5_IsPositioning,
-                movingStatus = StatusName.YR5_Movement,
+                axis = Rotos2.Axis.YR5,
+                positioningStatus = Rotos2.StatusName.YR5_IsPositioning,
+                movingStatus = Rotos2.StatusName.YR5_Movement,
                 intorno = 50
             },
             new PositioningAxisInfo()
             {
-                axis = Axis.ZR5,
-                positioningStatus = StatusName.ZR5_IsPositioning,
-                movingStatus = StatusName.ZR5_Movement,
+                axis = Rotos2.Axis.ZR5,
+                positioningStatus = Rotos2.StatusName.ZR5_IsPositioning,
+                movingStatus = Rotos2.StatusName.ZR5_Movement,
                 intorno = 50
             }
         };
@@ -115,9 +115,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
         private class PositioningAxisInfo
         {
-            public Axis axis;
-            public StatusName positioningStatus;
-            public StatusName movingStatus;
+            public Rotos2.Axis axis;
+            public Rotos2.StatusName positioningStatus;
+            public Rotos2.StatusName movingStatus;
             public int lastPos;
             public int lastPos_time;
             public int currPos;
@@ -140,11 +140,16 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 if (_managerStatus == ManagerStatus.Reprogramming) return;
             }
 
-            RefreshStatusPosition();
+            object pstatus = null;
+            RefreshStatusPosition(ref pstatus);
         }
 
 
-        private void RefreshStatusPosition()
+        /// <summary>
+        /// Reads the status, events and positions, and acts on them. Both the timer and the
+        /// communication loop read through here, so no reply's events are lost.
+        /// </summary>
+        private bool RefreshStatusPosition(ref object pstatus)
         {
             // The initial 100 is always overwritten by _maxSpeed below.
             int ret = 100;
@@ -154,10 +159,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 ret = _maxSpeed;
             }
 
-            object pstatus = null;
             // If the status request fails, this tick does nothing; events and positions wait for
             // the next poll.
-            if (!proto.ExtraIO(ExtraIOenum.All, ref pstatus)) return;
+            if (!proto.ExtraIO(ExtraIOenum.All, ref pstatus)) return false;
 
             ExtraIO_All status = (ExtraIO_All)pstatus;
 
@@ -185,8 +189,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                         // the 3000 ms window counts from the start of the move. currPos is still
                         // the value from the previous poll here, because this poll's positions are
                         // stored further down.
-                        Array.Find(posInfo, PI => PI.axis == Axis.XT0).lastPos = posInfo[0].currPos;
-                        Array.Find(posInfo, PI => PI.axis == Axis.XT0).lastPos_time = Environment.TickCount;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.XT0).lastPos = posInfo[0].currPos;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.XT0).lastPos_time = Environment.TickCount;
                         break;
                     case Events.XT0_AxisStopped:
                     case Events.XT0_AxisInterrupted:
@@ -210,8 +214,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     case Events.XR5_AxisStartMovementTowardPositive:
                     case Events.XR5_AxisStartMovementTowardNegative:
                     case Events.XR5_AxisStartPositioning:
-                        Array.Find(posInfo, PI => PI.axis == Axis.XR5).lastPos = posInfo[1].currPos;
-                        Array.Find(posInfo, PI => PI.axis == Axis.XR5).lastPos_time = Environment.TickCount;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.XR5).lastPos = posInfo[1].currPos;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.XR5).lastPos_time = Environment.TickCount;
                         break;
                     case Events.XR5_LimitSwitchPositivePressed:
                     case Events.XR5_LimitSwitchPostiveReleased:
@@ -245,8 +249,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     case Events.YR5_AxisStartMovementTowardPositive:
                     case Events.YR5_AxisStartMovementTowardNegative:
                     case Events.YR5_AxisStartPositioning:
-                        Array.Find(posInfo, PI => PI.axis == Axis.YR5).lastPos = posInfo[2].currPos;
-                        Array.Find(posInfo, PI => PI.axis == Axis.YR5).lastPos_time = Environment.TickCount;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.YR5).lastPos = posInfo[2].currPos;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.YR5).lastPos_time = Environment.TickCount;
                         break;
                     case Events.YR5_LimitSwitchPositivePressed:
                     case Events.YR5_LimitSwitchPostiveReleased:
@@ -280,8 +284,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     case Events.ZR5_AxisStartMovementTowardPositive:
                     case Events.ZR5_AxisStartMovementTowardNegative:
                     case Events.ZR5_AxisStartPositioning:
-                        Array.Find(posInfo, PI => PI.axis == Axis.ZR5).lastPos = posInfo[3].currPos;
-                        Array.Find(posInfo, PI => PI.axis == Axis.ZR5).lastPos_time = Environment.TickCount;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.ZR5).lastPos = posInfo[3].currPos;
+                        Array.Find(posInfo, PI => PI.axis == Rotos2.Axis.ZR5).lastPos_time = Environment.TickCount;
                         break;
                     case Events.ZR5_LimitSwitchPositivePressed:
                     case Events.ZR5_LimitSwitchPostiveReleased:
@@ -308,7 +312,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
                     // A new measurement discards the packets collected before it.
                     case Events.MeasurementStart:
-                        _measureValues.Clear();
+                        lock (_measureValues)
+                            _measureValues.Clear();
                         break;
                     case Events.NotInStartPosition:
                         _measure[6].Set();
@@ -336,19 +341,20 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             // which read them from it.
             foreach (Status s in status.Status)
             {
-                _lowLevelStatus.SetProperty_internal((StatusName)s.nCode, s.nValue);
+                SetLowLevelStatus((Rotos2.StatusName)s.nCode, s.nValue);
             }
 
             // Packets are read only while XT0 reports it is measuring and the device flags data
             // available; each packet keeps the index and count the device returned, with count
             // narrowed to a byte, so a count above 255 wraps.
-            if ((BooleanState)_lowLevelStatus[StatusName.XT0_IsMeasuring].Value == BooleanState.True && (byte)_lowLevelStatus[StatusName.DataAvailable].Value != 0)
+            if ((BooleanState)_lowLevelStatus[Rotos2.StatusName.XT0_IsMeasuring].Value == BooleanState.True && (int)_lowLevelStatus[Rotos2.StatusName.DataAvailable].Value != 0)
             {
                 int index = 0, count = 0;
                 List<int> datas = new List<int>();
-                if (proto.ReadData(Axis.XT0, -1, ref datas, ref index, ref count))
+                if (proto.ReadData(Rotos2.Axis.XT0, -1, ref datas, ref index, ref count))
                 {
-                    _measureValues.Add(new Packet() { Number = (uint)index, Length = (byte)count, Data = datas.ToArray() });
+                    lock (_measureValues)
+                        _measureValues.Add(new Packet() { Number = (uint)index, Length = (byte)count, Data = datas.ToArray() });
                 }
             }
 
@@ -396,18 +402,19 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                     }
                 } 
             }
+            return true;
         }
 
         /// <summary>
-        /// Reads the status in a tight loop for as long as the connection lasts, without any delay,
-        /// and reports the tip X from the feed and Z from the sensor lift angle.
+        /// Reads the status every 20 ms for as long as the connection lasts, acting on it as the
+        /// timer does, and reports the tip X from the feed and Z from the sensor lift angle.
         /// </summary>
         protected override void CommunicationLoop()
         {
             while (IsConnected)
             {
                 object status = null;
-                if (proto.ExtraIO(ExtraIOenum.All, ref status))
+                if (RefreshStatusPosition(ref status))
                 {
                     ExtraIO_All status1 = (ExtraIO_All)status;
 
@@ -420,6 +427,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                         TipZ = z
                     });
                 }
+                // Leaves room on the port for the timer and for the commands of the callers.
+                Thread.Sleep(20);
             }
         }
 
@@ -444,10 +453,10 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
                 // All four reads share the data buffer, so after the serial read it holds only the
                 // binary serial, and the results of these calls are not checked.
-                proto.GetInfo(Board.Master, Version.HardwareVer, DataFormat.Ascii, ref HardwareVer, ref data);
-                proto.GetInfo(Board.Master, Version.FirmwareVer, DataFormat.Ascii, ref FirmwareVer, ref data);
-                proto.GetInfo(Board.Master, Version.FirmwareDate, DataFormat.Ascii, ref FirmwareDate, ref data);
-                proto.GetInfo(Board.Master, Version.Serial, DataFormat.Binary, ref SerialN, ref data);
+                proto.GetInfo(Board.Master, Rotos2.Version.HardwareVer, DataFormat.Ascii, ref HardwareVer, ref data);
+                proto.GetInfo(Board.Master, Rotos2.Version.FirmwareVer, DataFormat.Ascii, ref FirmwareVer, ref data);
+                proto.GetInfo(Board.Master, Rotos2.Version.FirmwareDate, DataFormat.Ascii, ref FirmwareDate, ref data);
+                proto.GetInfo(Board.Master, Rotos2.Version.Serial, DataFormat.Binary, ref SerialN, ref data);
 
                 if (data != null) SerialN = Rotos2.SerializePacket(data, 12);
             }
@@ -457,10 +466,10 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             _timerRefresh.Enabled = false;
 
             Status status = new Status();
-            foreach (StatusName item in EnumSM.GetValues(typeof(StatusName)))
+            foreach (Rotos2.StatusName item in EnumSM.GetValues(typeof(Rotos2.StatusName)))
             {
                 if (!proto.GetStatus(item, ref status)) { return; }
-                _lowLevelStatus.SetProperty_internal(item, status.nValue);
+                SetLowLevelStatus(item, status.nValue);
             }
 
             valid = true;
@@ -472,6 +481,124 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         {
             _timerRefresh.Stop();
         }
+
+        /// <summary>
+        /// Stores a status value with the type of its pool entry, so the enum casts that read it
+        /// back hold.
+        /// </summary>
+        private void SetLowLevelStatus(Rotos2.StatusName name, int value)
+        {
+            Type t = _lowLevelStatus[name].ValueType;
+            _lowLevelStatus.SetProperty_internal(name, t.IsEnum ? EnumSM.ToObject(t, value) : value);
+        }
+
+        #region Instrument Control
+
+        public override PropertyPool LowLevelStatus { get { return _lowLevelStatus; } }
+
+        public override void StartMeasure()
+        {
+            proto.StartMeasure(Rotos2.Axis.XT0, MeasureStartFrom.LeftLimitSwitch, MeasureLengthType.Setted, MeasureOption.NoOption, MeasureOption.NoOption, MeasureOption.NoOption);
+        }
+
+        public override void StopMeasure() { proto.StopMeasure(Rotos2.Axis.XT0); }
+
+        /// <summary>
+        /// Blocks until the polling sees how the measurement ended. An ended or interrupted
+        /// measurement returns the points read; any other outcome an empty array.
+        /// </summary>
+        public override Position[] Measure()
+        {
+            foreach (var handle in _measure) handle.Reset();
+            StartMeasure();
+            int index = WaitHandle.WaitAny(_measure);
+            if (index == 3 || index == 1) return GetLastMeasure();
+            return new Position[0];
+        }
+
+        public override void Move(Axis axis, MovementType moveType, double value)
+        {
+            Rotos2.MoveType type = Rotos2.MoveType.Absolute;
+            Rotos2.ManualMoveType mmType = Rotos2.ManualMoveType.AtSpeed;
+            // The manager's axis codes are the protocol's.
+            Rotos2.Axis a = (Rotos2.Axis)(byte)axis;
+
+            bool manual = false;
+            switch (moveType)
+            {
+                case MovementType.Absolute: type = Rotos2.MoveType.Absolute; break;
+                case MovementType.Relative: type = Rotos2.MoveType.Relative; break;
+                case MovementType.TowardsPositive_joystick:
+                    mmType = Rotos2.ManualMoveType.UntilPositiveLimitSwitch;
+                    manual = true;
+                    break;
+                case MovementType.TowardsNegative_joystick:
+                    mmType = Rotos2.ManualMoveType.UntilNegativeLimitSwitch;
+                    manual = true;
+                    break;
+                case MovementType.TowardsPositive: type = Rotos2.MoveType.UntilPositiveLimitSwitch; break;
+                case MovementType.TowardsNegative: type = Rotos2.MoveType.UntilNegativeLimitSwitch; break;
+                case MovementType.ToPositiveContact: type = Rotos2.MoveType.UntilPositiveContactPoint; break;
+                case MovementType.ToNegativeContact: type = Rotos2.MoveType.UntilNegativeContactPoint; break;
+                case MovementType.Stop:
+                    mmType = Rotos2.ManualMoveType.Stop;
+                    manual = true;
+                    break;
+            }
+
+            if (manual) proto.ManualMoveAxis(a, mmType, (short)value);
+            else proto.MoveAxis(a, type, (int)value);
+        }
+
+        #endregion
+
+        #region Measure Download
+
+        /// <summary>
+        /// The head keeps only the measurement it streams: its points, with the data still on the
+        /// device read first. X is the measure step times the point index, Z the tip height from
+        /// the sensor value.
+        /// </summary>
+        public override Position[] GetLastMeasure()
+        {
+            int index = 0, count = 0, step = 0;
+            List<int> datas = new List<int>();
+            while (proto.ReadData(Rotos2.Axis.XT0, -1, ref datas, ref index, ref count) && count > 0)
+            {
+                lock (_measureValues)
+                    _measureValues.Add(new Packet() { Number = (uint)index, Length = (byte)count, Data = datas.ToArray() });
+                datas = new List<int>();
+            }
+            proto.SetMeasureStep(Rotos2.Axis.XT0, 0, ref step);
+
+            int[] values;
+            lock (_measureValues)
+                values = _measureValues.OrderBy(P => P.Number).SelectMany(P => P.Data).ToArray();
+            return values.Select((V, I) => new Position()
+            {
+                TraslatorX = (double)I * step,
+                TipX = (double)I * step,
+                LiftADC = V,
+                LiftRad = Instrument.GetLiftRad(V),
+                TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
+            }).ToArray();
+        }
+
+        /// <summary>
+        /// Only the last measurement (index 0, or -1 as for the other managers) is there.
+        /// </summary>
+        public override Position[] GetMeasure(int index)
+        {
+            return (index == 0 || index == -1) ? GetLastMeasure() : new Position[0];
+        }
+
+        public override int GetMeasuresCount()
+        {
+            lock (_measureValues)
+                return _measureValues.Count > 0 ? 1 : 0;
+        }
+
+        #endregion
 
         /// <summary>
         /// Kinematic record names in a fixed order; any code that reads them by position depends on
@@ -495,6 +622,18 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             FRamRecords.kinElemSensLoad,
             FRamRecords.timeStamp
         };
+
+        /// <summary>
+        /// Fields of the buffer the head sends in the probe and sphere situations.
+        /// </summary>
+        internal enum SensorFields
+        {
+            AngleX_Avg, AngleY_Avg, Feed, Lift, Offset, TrackingError,
+            Angle_deltaXw, Angle_deltaYw, Angle_deltaZw, Angle_deltaX, Angle_deltaY, Angle_deltaZ,
+            XT0_Feed_Avg, YR5_E_Avg, XR5_F_Avg, Probe_deltaX_Avg, Probe_deltaY_Avg,
+            FeedXR5_Ap_Ar_Bp, FeedXR5_Ap_Ar_Br, FeedXR5_An_Ar_Bp, FeedXR5_An_Ar_Br, FeedXR5_Ap_An_Ao,
+            FeedXR5_Am_Ar_Bp, FeedXR5_Am_Ar_Br, FeedXR5_Ap_Am_Ao
+        }
 
         // indici dei campi del buffer ricevuto per la situazione di probe
         internal static readonly SensorFields?[] fieldsRoughnessProbeData =

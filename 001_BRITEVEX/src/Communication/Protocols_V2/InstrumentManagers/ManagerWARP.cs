@@ -6,7 +6,6 @@ using BRITEVEX;
 using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
 using BRITEVEX.Communication.RT110;
 using BRITEVEX.Instruments;
-using BRITEVEX.Calibration;
 
 namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 {
@@ -461,7 +460,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 return new Position[0];
 
             // An interrupted measurement still returns the positions it collected.
-            if (fired.Termination == Termination.Correct || fired.Termination == Termination.Interruption)
+            if (fired.Termination == Termination.Success || fired.Termination == Termination.Interruption)
                 return fired.Positions;
 
             return new Position[0];

@@ -1,5 +1,6 @@
 using BRITEVEX.Communication.Protocols_V2.Packers;
-using Daq = SM.Android.Components.Daq;
+using MireTro;
+using Famiglia = MireTro.StrumentoGenerico.Famiglia;
 
 namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using System.Threading;
-using BRITEVEX.Communication.Protocols_V2.CommunicationStreams;
+using Famiglia = MireTro.StrumentoGenerico.Famiglia;
 
 namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 {
@@ -1325,10 +1325,10 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 
                 if (nTotPackets > 0)
                 {
-                    // Position of the first packet's data in the response, past the header bytes
-                    // already popped. ParseDataPacket compares this position with InputLen, so it
-                    // has to match how the input buffer is laid out.
-                    int nPos = 4;
+                    // Position of the first packet's data in the payload, past the axis and count
+                    // bytes already popped. ParseDataPacket compares this position with InputLen,
+                    // which counts the payload only.
+                    int nPos = 2;
                     int nCurPack;
 
                     for (int i = 0; i < nTotPackets; ++i)
@@ -1363,10 +1363,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
             lock (_commLock) //Lock assoluto, serve per il timeout dei comandi
             {
                 packer.ResetBuffer();
-                // This sends the BreakMeasure command ID, not DataCount. The reply starts with a
-                // length byte: 1 or 2 selects a byte or an Int16 count, and any other length
-                // returns false.
-                packer.PushCommandID((byte)Commands.BreakMeasure);
+                // The reply starts with a length byte: 1 or 2 selects a byte or an Int16 count, and
+                // any other length returns false.
+                packer.PushCommandID((byte)Commands.DataCount);
                 packer.PushByte((byte)asse);
 
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors)) return false;

@@ -1234,7 +1234,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.tyS2:
           case SensorFields.tzS2:
             {
-              this.packer.PushSingle(Convert.ToSingle(value));
+              this.packer.PushSingle(System.Convert.ToSingle(value));
               break;
             }
           case SensorFields.ProductionDate:
@@ -1262,7 +1262,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.MeasuresCounter:
           case SensorFields.Odometer:
             {
-              this.packer.PushUInt32(Convert.ToUInt32(value));
+              this.packer.PushUInt32(System.Convert.ToUInt32(value));
               break;
             }
           case SensorFields.OffsetAngle:
@@ -1279,7 +1279,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.nyS2:
           case SensorFields.nzS2:
             {
-              this.packer.PushByte((byte)(Convert.ToSByte(value)));
+              this.packer.PushByte((byte)(System.Convert.ToSByte(value)));
               break;
             }
           case SensorFields.m:
@@ -1289,7 +1289,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.oaS2:
           case SensorFields.DataVersion:
             {
-              this.packer.PushByte((Convert.ToByte(value)));
+              this.packer.PushByte((System.Convert.ToByte(value)));
               break;
             }
           default:

@@ -129,7 +129,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushAllAsString(s);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetInfo:
@@ -155,7 +155,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 							packer.PushAllAsString(s);
 						else
 							packer.PushAllAsByteArray(data);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.StartDownload:
@@ -165,7 +165,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.StopDownload:
@@ -175,7 +175,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.StartMeasure:
@@ -185,7 +185,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.StopMeasure:
@@ -195,7 +195,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.ReadPositionAndStatus:
@@ -214,7 +214,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushInt32(axisPosition);
 						packer.PushByteList(stylusStatus);
 						packer.PushByteList(axisStatus);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetStatus:
@@ -229,7 +229,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushByte(status);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 
 						break;
 					}
@@ -253,7 +253,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushUInt64(io.Joule);
 						packer.PushInt16((short)io.ChargeCurrent);
 						packer.PushInt16((short)io.DischargeCurrent);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.MoveAxis:
@@ -271,7 +271,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						// returns, so it signals that the command was accepted, not where the axis
 						// ended up.
 						packer.PushByte((byte)axis);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 
 						break;
 					}
@@ -287,7 +287,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushByte((byte)axis);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						
 						break;
 					}
@@ -301,7 +301,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushByte((byte)axis);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetMeasure_PackCount:
@@ -315,7 +315,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushInt32(packCount);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetMeasure_Step:
@@ -329,7 +329,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushInt32(step);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetMeasure_Pack_XZ:
@@ -349,7 +349,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						// decode them in this order.
 						packer.PushDifferntialInt32List(Xpoints);
 						packer.PushDifferntialInt32List(Zpoints);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					
@@ -365,7 +365,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushDifferntialInt32List(points);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetMeasure_Type:
@@ -381,7 +381,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
 						packer.PushInt32((int)type);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.GetMemoMeasuresInfo:
@@ -398,7 +398,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						// in each belongs to the same stored measure.
 						packer.PushInt32List(measureIds);
 						packer.PushStringList(names);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						break;
 					}
 					case CommandType.SwitchToMirror:
@@ -408,7 +408,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
 						packer.PushInt32(ID);
-						packer.SendMessage(base._stream, BRITEVEX.Communication.Protocols_V2.Packers.Port.NeedsFlush);
+						packer.SendMessage(base._stream, Port.NeedsFlush);
 						instrument.SwitchToMirror();
 
 						break;

@@ -278,6 +278,7 @@ namespace BRITEVEX.Communication.Protocols_V2.Packers
                 while (buffer[i] != 0) i++;
 
                 string s = System.Text.Encoding.UTF8.GetString(buffer, currBufferIndex, i - currBufferIndex);
+                currBufferIndex = i + 1;
                 return s;
             }
             catch
