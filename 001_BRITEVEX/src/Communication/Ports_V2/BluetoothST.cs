@@ -1216,7 +1216,7 @@ namespace BRITEVEX.Communication.Ports_V2
             char[] chars = nValue.ToCharArray();
             // Each character is converted to a single byte. Convert.ToByte throws for characters
             // above 255, and commands longer than 256 characters overflow the command buffer.
-            for ( int i = 0; i < chars.Length; i++ ) ar[nStart + i] = Convert.ToByte( chars[i] );
+            for ( int i = 0; i < chars.Length; i++ ) ar[nStart + i] = System.Convert.ToByte( chars[i] );
         }
 
         public class BluetoothStream : Stream

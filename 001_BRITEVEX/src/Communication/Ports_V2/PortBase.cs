@@ -5,7 +5,7 @@ using System.IO;
 using System.IO.Ports;
 
 using BRITEVEX.Communication.ComponentModel;
-using BRITEVEX.Communication.Protocols_V2.VirtualTerminalClient;
+using static BRITEVEX.Communication.Protocols_V2.VirtualTerminalClient;
 using FTD2XX_NET;
 
 namespace BRITEVEX.Communication.Ports_V2

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
-using RemoteControllerServer;
+using BRITEVEX.Communication.Protocols_V2.RemoteControllerServer;
 using BRITEVEX.Communication.Controllers_V2;
 
 namespace BRITEVEX.Communication.Protocols_V2
@@ -106,7 +106,7 @@ public class VirtualTerminalClient : ProtocolBase
             ActionInfo actionInfo;
             try
             {
-                actionInfo = ControllerBase.GetAction(_controller.Actions, actionName, parameters);
+                actionInfo = ControllerBase.GetAction(_controller.Actions, actionName, parameters) ?? throw new ArgumentException(actionName);
             }
             catch
             {

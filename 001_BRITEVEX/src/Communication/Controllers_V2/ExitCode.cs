@@ -1,0 +1,15 @@
+namespace BRITEVEX.Communication.Controllers_V2
+{
+    /// <summary>
+    /// Outcome of an action call.
+    /// </summary>
+    public enum ExitCode
+    {
+        Success,
+        Failure,
+        ControllerBusy,
+        ControllerNotInitialized,
+        UnknownAction,
+        UnknownController
+    }
+}
