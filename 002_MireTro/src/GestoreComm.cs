@@ -27,6 +27,7 @@ namespace MireTro
             Tutti,
             SoloNuovi,
             SoloVecchi,
+            Velocità,
         }
 
         public delegate void StrumDataReceivedDelegate(byte[] bytesReceived);

@@ -1224,7 +1224,8 @@ namespace MireTro
             Z = 0x5a,
             T = 0x54,
             Tutti = 0x55,
-            Nessuno = 0x56
+            Nessuno = 0x56,
+            ASSE = X
         }
 
         public enum AstaPunta
@@ -1376,7 +1377,8 @@ namespace MireTro
             Virtuale,
             Seriale,
             Seriale2008,
-            SerialeMitutoyoCA4142
+            SerialeMitutoyoCA4142,
+            Hide
         }
 
         public enum TipoProfilo
@@ -1390,7 +1392,8 @@ namespace MireTro
         public enum Unita
         {
             Millimetri,
-            Pollici
+            Pollici,
+            MICRON = Millimetri
         }
     }
 }

@@ -289,11 +289,11 @@ namespace MireTro
         /// Asks for the named status codes only, one byte per code. An empty list builds no frame
         /// and returns false.
         /// </summary>
-        internal override bool GetRequest_GetStatus(ref StruComando RetComando, List<StrumentoGenerico.Status> Stati)
+        internal override bool GetRequest_GetStatus(ref StruComando RetComando, List<Status> Stati)
         {
             byte[] cPar = new byte[Stati.Count];
             int nCount = 0;
-            foreach (StrumentoGenerico.Status s in Stati) cPar[nCount++] = (byte)s.nCode;
+            foreach (Status s in Stati) cPar[nCount++] = (byte)s.nCode;
             if (nCount > 0)
             {
                 PrepareCommand((byte)Commands.Status, cPar, nCount, ref RetComando);
@@ -311,7 +311,7 @@ namespace MireTro
         /// the pairs and the count byte. For example, length 7 with 2 states gives 7 - 4 - 1 = 2
         /// events. New entries are appended to Stati and Eventi, which are not cleared first.
         /// </summary>
-        internal override int Parse_GetLastStatus(StruComando Comando, ref List<StrumentoGenerico.Status> Stati, ref List<int> Eventi)
+        internal override int Parse_GetLastStatus(StruComando Comando, ref List<Status> Stati, ref List<int> Eventi)
         {
             //Parsing
             int LungParams = Comando.m_Input[1];
@@ -348,7 +348,7 @@ namespace MireTro
         /// Updates only the values of states already in Stati. Codes in the reply that were not
         /// requested are skipped. The count returned includes the skipped ones.
         /// </summary>
-        internal override int Parse_GetStatus(StruComando Comando, ref List<StrumentoGenerico.Status> Stati)
+        internal override int Parse_GetStatus(StruComando Comando, ref List<Status> Stati)
         {
             int NumStati = Comando.m_Input[2];
             int j;

@@ -7,7 +7,8 @@ root) and answers on the master side as the instrument chosen on the command lin
   profil    the bench profilometer "PROFIL meter 50" on the 2008 binary protocol
             (frame [cmd][n][p1..pn][cs], cs = XOR of the earlier bytes ^ 0x5A, reply echoes cmd,
             error frame [0xFF][1][code][cs]; multi-byte values little-endian), answered by Profil2008 below;
-  portable  the portable roughness tester "RT-90G" firmware 4.2, answered by portable.py beside this file.
+  portable  the portable roughness tester "RT-90G" firmware 4.2, answered by portable.py beside this file;
+  silent    a port with nothing answering on it (no data file needed).
 
 Every value the device reports is read from the data file (see sample.json: one object per mode, its
 "_format" key says what each field is). Nothing is written in code.
@@ -182,20 +183,30 @@ class Profil2008:
         return None
 
 
+class Silent:
+    """Reads what the program writes and never answers."""
+
+    def handle(self, chunk):
+        return b""
+
+
 def main():
     ap = argparse.ArgumentParser(description=__doc__.splitlines()[0])
-    ap.add_argument("--mode", choices=["profil", "portable"], required=True)
+    ap.add_argument("--mode", choices=["profil", "portable", "silent"], required=True)
     ap.add_argument("--port", type=int, required=True, help="n of /dev/ttyUSB<n>")
-    ap.add_argument("--data", required=True, help="data file (JSON), e.g. stubs/serial/sample.json")
+    ap.add_argument("--data", help="data file (JSON), e.g. stubs/serial/sample.json")
     a = ap.parse_args()
-    with open(a.data, encoding="utf-8") as f:
-        data = json.load(f)[a.mode]
-    if a.mode == "profil":
-        device = Profil2008(data)
+    if a.mode == "silent":
+        device = Silent()
     else:
-        sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-        import portable
-        device = portable.Device(data)
+        with open(a.data, encoding="utf-8") as f:
+            data = json.load(f)[a.mode]
+        if a.mode == "profil":
+            device = Profil2008(data)
+        else:
+            sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
+            import portable
+            device = portable.Device(data)
 
     master, slave = os.openpty()
     tty.setraw(slave)

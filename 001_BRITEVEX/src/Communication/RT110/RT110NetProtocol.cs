@@ -85,6 +85,32 @@ namespace BRITEVEX.Communication.RT110 {
         NoError = 1,
         
         Timeout = 2,
+        
+        CannotExecuteNow = 3,
+        
+        ReceivedDataIsOutOfRange = 4,
+        
+        MeasurementDataIsNotReady = 5,
+        
+        AllMeasurementDataHasBeenOutPut = 6,
+        
+        CP400IsNowInAnErrorState_LimitBuzzerIsOn = 7,
+        
+        DataBitsOnTheRS232CIsSetTo7Bits_SetItTo8Bits = 8,
+        
+        MeasurementInterrupted = 9,
+        
+        OverflowPositive = 10,
+        
+        OverflowNegative = 11,
+        
+        NotInStartPosition = 12,
+        
+        MeasurementDonTStart = 13,
+        
+        StartButtonPressed = 14,
+        
+        PositioningInterrupted = 15,
     }
     
     /// <summary>

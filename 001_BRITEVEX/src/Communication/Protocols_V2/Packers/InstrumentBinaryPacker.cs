@@ -161,7 +161,7 @@ namespace BRITEVEX.Communication.Protocols_V2.Packers
         /// <param name="maxAttempts">The number of maximum attempts to execute the transaction</param>
         /// <param name="currReqId">The request id to check in order to accept the transaction (master->id; slave->the same id is used in order to assure that the response is related to the last request)</param>
         /// <param name="withIDCheck">Use the checking command id?</param>
-        public bool ExecuteSerialTransaction(Stream stream, bool doFlush, int maxAttempts, int currReqId, bool withIDCheck, Action<string> LogCallback)
+        public bool ExecuteSerialTransaction(Stream stream, bool doFlush, int maxAttempts, int currReqId = 0, bool withIDCheck = false, Action<string> LogCallback = null)
         {
             if (LogCallback == null)
                 LogCallback = (s) => { }; // <- dummy call
