@@ -13,15 +13,7 @@ namespace BRITEVEX.Communication.Protocols
 
         public void LogLine(string line)
         {
-            if (!IsRunning) return;
-            _writerMutex.WaitOne();
-            try
-            {
-                _writer.WriteLine(line);
-                if (_port.NeedsFlush) _writer.Flush();
-            }
-            catch { }
-            _writerMutex.ReleaseMutex();
+            SendLine(line);
         }
     }
 }

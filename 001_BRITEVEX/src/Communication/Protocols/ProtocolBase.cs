@@ -58,6 +58,22 @@ namespace BRITEVEX.Communication.Protocols
         protected abstract void ReadLoop();
 
         /// <summary>
+        /// Writes one text line to the peer; ignored when no session runs, lost if the peer is gone.
+        /// </summary>
+        protected void SendLine(string line)
+        {
+            if (!IsRunning) return;
+            _writerMutex.WaitOne();
+            try
+            {
+                _writer.WriteLine(line);
+                if (_port.NeedsFlush) _writer.Flush();
+            }
+            catch { }
+            _writerMutex.ReleaseMutex();
+        }
+
+        /// <summary>
         /// Reads one text line ("\n" or "\r\n" ended, UTF-8) byte by byte, so no byte after it is
         /// consumed. Returns null at the end of the stream or when the connection breaks.
         /// </summary>

@@ -69,19 +69,5 @@ namespace BRITEVEX.Communication.Protocols
             SendLine("Result: " + r.ExitCode);
             SendLine("Val: " + r.Action_Output);
         }
-
-        private void SendLine(string msg)
-        {
-            _writerMutex.WaitOne();
-            try
-            {
-                _writer.WriteLine(msg);
-                if (_port.NeedsFlush) _writer.Flush();
-            }
-            finally
-            {
-                _writerMutex.ReleaseMutex();
-            }
-        }
     }
 }
