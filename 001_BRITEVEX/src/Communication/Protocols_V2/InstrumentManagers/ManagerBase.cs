@@ -494,7 +494,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 		public bool UpdateFirmware(string filePath) {
 			FileStream fs = null;
 			try {
-				fs = File.OpenRead(filePath);
+				fs = System.IO.File.OpenRead(filePath);
 				int length = (int)fs.Length;
 				byte[] binaryFile = new byte[length];
 				int readBytes = 0;
