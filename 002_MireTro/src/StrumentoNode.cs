@@ -12,5 +12,6 @@ namespace MireTro
         public string cInfo;
         public StrumentoGenerico Strumento;
         public PortBase port;
+        public BRITEVEX.Instruments.Instruments instrument;
     }
 }

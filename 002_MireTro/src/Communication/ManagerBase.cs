@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
+using String = System.String;
 using BRITEVEX.Instruments;
 using BRITEVEX.Convert;
 using BRITEVEX.Communication.Protocols_V2.Parameters;
@@ -292,16 +293,16 @@ namespace MireTro.Communication
 
             switch (instrument)
             {
-                case Instruments.Mitutoyo_CP400:
+                case Instruments.CP400:
                     _instrument = new BRITEVEX.Instruments.Mitutoyo.CP400();
                     break;
 
-                case Instruments.SM_PGS200:
+                case Instruments.PGS200:
                     _instrument = new BRITEVEX.Instruments.SMI.PGS200(m_Comm.GetMeasureCalibr());
                     _instrument.SetKxTraslatore(m_Comm.GetKxTraslatore());
                     break;
 
-                case Instruments.SM_PGS200C:
+                case Instruments.PGS200C:
                     m_Comm.GetVersionInfo(ref versionInfo, GestoreComm.VerInfoType.VersioneBin);
                     // Only firmware with a minor version above 8 reports a Z step-to-nm factor, so
                     // older units use the constructor without it.
@@ -312,7 +313,7 @@ namespace MireTro.Communication
                     _instrument.SetKxTraslatore(m_Comm.GetKxTraslatore());
                     break;
 
-                case Instruments.SM_RT120:
+                case Instruments.RT120:
                     m_Comm.GetVersionInfo(ref versionInfo, GestoreComm.VerInfoType.VersioneBin);
                     // Same rule with a threshold of 12: the Z step factor is passed only when the
                     // minor version is above 12.
@@ -322,11 +323,11 @@ namespace MireTro.Communication
                         _instrument = new BRITEVEX.Instruments.SMI.RT120();
                     break;
 
-                case Instruments.TaylorHobson_TalysurfSeries2_120mm:
+                case Instruments.TalysurfSeries2_120mm:
                     _instrument = new BRITEVEX.Instruments.TaylorHobson.TalysurfSeries2_120mm();
                     break;
 
-                case Instruments.Dallavel_Rugosurf90G:
+                case Instruments.Rugosurf90G:
                     _instrument = new BRITEVEX.Instruments.DALLAVEL.Rugosurf90G();
                     break;
 
@@ -352,11 +353,11 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.SM_RT110:
+                case Instruments.RT110:
                     _instrument = new BRITEVEX.Instruments.SMI.RT110();
                     break;
 
-                case Instruments.SM_RT11:
+                case Instruments.RT11:
                     _instrument = new BRITEVEX.Instruments.SMI.RT11();
                     break;
             }
@@ -624,17 +625,17 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.SM_PGS200:
-                case Instruments.SM_PGS200C:
-                case Instruments.SM_RT120:
-                case Instruments.TaylorHobson_TalysurfSeries2_120mm:
+                case Instruments.PGS200:
+                case Instruments.PGS200C:
+                case Instruments.RT120:
+                case Instruments.TalysurfSeries2_120mm:
                     return new ManagerSmLaboratory(m_comm, instrument);
 
-                case Instruments.Mitutoyo_CP400:
+                case Instruments.CP400:
                     return new ManagerMitutoyo(m_comm, instrument);
 
-                case Instruments.SM_RT110:
-                case Instruments.SM_RT11:
+                case Instruments.RT110:
+                case Instruments.RT11:
                     break;
             }
 
@@ -650,10 +651,10 @@ namespace MireTro.Communication
         {
             switch (instrument)
             {
-                case Instruments.SM_RT110:
+                case Instruments.RT110:
                     return new ManagerSmPortable(port, instrument);
 
-                case Instruments.SM_RT11:
+                case Instruments.RT11:
                     return new ManagerRT11(port, instrument);
             }
 
@@ -665,7 +666,7 @@ namespace MireTro.Communication
             // Maps the wireless device name advertised by the instrument to the instrument type
             // used for it.
             ListDictionary dic = new ListDictionary();
-            dic.Add("WARPsurf", Instruments.SM_RT110);
+            dic.Add("WARPsurf", Instruments.RT110);
 
             return Autoriconoscimento(dic);
         }

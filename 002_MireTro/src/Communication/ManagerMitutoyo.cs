@@ -198,7 +198,7 @@ namespace MireTro.Communication
       Instruments iSelect = Instrument.Name;
       // The Z range is only defined for this instrument. Other instruments or an unknown
       // magnification leave both limits as NaN.
-      if (iSelect == Instruments.Mitutoyo_CP400)
+      if (iSelect == Instruments.MITUTOYO)
       {
         Magnification Mgn = Status.ZMagnification;
         switch (Mgn)
@@ -262,7 +262,7 @@ namespace MireTro.Communication
         Position[] positions = new Position[0];
         ErrorOccurred errorCode = ErrorOccurred.NoError;
         Instruments iSelect = Instrument.Name;
-        if (iSelect == Instruments.Mitutoyo_CP400)
+        if (iSelect == Instruments.MITUTOYO)
           errorCode = GetMeasurementData(out positions);
         RaiseEventAndSetStatus(InstrumentEvent.LastMeasurementDataReady, errorCode, positions);
         _isReadyForRequest = true;

@@ -212,6 +212,7 @@ namespace BRITEVEX.Communication.RT110 {
         TestEndOk = 45,
         
         TestEndError = 46,
+        Rt_Evn_NewMeasure = MeasureEnd,
     }
     
     /// <summary>
