@@ -1058,10 +1058,10 @@ namespace BRITEVEX.Drawing.Printing
                 switch (row.type)
                 {
                     case DIM_TYPE.LENGTH:
-                        val = row.valueNumber.ToString("F" + data.decimalPrecision) + " " + data.unit;
-                        nom = row.nominalNumber.ToString("F" + data.decimalPrecision) + " " + data.unit;
-                        tu = row.tolUp.ToString("F" + data.decimalPrecision) + " " + data.unit;
-                        td = row.tolDown.ToString("F" + data.decimalPrecision) + " " + data.unit;
+                        val = row.valueNumber.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
+                        nom = row.nominalNumber.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
+                        tu = row.tolUp.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
+                        td = row.tolDown.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
                         break;
                     case DIM_TYPE.ANGULAR_DECIMAL:
                         val = row.valueNumber.ToString("F" + data.decimalPrecision) + "°";
