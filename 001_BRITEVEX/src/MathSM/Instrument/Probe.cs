@@ -21,6 +21,7 @@ namespace BRITEVEX.Instruments
         public double OffsetAngle { get; set; }
         public double MechanicRange { get; set; }
         public double RadiusSphereNominal { get; set; }
+        public ProbeType Type { get; set; }
 
         /// <summary>
         /// Outline of the tip as (x, z) pairs in nm, [n,2] like Mathematics.Profile.valori, apex at
