@@ -192,7 +192,7 @@ class Silent:
 
 def main():
     ap = argparse.ArgumentParser(description=__doc__.splitlines()[0])
-    ap.add_argument("--mode", choices=["profil", "portable", "silent"], required=True)
+    ap.add_argument("--mode", choices=["profil", "portable", "bench", "cp400", "silent"], required=True)
     ap.add_argument("--port", type=int, required=True, help="n of /dev/ttyUSB<n>")
     ap.add_argument("--data", help="data file (JSON), e.g. stubs/serial/sample.json")
     a = ap.parse_args()
@@ -205,8 +205,7 @@ def main():
             device = Profil2008(data)
         else:
             sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-            import portable
-            device = portable.Device(data)
+            device = __import__(a.mode).Device(data)
 
     master, slave = os.openpty()
     tty.setraw(slave)

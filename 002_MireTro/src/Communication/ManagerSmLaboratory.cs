@@ -1558,9 +1558,9 @@ namespace MireTro.Communication
                                     }
                                 }
                             }
-                            // From the last packet, the final 16 values are not copied. The count
+                            // From the last packet, the final 32 values are not copied. The count
                             // comes from the value of that constant, not from its meaning. A last
-                            // packet with 16 values or fewer adds nothing.
+                            // packet with 32 values or fewer adds nothing.
                             for (int j = 0;
                                 j < _measurePackets[_measurePackets.Count - 1].Data.Count -
                                 LA_PROTEZIONE_TERMICA_DEL_MOTORE_DELL_ASSE_Z_E_TORNATA_A_POSTO;
