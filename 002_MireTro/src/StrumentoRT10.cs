@@ -114,9 +114,6 @@ namespace MireTro
             RetComando.m_Output[cTrama.Length] = (byte)(0x80 | (nSomma & 0x7F));
             RetComando.m_nOutLen = cTrama.Length + 1;
             RetComando.m_Tipo = StruComando.Tipo.Normal;
-            RetComando.m_nTimeout = 1000;
-            RetComando.answerLength = 0;
-            RetComando.m_bTrigger = false;
             return true;
         }
 
