@@ -329,11 +329,12 @@ namespace BRITEVEX.Mathematics
         /// Taratura, fase 1, dell'asta su un calibro a due archi (TPM50 e RT120): this è il
         /// profilo grezzo (ascissa = traslatore, ordinata = angolo dell'asta in radianti), la
         /// prima metà tocca l'arco di raggio raggio1 e la seconda quello di raggio2. Partendo da
-        /// altezza punta e lunghezza asta nominali, le corregge (Gauss-Newton) finché i cerchi dei
-        /// minimi quadrati dei due tratti, convertiti in coordinate della punta, hanno i raggi del
-        /// centro sfera: raggio + raggioSfera su un arco convesso, raggio - raggioSfera su uno
-        /// concavo. Risultato: { "tarato", lunghezza asta, altezza punta } oppure
-        /// { "non tarato", ... } se non converge in 50 passi. I due flag non servono alla fase 1.
+        /// altezza punta e lunghezza asta nominali, le corregge (Gauss-Newton) finché i punti,
+        /// convertiti in coordinate della punta, stanno sui cerchi del centro sfera: raggio +
+        /// raggioSfera su un arco convesso, raggio - raggioSfera su uno concavo (la lunghezza
+        /// dell'asta fissa la scala in z, l'altezza della punta la deformazione degli archi).
+        /// Risultato: { "tarato", lunghezza asta, altezza punta } oppure { "non tarato", ... } se
+        /// non converge in 50 passi. I due flag non servono alla fase 1.
         /// </summary>
         public object[] taraturaProfilometriaTPM50_E_RT120_Fase1(double raggio1, double raggio2,
             double altezzaPunta, double lunghezzaAsta, bool flag1, bool tastatoreTaylor, double raggioSfera)
@@ -342,32 +343,46 @@ namespace BRITEVEX.Mathematics
             for (int iter = 0; iter < 50; iter++)
             {
                 double[] r = ResiduiTaratura(p[0], p[1], raggio1, raggio2, raggioSfera);
-                if (Math.Abs(r[0]) < 1e-9 * raggio1 && Math.Abs(r[1]) < 1e-9 * raggio2)
-                    return new object[] { "tarato", p[0], p[1] };
-                // Jacobiano alle differenze finite
-                double[,] J = new double[2, 2];
+                // Jacobiano alle differenze finite e sistema normale 2x2
+                double[][] J = new double[2][];
                 for (int k = 0; k < 2; k++)
                 {
                     double d = Math.Max(Math.Abs(p[k]), 1) * 1e-6;
                     double[] pp = (double[])p.Clone();
                     pp[k] += d;
-                    double[] rp = ResiduiTaratura(pp[0], pp[1], raggio1, raggio2, raggioSfera);
-                    J[0, k] = (rp[0] - r[0]) / d;
-                    J[1, k] = (rp[1] - r[1]) / d;
+                    J[k] = ResiduiTaratura(pp[0], pp[1], raggio1, raggio2, raggioSfera);
+                    for (int i = 0; i < r.Length; i++)
+                        J[k][i] = (J[k][i] - r[i]) / d;
                 }
-                double det = J[0, 0] * J[1, 1] - J[0, 1] * J[1, 0];
+                double a00 = 0, a01 = 0, a11 = 0, b0 = 0, b1 = 0;
+                for (int i = 0; i < r.Length; i++)
+                {
+                    a00 += J[0][i] * J[0][i];
+                    a01 += J[0][i] * J[1][i];
+                    a11 += J[1][i] * J[1][i];
+                    b0 -= J[0][i] * r[i];
+                    b1 -= J[1][i] * r[i];
+                }
+                double det = a00 * a11 - a01 * a01;
                 if (det == 0 || double.IsNaN(det))
                     break;
-                p[0] -= (J[1, 1] * r[0] - J[0, 1] * r[1]) / det;
-                p[1] -= (J[0, 0] * r[1] - J[1, 0] * r[0]) / det;
+                double d0 = (a11 * b0 - a01 * b1) / det, d1 = (a00 * b1 - a01 * b0) / det;
+                p[0] += d0;
+                p[1] += d1;
+                if (Math.Abs(d0) < 1e-9 * Math.Abs(p[0]) && Math.Abs(d1) < 1e-9 * Math.Max(Math.Abs(p[1]), 1))
+                    return new object[] { "tarato", p[0], p[1] };
             }
             return new object[] { "non tarato", p[0], p[1] };
         }
 
+        /// <summary>
+        /// Per ogni punto: distanza dal centro del cerchio dei minimi quadrati del suo arco meno
+        /// il raggio atteso del centro sfera.
+        /// </summary>
         double[] ResiduiTaratura(double asta, double punta, double raggio1, double raggio2, double raggioSfera)
         {
             int meta = Lunghezza / 2;
-            double[] res = new double[2];
+            double[] res = new double[Lunghezza];
             for (int k = 0; k < 2; k++)
             {
                 int da = k == 0 ? 0 : meta, a = k == 0 ? meta : Lunghezza;
@@ -379,7 +394,8 @@ namespace BRITEVEX.Mathematics
                 foreach (double v in z)
                     zMedia += v / z.Length;
                 double raggio = (k == 0 ? raggio1 : raggio2) + (c.Centro.Y < zMedia ? raggioSfera : -raggioSfera);
-                res[k] = c.Raggio - raggio;
+                for (int i = 0; i < x.Length; i++)
+                    res[da + i] = Math.Sqrt(Math.Pow(x[i] - c.Centro.X, 2) + Math.Pow(z[i] - c.Centro.Y, 2)) - raggio;
             }
             return res;
         }
