@@ -16,7 +16,7 @@ namespace BRITEVEX.Mathematics.LinearAlgebra.Matricies
         }
 
         /// <summary>
-        /// Inverse by Gauss-Jordan elimination with partial pivoting. Throws
+        /// Inverse computed by MathSM.Mapack.Matrix (indexed [row, column]). Throws
         /// InvalidOperationException when the matrix is not square or is singular.
         /// </summary>
         public DoubleMatrix Inverse
@@ -26,43 +26,15 @@ namespace BRITEVEX.Mathematics.LinearAlgebra.Matricies
                 int n = RowCount;
                 if (ColumnCount != n)
                     throw new InvalidOperationException("Matrix is not square");
-                DoubleMatrix a = new DoubleMatrix(n, n), inv = new DoubleMatrix(n, n);
+                MathSM.Mapack.Matrix m = new MathSM.Mapack.Matrix(n, n);
                 for (int r = 0; r < n; r++)
-                {
-                    inv[r, r] = 1;
                     for (int c = 0; c < n; c++)
-                        a[c, r] = this[c, r];
-                }
-                for (int c = 0; c < n; c++)
-                {
-                    int p = c;
-                    for (int r = c + 1; r < n; r++)
-                        if (Math.Abs(a[c, r]) > Math.Abs(a[c, p]))
-                            p = r;
-                    if (a[c, p] == 0)
-                        throw new InvalidOperationException("Matrix is singular");
-                    for (int k = 0; k < n; k++)
-                    {
-                        double t = a[k, c]; a[k, c] = a[k, p]; a[k, p] = t;
-                        t = inv[k, c]; inv[k, c] = inv[k, p]; inv[k, p] = t;
-                    }
-                    double d = a[c, c];
-                    for (int k = 0; k < n; k++)
-                    {
-                        a[k, c] /= d;
-                        inv[k, c] /= d;
-                    }
-                    for (int r = 0; r < n; r++)
-                    {
-                        if (r == c) continue;
-                        double f = a[c, r];
-                        for (int k = 0; k < n; k++)
-                        {
-                            a[k, r] -= f * a[k, c];
-                            inv[k, r] -= f * inv[k, c];
-                        }
-                    }
-                }
+                        m[r, c] = this[c, r];
+                m = m.Inverse;
+                DoubleMatrix inv = new DoubleMatrix(n, n);
+                for (int r = 0; r < n; r++)
+                    for (int c = 0; c < n; c++)
+                        inv[c, r] = m[r, c];
                 return inv;
             }
         }
