@@ -6,6 +6,7 @@ using System.Threading;
 
 
 using BRITEVEX.Communication.Ports_V2;
+using String = System.String;
 using System.Security.Principal;
 using System.Linq;
 

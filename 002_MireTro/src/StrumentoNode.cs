@@ -4,7 +4,7 @@ namespace MireTro
 {
     /// <summary>
     /// An instrument found by a port scan: the port, the class that talks to it and its version
-    /// string.
+    /// string; or, found by a wireless scan, its port and instrument type.
     /// </summary>
     public class StrumentoNode
     {
@@ -12,5 +12,6 @@ namespace MireTro
         public string cInfo;
         public StrumentoGenerico Strumento;
         public PortBase port;
+        public BRITEVEX.Instruments.Instruments instrument;
     }
 }
