@@ -515,6 +515,13 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 case RT110.StatusName.MeasureOverflow:
                     break;
                 case RT110.StatusName.Measuring:
+                    // A measurement ends when the instrument stops measuring; its result is the
+                    // last measurement the instrument stored.
+                    bool measuring = (byte)e.Property.Value == 1;
+                    bool wasMeasuring = (bool)_status[StatusName.Measuring].Value;
+                    _status.SetProperty_Internal(StatusName.Measuring, measuring);
+                    if (wasMeasuring && !measuring)
+                        RaiseInstrumentEvent(new InstrumentEventArgs(EventName.MeasurementEnded, GetLastMeasure()));
                     break;
                 case RT110.StatusName.DataAvailable:
                     break;
