@@ -58,6 +58,9 @@ namespace BRITEVEX.Communication.Protocols_V2
 
 		public void Unbind()
 		{
+			// The ports leave the pipe: their later status changes must not reach it.
+			if (_pServer != null) _pServer.StatusChanged -= port_StatusChanged;
+			if (_pClient != null) _pClient.StatusChanged -= port_StatusChanged;
 			try { _pServer.Close(); }
 			catch { }
 			try { _pClient.Close(); }

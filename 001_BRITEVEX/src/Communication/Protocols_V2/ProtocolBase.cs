@@ -92,8 +92,18 @@ namespace BRITEVEX.Communication.Protocols_V2
                 _stream = _port.BaseStream;
                 _isRunning = true;
             }
-            new Thread(ReadLoop) { IsBackground = true, Name = GetType().Name }.Start();
+            new Thread(RunReadLoop) { IsBackground = true, Name = GetType().Name }.Start();
             if (Started != null) Started(this, new EventArgs());
+        }
+
+        /// <summary>
+        /// A read loop that throws has lost its stream: the protocol stops. One that returns leaves
+        /// the protocol running, to send.
+        /// </summary>
+        private void RunReadLoop()
+        {
+            try { ReadLoop(); }
+            catch { StopRunning(); }
         }
 
         protected virtual void ReadLoop() { }
