@@ -1,11 +1,18 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using BRITEVEX.Communication;
 using BRITEVEX.Communication.Ports_V2;
 using BRITEVEX.Communication.Protocols_V2;
 using Xunit;
+using Keys = System.Windows.Forms.Keys;
 
 namespace Tests.Comm
 {
@@ -89,6 +96,61 @@ namespace Tests.Comm
                 p.Write("Sub 1\r\n");
                 Assert.Equal("Action not found: Sub - 1 params", p.ReadLine());
                 vt.Unbind();
+            }
+        }
+
+        [Fact]
+        public void ScreenMirrorClient_ReceivesFrameAndFileAndSendsKey()
+        {
+            using (V2Peer p = new V2Peer())
+            {
+                ScreenMirrorClient mirror = new ScreenMirrorClient();
+                ScreenMirrorClient.VideoReceivedEventArgs video = null;
+                ScreenMirrorClient.FileReceivedEventArgs file = null;
+                ManualResetEvent fileReceived = new ManualResetEvent(false);
+                mirror.VideoReceived += (s, e) => video = e;
+                mirror.FileReceived += (s, e) => { file = e; fileReceived.Set(); };
+                mirror.Bind(p.Port);
+                p.Accept();
+                Assert.Equal("conn", p.ReadLine());
+
+                // A tile: 'v', row, col, length, the zipped image; the client acknowledges it.
+                MemoryStream zipped = new MemoryStream();
+                using (Bitmap tile = new Bitmap(3, 2))
+                using (GZipStream zip = new GZipStream(zipped, CompressionMode.Compress))
+                {
+                    tile.SetPixel(2, 1, Color.Red);
+                    tile.Save(zip, ImageFormat.Png);
+                }
+                byte[] image = zipped.ToArray();
+                MemoryStream frame = new MemoryStream();
+                frame.Write(new byte[] { (byte)'v', 4, 5 }, 0, 3);
+                frame.Write(BitConverter.GetBytes(image.Length), 0, 4);
+                frame.Write(image, 0, image.Length);
+                p.Stream.Write(frame.ToArray(), 0, (int)frame.Length);
+                Assert.Equal("v", p.ReadLine());
+                Assert.True(V1Loopback.WaitUntil(() => video != null));
+                Assert.Equal(new Size(3, 2), video.Image.Size);
+                Assert.Equal(Color.Red.ToArgb(), video.Image.GetPixel(2, 1).ToArgb());
+                Assert.Equal(4, video.Row);
+                Assert.Equal(5, video.Col);
+
+                mirror.Send_Key(Keys.F1);
+                Assert.Equal("k F1", p.ReadLine());
+
+                // A file: 'f' (3-byte header), name length, name, length, content.
+                byte[] name = Encoding.UTF8.GetBytes("report.txt"), content = { 1, 2, 3 };
+                MemoryStream message = new MemoryStream();
+                message.Write(new byte[] { (byte)'f', 0, 0 }, 0, 3);
+                message.Write(BitConverter.GetBytes(name.Length), 0, 4);
+                message.Write(name, 0, name.Length);
+                message.Write(BitConverter.GetBytes(content.Length), 0, 4);
+                message.Write(content, 0, content.Length);
+                p.Stream.Write(message.ToArray(), 0, (int)message.Length);
+                Assert.True(fileReceived.WaitOne(5000));
+                Assert.Equal("report.txt", file.FileName);
+                Assert.Equal(content, file.FileBytes);
+                mirror.Unbind();
             }
         }
 
