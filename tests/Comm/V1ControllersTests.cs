@@ -76,7 +76,7 @@ namespace Tests.Comm
 
             string got = null;
             ManualResetEvent received = new ManualResetEvent(false);
-            domain.SubscribeToEvent("T.Log", (s, e) => { got = ((LogEventArgs)e).Line; received.Set(); });
+            domain.SubscribeToEvent("T.Log", (s, e) => { got = ((BRITEVEX.Communication.Controllers_V2.LogEventArgs)e).Line; received.Set(); });
             Assert.Equal(ExitCode.Success, domain.SyncAction("T.Say", "hello").ExitCode);
             Assert.True(received.WaitOne(5000));
             Assert.Equal("hello", got);

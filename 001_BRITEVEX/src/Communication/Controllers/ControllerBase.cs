@@ -9,6 +9,7 @@ using System.Threading;
 using BRITEVEX.Communication.Protocols;
 using static BRITEVEX.Communication.Protocols.RemoteControllerServer;
 using BRITEVEX.Threading;
+using LogEventArgs = BRITEVEX.Communication.Controllers_V2.LogEventArgs;
 
 
 namespace BRITEVEX.Communication.Controllers
