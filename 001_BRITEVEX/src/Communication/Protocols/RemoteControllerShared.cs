@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -10,6 +9,7 @@ using System.Xml.Linq;
 using BRITEVEX.Communication.Controllers;
 using BRITEVEX.Convert;
 using static BRITEVEX.Communication.Protocols.RemoteControllerServer;
+using Shared = BRITEVEX.Communication.Protocols_V2.RemoteControllerShared;
 
 namespace BRITEVEX.Communication.Protocols
 {
@@ -119,27 +119,13 @@ namespace BRITEVEX.Communication.Protocols
             return new XElement("Response", new XAttribute("Id", call.Id), new XAttribute("ActionName", call.Name),
                 call.Fault != null
                     ? new XElement("Fault", new XAttribute("Message", call.Fault.Message ?? string.Empty))
-                    : ObjectToXml("Output", call.Output)).ToString();
-        }
-
-        private static XElement ObjectToXml(string name, object value)
-        {
-            XElement xe = new XElement(name);
-            if (value == null) return xe;
-            Type t = value.GetType();
-            xe.Add(new XAttribute("Type", t.FullName));
-            if (IsSimple(t))
-                xe.Value = System.Convert.ToString(value, CultureInfo.InvariantCulture);
-            else
-                foreach (PropertyInfo pi in GetCustomProperties(t))
-                    xe.Add(ObjectToXml(pi.Name, pi.GetValue(value, null)));
-            return xe;
+                    : Shared.ObjectToXml("Output", call.Output, call.Output != null ? call.Output.GetType().FullName : call.ActionInfo.ReturnTypeFullName)).ToString();
         }
 
         private static object XmlToObject(XElement xe, string typeFullName)
         {
+            if (IsSympleType(typeFullName)) return Shared.stringToObject(xe.Value, typeFullName);
             Type t = ControllerBase.GetCustomType(typeFullName);
-            if (IsSimple(t)) return StringToObject(xe.Value, typeFullName);
             if (!xe.HasElements && xe.Value.Length == 0) return null;
             object o = Activator.CreateInstance(t);
             foreach (PropertyInfo pi in GetCustomProperties(t))
@@ -154,38 +140,16 @@ namespace BRITEVEX.Communication.Protocols
 
         #region Types
 
-        /// <summary>
-        /// The public read/write properties of a custom type, the ones that travel in the XML.
-        /// </summary>
+        // The type helpers are the same for both generations: the second generation's serve both.
+
         public static IEnumerable<PropertyInfo> GetCustomProperties(Type type)
         {
-            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(P => P.CanRead && P.CanWrite && P.GetIndexParameters().Length == 0);
+            return Shared.GetCustomProperties(type);
         }
 
-        /// <summary>
-        /// True for types written as a single text value: primitives, enums, string, decimal,
-        /// DateTime and void.
-        /// </summary>
         public static bool IsSympleType(string typeFullName)
         {
-            Type t = ControllerBase.GetCustomType(typeFullName);
-            return t != null && IsSimple(t);
-        }
-
-        private static bool IsSimple(Type t)
-        {
-            return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(void);
-        }
-
-        /// <summary>
-        /// Converts text (culture invariant) to a value of the named type.
-        /// </summary>
-        public static object StringToObject(string value, string typeFullName)
-        {
-            Type t = ControllerBase.GetCustomType(typeFullName);
-            if (t.IsEnum) return Enum.Parse(t, value);
-            return System.Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+            return Shared.IsSympleType(typeFullName);
         }
 
         #endregion

@@ -48,7 +48,7 @@ namespace BRITEVEX.Communication.Protocols
                 foreach (Parameter param in parameters)
                 {
                     param.TypeFullName = actionInfo.Parameters.First(P => P.Name.Equals(param.Name)).TypeFullName;
-                    param.Value = RemoteControllerShared.StringToObject((string)param.Value, param.TypeFullName);
+                    param.Value = Protocols_V2.RemoteControllerShared.stringToObject((string)param.Value, param.TypeFullName);
                 }
                 r = _controller.ParametrizedSyncAction(actionName, parameters);
             }
@@ -63,7 +63,7 @@ namespace BRITEVEX.Communication.Protocols
                 }
                 object[] actionParams = new object[nTokens - 1];
                 for (int i = 0; i < nTokens - 1; i++)
-                    actionParams[i] = RemoteControllerShared.StringToObject(tokens[i + 1], actionInfo.Parameters[i].TypeFullName);
+                    actionParams[i] = Protocols_V2.RemoteControllerShared.stringToObject(tokens[i + 1], actionInfo.Parameters[i].TypeFullName);
                 r = _controller.SyncAction(actionName, actionParams);
             }
             SendLine("Result: " + r.ExitCode);
