@@ -9,7 +9,9 @@ using BRITEVEX.Communication;
 using BRITEVEX.Communication.ComponentModel;
 using BRITEVEX.Communication.Ports_V2;
 using BRITEVEX.Communication.Protocols_V2;
+using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using Xunit;
+using InstrumentManager = BRITEVEX.Communication.Protocols_V2.InstrumentManagers.ManagerBase;
 using FilePort = BRITEVEX.Communication.Ports_V2.File;
 using StringPort = BRITEVEX.Communication.Ports_V2.String;
 
@@ -165,37 +167,31 @@ namespace Tests.Comm
         }
 
         [Fact]
-        public void Bluetooth32Feet_DiscoversAndReachesSimulatedInstrument()
+        public void Bluetooth32Feet_DiscoveryFindsAndReachesSimulatedInstrument()
         {
             const string variable = "INTHEHAND_SIMULATED_DEVICES";
-            Assert.Null(PortBase.GetBluetoothPort());
-            using (V2Peer instrument = new V2Peer())
+            InstrumentManager.BluetoothConnectionsAllowed = true;
+            try
             {
-                Tcp.TcpParams endpoint = (Tcp.TcpParams)instrument.Port.InitParams;
-                Environment.SetEnvironmentVariable(variable, "Other=127.0.0.1:1;WARPsurf=127.0.0.1:" + endpoint.Port);
-                try
+                Assert.Empty(InstrumentManager.DiscoverInstruments());
+                using (V2Peer instrument = new V2Peer())
                 {
-                    BluetoothBase bt = PortBase.GetBluetoothPort();
-                    Assert.IsType<Bluetooth32Feet>(bt);
-                    bt.Init();
-                    Assert.True(bt.PortInitialized);
-                    Assert.False(bt.EndpointConnected);
-                    List<BTEventType> events = new List<BTEventType>();
-                    bt.BTEvent += (s, e) => events.Add(e.EventType);
-                    BTDevice warp = bt.Discovery().Single(D => D.Name == "WARPsurf");
-                    Assert.Equal(new[] { BTEventType.DeviceFound, BTEventType.DeviceFound, BTEventType.DiscoveryCompleted }, events.ToArray());
-                    bt.Dispose();
-
-                    BluetoothBase link = (BluetoothBase)bt.Clone();
-                    link.RemoteAddress = warp.Address.Replace(":", "");
-                    link.Open();
+                    int port = ((Tcp.TcpParams)instrument.Port.InitParams).Port;
+                    Environment.SetEnvironmentVariable(variable, "Printer=127.0.0.1:1;WARPsurf=127.0.0.1:" + port);
+                    Connector found = InstrumentManager.DiscoverInstruments().Single();
+                    Assert.Equal(BRITEVEX.Instruments.Instruments.SM_RT110, found.Name);
+                    Assert.IsType<Bluetooth32Feet>(found.Port);
+                    found.Port.Open();
                     instrument.Accept();
-                    Assert.True(link.StreamOpened);
-                    link.BaseStream.WriteByte(42);
+                    found.Port.BaseStream.WriteByte(42);
                     Assert.Equal(42, instrument.Read(1)[0]);
-                    link.Dispose();
+                    found.Port.Dispose();
                 }
-                finally { Environment.SetEnvironmentVariable(variable, null); }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(variable, null);
+                InstrumentManager.BluetoothConnectionsAllowed = false;
             }
         }
 
