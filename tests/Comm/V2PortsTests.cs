@@ -91,7 +91,7 @@ namespace Tests.Comm
             List<string> log = Record(client);
             Thread serving = new Thread(() => server.Init());
             serving.Start();
-            Assert.True(V1Loopback.WaitUntil(() => { client.Init(); return client.StreamOpened; }));
+            Assert.True(V1Loopback.WaitUntil(() => { client.Open(); return client.StreamOpened; }));
             Assert.True(serving.Join(5000));
             try
             {

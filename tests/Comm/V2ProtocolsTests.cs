@@ -16,8 +16,34 @@ using Keys = System.Windows.Forms.Keys;
 
 namespace Tests.Comm
 {
+    /// <summary>A client protocol that only sends: it keeps the empty ReadLoop of the base.</summary>
+    class V2Sender : ProtocolBase
+    {
+        public void Send(byte b) { _stream.WriteByte(b); }
+    }
+
     public class V2ProtocolsTests
     {
+        [Fact]
+        public void ProtocolWithoutReadLoop_RunsUntilItsPortCloses()
+        {
+            using (V2Peer p = new V2Peer())
+            {
+                V2Sender sender = new V2Sender();
+                int stopped = 0;
+                sender.Stopped += (s, e) => stopped++;
+                sender.Bind(p.Port);
+                p.Accept();
+                Thread.Sleep(200);
+                Assert.True(sender.IsRunning);
+                sender.Send(7);
+                Assert.Equal(7, p.Read(1)[0]);
+                p.Port.Close();
+                Assert.False(sender.IsRunning);
+                Assert.Equal(1, stopped);
+            }
+        }
+
         [Fact]
         public void SpeedTestServer_AnswersByteAndPacket()
         {
