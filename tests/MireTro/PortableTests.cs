@@ -14,36 +14,25 @@ using Xunit;
 namespace Tests.MireTro
 {
     /// <summary>
-    /// The simulated portable tester (stubs/serial/instrument.py --mode portable) on /dev/ttyUSB60,
+    /// The simulated portable tester (instrument.py --mode portable) on /dev/ttyUSB60,
     /// the "portable" object of its data file, and one GestoreComm talking to it.
     /// </summary>
     public sealed class PortableSim : IDisposable
     {
-        public const string Port = "/dev/ttyUSB60";
         public readonly XElement Data;
         public readonly GestoreComm Comm;
         public readonly List<StrumentoGenerico.Evento> Events = new List<StrumentoGenerico.Evento>();
-        private readonly Process sim;
+        private readonly SimulatedInstrument inst;
+        public string Port => inst.Port;
 
         public PortableSim()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "stubs/serial/instrument.py")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            string file = Path.Combine(root, "stubs/serial/sample.json");
+            inst = new SimulatedInstrument("portable", 60);
+            string file = Path.Combine(SimulatedInstrument.Root, "stubs", "serial", "sample.json");
             using (var reader = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(file), XmlDictionaryReaderQuotas.Max))
                 Data = XElement.Load(reader).Element("portable");
 
-            sim = Process.Start(new ProcessStartInfo("python3", "stubs/serial/instrument.py --mode portable --port 60 --data " + file)
-            {
-                WorkingDirectory = root, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
-            });
-            var ready = sim.StandardOutput.ReadLineAsync();
-            Assert.True(ready.Wait(10000) && ready.Result == "READY " + Port, "simulator did not start");
-
             Comm = new GestoreComm(e => { }, ev => { lock (Events) Events.Add(ev); }, e => { });
-            Comm.SetStrumento(ID_STRUMENTO._RT90GV41);
-            Comm.Porta = Port;
         }
 
         public double Num(XElement e) => double.Parse(e.Value, CultureInfo.InvariantCulture);
@@ -65,9 +54,7 @@ namespace Tests.MireTro
         public void Dispose()
         {
             Comm.CloseCommForced();
-            sim.StandardInput.Close();
-            if (!sim.WaitForExit(3000))
-                sim.Kill();
+            inst.Dispose();
         }
     }
 
@@ -81,7 +68,7 @@ namespace Tests.MireTro
             this.sim = sim;
             comm = sim.Comm;
             comm.SetStrumento(ID_STRUMENTO._RT90GV41);
-            comm.Porta = PortableSim.Port;
+            comm.Porta = sim.Port;
             comm.OpenComm();
             comm.StartDownload();
         }
@@ -112,7 +99,7 @@ namespace Tests.MireTro
         {
             var pars = new List<ParametroRisultato>();
             var tolls = new List<Tolleranze>();
-            comm.GetParams(StrumentoGenerico.Norme.ALL, ref pars);
+            comm.GetParams(comm.GetNorma(), ref pars);
             comm.GetTolls(ref tolls);
 
             var expected = sim.Data.Element("parameters").Elements().ToList();
@@ -225,7 +212,7 @@ namespace Tests.MireTro
             var found = new List<StrumentoNode>();
             comm.AutoRiconoscimento(ref found, false, GestoreComm.AutoRiconoscimentoProt.SoloVecchi);
 
-            var node = found.Single(f => f.cPorta == PortableSim.Port);
+            var node = found.Single(f => f.cPorta == sim.Port);
             Assert.Equal(sim.Data.Element("version").Value, node.cInfo);
             Assert.Equal(ID_STRUMENTO._RT90GV41, node.Strumento.m_nIDStrumento);
             comm.SetStrumento(node);
