@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using BRITEVEX.Communication;
 using BRITEVEX.Communication.Controllers;
 using Xunit;
 using static BRITEVEX.Communication.Protocols.RemoteControllerServer;

@@ -1,5 +1,7 @@
 using System.Linq;
 using System.Threading;
+using BRITEVEX.Communication;
+using ControllerType = BRITEVEX.Communication.Controllers.ControllerType;
 using BRITEVEX.Communication.Controllers_V2;
 using BRITEVEX.Communication.Protocols_V2.RemoteControllerServer;
 using Xunit;

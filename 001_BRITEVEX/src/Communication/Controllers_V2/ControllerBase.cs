@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using BRITEVEX.Communication.Protocols_V2;
 using BRITEVEX.Threading.Tasks;
+using ControllerType = BRITEVEX.Communication.Controllers.ControllerType;
 
 namespace BRITEVEX.Communication.Controllers_V2
 {

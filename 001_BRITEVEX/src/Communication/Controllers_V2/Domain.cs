@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 
 using BRITEVEX.Communication.Protocols_V2;
 using BRITEVEX.Communication.Protocols_V2.RemoteControllerServer;
+using ControllerType = BRITEVEX.Communication.Controllers.ControllerType;
 
 
 namespace BRITEVEX.Communication.Controllers_V2

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Communication.Controllers_V2
+namespace BRITEVEX.Communication
 {
     /// <summary>
     /// Result of an action call: the exit code and what the action returned (or the exception it

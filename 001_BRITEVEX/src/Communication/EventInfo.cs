@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace BRITEVEX.Communication.Controllers
+namespace BRITEVEX.Communication
 {
     /// <summary>
     /// An event a controller can raise (one per Raise_ method) and the handlers subscribed to it.

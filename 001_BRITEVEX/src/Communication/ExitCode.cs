@@ -1,4 +1,4 @@
-namespace BRITEVEX.Communication.Controllers_V2
+namespace BRITEVEX.Communication
 {
     /// <summary>
     /// Outcome of an action call.
