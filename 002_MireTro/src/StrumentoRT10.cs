@@ -13,7 +13,7 @@ namespace MireTro
     ///
     ///     [C] [d1 .. dn] [K]
     ///
-    ///   C   command byte, an ASCII letter (0x21-0x7E); a reply echoes the C of its request.
+    ///   C   command byte, printable ASCII (0x21-0x7E); a reply echoes the C of its request.
     ///   d   payload, Latin-1 text in which a character from 0x80 up travels as ESC (0x1B)
     ///       followed by the character minus 0x80 (µ = 0xB5 is sent as 1B 35). Numbers are
     ///       decimal text with '.' as separator, several values are separated by ';'.
@@ -22,7 +22,8 @@ namespace MireTro
     ///
     /// Requests (payload, then reply payload; lengths in mm, values in the instrument's unit):
     ///   'I' quick version            -           version text, e.g. "RT-90G V4.2"
-    ///   'W' power on                 -           no reply (the instrument is waking up)
+    ///   'W' power on                 -           no reply (the instrument is waking up); the 90G
+    ///                                            from firmware 4.1 is switched on by an RTS pulse instead
     ///   'O' power off                -           -
     ///   'M' measure start            -           -      (then the event frame 'E' "1")
     ///   'H' measure stop             -           -
