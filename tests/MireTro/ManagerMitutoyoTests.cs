@@ -18,7 +18,7 @@ namespace Tests.MireTro
         public void Magnification_AndMeasurementWithItsData()
         {
             using (var sim = new SimulatedInstrument("cp400", 72))
-            using (var ui = new ManagerUiThread(() => ManagerBase.Create(new GestoreComm(e => { }, e => { }, ex => { }) { Porta = sim.Port }, Instruments.CP400)))
+            using (var ui = new ManagerUiThread(() => ManagerBase.Create(new GestoreComm(e => { }, e => { }, ex => { }) { Porta = sim.Port }, BRITEVEX.Instruments.Instruments.CP400)))
             {
                 var mgr = Assert.IsType<ManagerMitutoyo>(ui.Manager);
                 mgr.StartLoop();

@@ -56,7 +56,7 @@ namespace Tests.MireTro
         {
             Report(() =>
             {
-                using (var ui = new ManagerUiThread(() => ManagerBase.Create(Open(70), Instruments.PGS200)))
+                using (var ui = new ManagerUiThread(() => ManagerBase.Create(Open(70), BRITEVEX.Instruments.Instruments.PGS200)))
                 {
                     var mgr = Assert.IsType<ManagerSmLaboratory>(ui.Manager);
                     mgr.InstrumentSettings = new InstrumentSettings();
@@ -108,7 +108,7 @@ namespace Tests.MireTro
             Report(() =>
             {
                 GestoreComm gc = Open(71);
-                using (var ui = new ManagerUiThread(() => ManagerBase.Create(gc, Instruments.PGS200)))
+                using (var ui = new ManagerUiThread(() => ManagerBase.Create(gc, BRITEVEX.Instruments.Instruments.PGS200)))
                 {
                     var mgr = (ManagerSmLaboratory)ui.Manager;
                     Assert.Equal(1.01, mgr.ModLunghezzaAsta05mm, 5);
