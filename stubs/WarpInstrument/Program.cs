@@ -34,6 +34,10 @@ namespace WarpInstrument
         readonly TimeSpan _duration;
         readonly object _lock = new object();
         readonly List<int[]> _stored = new List<int[]>();
+        /// <summary>
+        /// Events not yet read, sent after the statuses by ReadPositionAndStatus.
+        /// </summary>
+        readonly List<byte> _events = new List<byte>();
         int _x;
         DateTime? _measureStart;
 
@@ -63,6 +67,7 @@ namespace WarpInstrument
         {
             _measureStart = null;
             _stored.Add(_profile);
+            _events.Add((byte)Events.MeasureEnd);
         }
 
         int[] Measure(int id)
@@ -100,7 +105,11 @@ namespace WarpInstrument
                 axisPosition = measuring ? _profile[(int)((DateTime.Now - _measureStart.Value).Ticks * (_profile.Length - 1) / _duration.Ticks)] : 0;
             }
             stylusStatus = new List<byte>() { (byte)(measuring ? 1 : 0) };
-            axisStatus = new List<byte>() { 0 };
+            lock (_lock)
+            {
+                axisStatus = new List<byte>(_events);
+                _events.Clear();
+            }
         }
 
         public void GetExtraIO(ref ExtraIO io)
@@ -156,7 +165,7 @@ namespace WarpInstrument
             }
         }
 
-        public void GetMeasure_Type(int measureId, ref MeasurementType type) { type = MeasurementType.Roughness; }
+        public void GetMeasure_Type(int measureId, ref MeasurementType type) { type = MeasurementType.STM; }
 
         public void GetMeasure_Step(int measureId, ref int step) { step = _step; }
 

@@ -150,7 +150,7 @@ namespace Tests.Instruments
                 Assert.Equal(new[] { 0 }, ids);
                 Assert.Equal(new[] { "Measure 1" }, names);
                 Assert.True(c.GetMeasure_Type(0, ref type) && c.GetMeasure_Step(0, ref step) && c.GetMeasure_PackCount(0, ref packs));
-                Assert.Equal(BRITEVEX.Instruments.MeasurementType.Roughness, type);
+                Assert.Equal(BRITEVEX.Instruments.MeasurementType.STM, type);
                 Assert.Equal(1000, step);
 
                 var points = new List<int>();
