@@ -31,6 +31,8 @@ namespace Tests.MireTro
             {
                 var mgr = Assert.IsType<ManagerSmPortable>(ui.Manager);
                 mgr.StartLoop();
+                // Once the link runs, the instrument holds one measurement.
+                Assert.True(InstrumentSim.Until(() => mgr.GetNumMemoMeasures() == 1));
 
                 // The end of the measurement comes as an event; the manager then downloads it.
                 mgr.RequestStartMeasurement();
