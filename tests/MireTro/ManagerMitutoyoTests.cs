@@ -42,7 +42,7 @@ namespace Tests.MireTro
                 ui.WaitFor(InstrumentEvent.MeasurementEnded, 10);
                 var ready = ui.WaitFor(InstrumentEvent.LastMeasurementDataReady, 5);
                 var data = (Position[])ready.Item2;
-                Assert.Equal(ui.ThreadId, ready.Item3);
+                Assert.Equal(ManagerUiThread.ThreadId, ready.Item3);
                 Assert.Equal(40000, mgr.InstrumentSettings.Measurement.Step);
                 Assert.Equal(new double[] { 0, 2000000, 4000000, 6000000, 8000000, 10000000, 12000000, 14000000, 16000000, 18000000 }, data.Select(p => p.TipX));
                 Assert.Equal(new double[] { 0, 150, 420, 610, 380, -120, -540, -300, 90, 260 }, data.Select(p => p.TipZ));

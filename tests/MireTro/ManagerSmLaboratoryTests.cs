@@ -68,13 +68,13 @@ namespace Tests.MireTro
                     // X 4000 half-µm counts = 2 mm, read on the loop and handed to the UI thread.
                     Tuple<Position, int> p;
                     Assert.True(ui.Positions.TryTake(out p, 5000));
-                    Assert.Equal(ui.ThreadId, p.Item2);
+                    Assert.Equal(ManagerUiThread.ThreadId, p.Item2);
                     Assert.Equal(2000000, p.Item1.TraslatorX);
                     Assert.Equal(1200, p.Item1.LiftADC);
 
                     mgr.RequestXTraslatorMovement(MovementType.Absolute, 5000000, false, false);
                     var moved = ui.WaitFor(InstrumentEvent.XPositioningRequestAccepted, 10);
-                    Assert.Equal(ui.ThreadId, moved.Item3);
+                    Assert.Equal(ManagerUiThread.ThreadId, moved.Item3);
                     Assert.Equal(ErrorOccurred.NoError, moved.Item2);
                     Position now;
                     Assert.Equal(ErrorOccurred.NoError, mgr.GetPosition(out now));

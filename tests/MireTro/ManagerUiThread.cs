@@ -7,42 +7,50 @@ using MireTro.Communication;
 namespace Tests.MireTro
 {
     /// <summary>
-    /// A WinForms UI thread that creates a MireTro manager, as a program's form would, and records
-    /// the manager's events with the thread each arrived on. Disposing disposes the manager and ends
-    /// the thread.
+    /// A manager created on a WinForms UI thread, as a program's form would create it, with its events
+    /// recorded together with the thread each arrived on. One UI thread serves every manager of the
+    /// AppDomain: Mono's WinForms delivers nothing to a UI thread started after another has ended.
+    /// Disposing disposes the manager.
     /// </summary>
     public sealed class ManagerUiThread : IDisposable
     {
         public ManagerBase Manager { get; private set; }
-        public int ThreadId { get; private set; }
+        public static readonly int ThreadId;
         public readonly BlockingCollection<Tuple<InstrumentEvent, object, int>> Events = new BlockingCollection<Tuple<InstrumentEvent, object, int>>();
         public readonly BlockingCollection<Tuple<BRITEVEX.Instruments.Position, int>> Positions = new BlockingCollection<Tuple<BRITEVEX.Instruments.Position, int>>();
-        private readonly Thread _thread;
-        private SynchronizationContext _context;
+        private static readonly SynchronizationContext _context;
+
+        static ManagerUiThread()
+        {
+            var ready = new ManualResetEvent(false);
+            SynchronizationContext context = null;
+            var thread = new Thread(() =>
+            {
+                context = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(context);
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            ThreadId = thread.ManagedThreadId;
+            _context = context;
+        }
 
         public ManagerUiThread(Func<ManagerBase> create)
         {
-            var ready = new ManualResetEvent(false);
             Exception error = null;
-            _thread = new Thread(() =>
+            _context.Send(_ =>
             {
                 try
                 {
-                    _context = new WindowsFormsSynchronizationContext();
-                    SynchronizationContext.SetSynchronizationContext(_context);
-                    ThreadId = Thread.CurrentThread.ManagedThreadId;
                     Manager = create();
                     Manager.EventOccurred += (e, v) => Events.Add(Tuple.Create(e, v, Thread.CurrentThread.ManagedThreadId));
                     Manager.PositionUpdated += p => Positions.TryAdd(Tuple.Create(p, Thread.CurrentThread.ManagedThreadId));
                 }
                 catch (Exception ex) { error = ex; }
-                ready.Set();
-                if (error == null)
-                    Application.Run();
-            });
-            _thread.SetApartmentState(ApartmentState.STA);
-            _thread.Start();
-            ready.WaitOne();
+            }, null);
             if (error != null)
                 throw new InvalidOperationException("manager not created", error);
         }
@@ -64,8 +72,6 @@ namespace Tests.MireTro
         {
             if (Manager != null)
                 Manager.Dispose();
-            _context.Post(_ => Application.ExitThread(), null);
-            _thread.Join(5000);
         }
     }
 }
