@@ -154,13 +154,14 @@ namespace VirtualPrinter
     {
       StrumentoInfo.cInfo = "";
       StrumentoInfo.cPorta = "";
-      // Only the first instrument found is used. When none is found, PortaCom keeps its earlier
-      // value.
+      // Only the first instrument found is used, and GestComm is set to its port and class. When
+      // none is found, PortaCom keeps its earlier value.
       NTrovati = GestComm.AutoRiconoscimento(ref StrumNode, TentaAccensione, MireTro.GestoreComm.AutoRiconoscimentoProt.Velocità);
       if (NTrovati > 0)
       {
         PortaCom = StrumNode[0].cPorta;
         StrumentoInfo = StrumNode[0];
+        GestComm.SetStrumento(StrumNode[0]);
       }
 
       return StrumentoInfo;
@@ -536,7 +537,7 @@ namespace VirtualPrinter
             GestComm.GetMemoParams(mem, ListaDatiMemo[mem].memoHeader, ref ListaDatiMemo[mem].ListaParametriMemo);
 
             // Only MICRON counts as metric; every other instrument unit is treated as imperial.
-            SM.Roughness.MeasureSystem usedUnit = ListaDatiMemo[mem].memoHeader.m_Unita == MireTro.StrumentoGenerico.Unita.MICRON ? MeasureSystem.Metric : MeasureSystem.Imperial;
+            BRITEVEX.Roughness.MeasureSystem usedUnit = ListaDatiMemo[mem].memoHeader.m_Unita == MireTro.StrumentoGenerico.Unita.MICRON ? MeasureSystem.Metric : MeasureSystem.Imperial;
 
             for (int i = 0; i < ListaDatiMemo[mem].ListaParametriMemo.Count; i++)
             {
@@ -546,8 +547,9 @@ namespace VirtualPrinter
               {
                 Parameters par;
                 MireTro.ParametroRisultato p = ListaDatiMemo[mem].ListaParametriMemo[i];
-                // Names found in Parameters take their unit from SM.Roughness. R3z and R3zm take
-                // the UNK unit. Any other name keeps the unit sent by the instrument.
+                // Names found in Parameters take their unit from BRITEVEX.Roughness. R3zm asks for
+                // the UNK unit, which has no entry in Parameter, so GetUnit throws and R3zm keeps
+                // the unit sent by the instrument, as any other name does.
                 if (Enum.TryParse<Parameters>(p.cName, out par))
                 {
                   p.cUnita = Parameter.GetUnit(par, usedUnit);

@@ -128,7 +128,7 @@ namespace BRITEVEX.Roughness {
         _12_500 = 4,
     }
     /// <summary>
-    /// Contiguous from 0 to 97, 98 members in all. A table indexed by the value needs 98 entries.
+    /// Contiguous from 0 to 98, 99 members in all (UNK, 98, names no parameter). A table indexed by the value needs 99 entries.
     /// Some names differ only in case or a trailing letter, such as Rk and Rke, or RSm and
     /// Rsm-style pairs.
     /// </summary>
@@ -329,6 +329,8 @@ namespace BRITEVEX.Roughness {
         CV = 96,
         
         CVe = 97,
+        
+        UNK = 98,
     }
     
     /// <summary>
