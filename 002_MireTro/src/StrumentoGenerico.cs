@@ -1359,7 +1359,8 @@ namespace MireTro
             /// <summary>
             /// Invalid is 2. ParseGetNorma defaults to ISO4287 (0), not Invalid.
             /// </summary>
-            Invalid
+            Invalid,
+            ALL
         }
 
         public enum Speed
