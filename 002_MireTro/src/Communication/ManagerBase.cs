@@ -4,12 +4,13 @@ using System.Linq;
 using System.Threading;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
+using String = System.String;
 using BRITEVEX.Instruments;
-using SM.Cal;
 using BRITEVEX.Convert;
 using BRITEVEX.Communication.Protocols_V2.Parameters;
 using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using BRITEVEX.Communication.Ports_V2;
+using BRITEVEX.Communication.RT110;
 
 namespace MireTro.Communication
 {
@@ -157,6 +158,24 @@ namespace MireTro.Communication
         }
 
         /// <summary>
+        /// Raises an event that carries no value.
+        /// </summary>
+        protected void RaiseEventAndSetStatus(InstrumentEvent instrumentEvent)
+        {
+            RaiseEventAndSetStatus(instrumentEvent, (Object)null);
+        }
+
+        /// <summary>
+        /// Raises an event that ends a request with its data. Subscribers get the data as the value;
+        /// an error reaches them as the value of the event raised with (event, error) before it, or
+        /// as the data being empty.
+        /// </summary>
+        protected void RaiseEventAndSetStatus(InstrumentEvent instrumentEvent, ErrorOccurred error, Object value)
+        {
+            RaiseEventAndSetStatus(instrumentEvent, value);
+        }
+
+        /// <summary>
         /// Handler of the event stating that the communications between istrument and software have been interrupted
         /// </summary>
         public delegate void DisposedEventHandler();
@@ -202,7 +221,7 @@ namespace MireTro.Communication
 
         private Instrument _instrument;
         private InstrumentSettings _instrumentSettings;
-        private Status _status;
+        private InstrumentStatus _status;
 
         private Task _asyncErrorTask, _eventsTask, _positionUpdateTask;
         private TaskScheduler _tsAsynchError, _tsEvents, _tsPositionUpdate;
@@ -212,7 +231,7 @@ namespace MireTro.Communication
 
         public Instrument Instrument { get { return _instrument; } }
         public InstrumentSettings InstrumentSettings { get { return _instrumentSettings; } set { _instrumentSettings = value; } }
-        public Status Status { get { return _status; } }
+        public InstrumentStatus Status { get { return _status; } }
         public List<Position> MeasurementData { get { return _measurementData; } set { _measurementData = value; } }
 
         /// <summary>
@@ -245,7 +264,7 @@ namespace MireTro.Communication
         /// </summary>
         private ManagerBase()
         {
-            _status = new Status();
+            _status = new InstrumentStatus();
 
             _managerStatus = ManagerStatus.Idle;
 
@@ -449,6 +468,14 @@ namespace MireTro.Communication
             _mutex.ReleaseMutex();
         }
 
+
+        /// <summary>
+        /// Enqueues work nobody waits for.
+        /// </summary>
+        protected void PushEvent(Func<bool> command)
+        {
+            PushEvent(command, null);
+        }
         #endregion
 
         #region Status queues
