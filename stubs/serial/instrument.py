@@ -8,6 +8,8 @@ root) and answers on the master side as the instrument chosen on the command lin
             (frame [cmd][n][p1..pn][cs], cs = XOR of the earlier bytes ^ 0x5A, reply echoes cmd,
             error frame [0xFF][1][code][cs]; multi-byte values little-endian), answered by Profil2008 below;
   portable  the portable roughness tester "RT-90G" firmware 4.2, answered by portable.py beside this file;
+  bench     the profilometer as the laboratory manager drives it (moves, gauge measurement), bench.py;
+  cp400     the CP400 contour instrument on its ASCII commands, cp400.py;
   silent    a port with nothing answering on it (no data file needed).
 
 Every value the device reports is read from the data file (see sample.json: one object per mode, its
@@ -18,9 +20,9 @@ Every value the device reports is read from the data file (see sample.json: one 
 prints "READY /dev/ttyUSB50" once the link exists and runs until stdin closes (or SIGTERM/SIGINT), then
 removes the link. Mono's SerialPort needs the preload shim to open the pty: LD_PRELOAD=.../libptyserial.so.
 
-A mode module provides a class taking (data) with handle(bytes) -> bytes (the reply to the bytes the
-program wrote, which may come split; keep what is not yet a whole frame) and, optionally, poll() -> bytes
-(unsolicited frames, called about every 20 ms).
+A mode module (named as its mode) provides a class Device taking (data) with handle(bytes) -> bytes (the
+reply to the bytes the program wrote, which may come split; keep what is not yet a whole frame) and,
+optionally, poll() -> bytes (unsolicited frames, called about every 20 ms).
 """
 import argparse
 import json
