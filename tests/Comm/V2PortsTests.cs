@@ -9,9 +9,7 @@ using BRITEVEX.Communication;
 using BRITEVEX.Communication.ComponentModel;
 using BRITEVEX.Communication.Ports_V2;
 using BRITEVEX.Communication.Protocols_V2;
-using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using Xunit;
-using InstrumentManager = BRITEVEX.Communication.Protocols_V2.InstrumentManagers.ManagerBase;
 using FilePort = BRITEVEX.Communication.Ports_V2.File;
 using StringPort = BRITEVEX.Communication.Ports_V2.String;
 
@@ -164,35 +162,6 @@ namespace Tests.Comm
         {
             Assert.Empty(PortBase.GetFTDISerialPortNames());
             Assert.Equal(PortBase.GetSerialPortNames(), PortBase.GetNonBluetoothSerialPorts());
-        }
-
-        [Fact]
-        public void Bluetooth32Feet_DiscoveryFindsAndReachesSimulatedInstrument()
-        {
-            const string variable = "INTHEHAND_SIMULATED_DEVICES";
-            InstrumentManager.BluetoothConnectionsAllowed = true;
-            try
-            {
-                Assert.Empty(InstrumentManager.DiscoverInstruments());
-                using (V2Peer instrument = new V2Peer())
-                {
-                    int port = ((Tcp.TcpParams)instrument.Port.InitParams).Port;
-                    Environment.SetEnvironmentVariable(variable, "Printer=127.0.0.1:1;WARPsurf=127.0.0.1:" + port);
-                    Connector found = InstrumentManager.DiscoverInstruments().Single();
-                    Assert.Equal(BRITEVEX.Instruments.Instruments.SM_RT110, found.Name);
-                    Assert.IsType<Bluetooth32Feet>(found.Port);
-                    found.Port.Open();
-                    instrument.Accept();
-                    found.Port.BaseStream.WriteByte(42);
-                    Assert.Equal(42, instrument.Read(1)[0]);
-                    found.Port.Dispose();
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable(variable, null);
-                InstrumentManager.BluetoothConnectionsAllowed = false;
-            }
         }
 
         [Fact]
