@@ -361,6 +361,20 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 		protected virtual void CommunicationLoop() { }
 
 		/// <summary>
+		/// The positions of a measurement streamed as sensor values at a constant step: X is the
+		/// step times the point index, Z the tip height from the sensor value.
+		/// </summary>
+		protected Position[] StreamedMeasureToPositions(int[] values, int step) {
+			return values.Select((V, I) => new Position() {
+				TraslatorX = (double)I * step,
+				TipX = (double)I * step,
+				LiftADC = V,
+				LiftRad = Instrument.GetLiftRad(V),
+				TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
+			}).ToArray();
+		}
+
+		/// <summary>
 		/// This blocks until a matching event is raised, or until Dispose releases all waiters.
 		/// After Dispose, outEvent gets the receiver's unmatched pattern.
 		/// </summary>

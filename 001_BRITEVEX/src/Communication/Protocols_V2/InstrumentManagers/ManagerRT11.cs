@@ -260,14 +260,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             proto.SetMeasureStep(RT11Client.Axis.XT0, 0, ref step);
             int[] values;
             lock (_measureData) values = _measureData.ToArray();
-            return values.Select((V, I) => new Position()
-            {
-                TraslatorX = (double)I * step,
-                TipX = (double)I * step,
-                LiftADC = V,
-                LiftRad = Instrument.GetLiftRad(V),
-                TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
-            }).ToArray();
+            return StreamedMeasureToPositions(values, step);
         }
 
         /// <summary>

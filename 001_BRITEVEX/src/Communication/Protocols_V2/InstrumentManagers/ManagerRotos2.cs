@@ -574,14 +574,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             int[] values;
             lock (_measureValues)
                 values = _measureValues.OrderBy(P => P.Number).SelectMany(P => P.Data).ToArray();
-            return values.Select((V, I) => new Position()
-            {
-                TraslatorX = (double)I * step,
-                TipX = (double)I * step,
-                LiftADC = V,
-                LiftRad = Instrument.GetLiftRad(V),
-                TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
-            }).ToArray();
+            return StreamedMeasureToPositions(values, step);
         }
 
         /// <summary>
