@@ -83,15 +83,27 @@ namespace Tests.Comm
             Assert.Equal("hello", got);
         }
 
+        /// <summary>A Sequential controller of three slots whose action holds its slot until the gate opens.</summary>
+        class Gate : ControllerBase
+        {
+            public readonly ManualResetEvent Open = new ManualResetEvent(false);
+            public override int MaxQueueSize { get { return 3; } }
+            public override string Name { get { return "Gate"; } }
+            public override ControllerType ControllerType { get { return ControllerType.Sequential; } }
+            private void Action_Wait(int n) { Open.WaitOne(); }
+        }
+
         [Fact]
         public void Sequential_ReportsBusyWhenQueueIsFull()
         {
-            TestSequential c = new TestSequential();
+            Gate c = new Gate();
             Thread[] waiting = Enumerable.Range(1, 3).Select(N => new Thread(() => c.SyncAction("Wait", N))).ToArray();
             foreach (Thread t in waiting) t.Start();
             Thread.Sleep(500);
             Assert.Equal(ExitCode.ControllerBusy, c.SyncAction("Wait", 4).ExitCode);
-            Assert.True(V1Loopback.WaitUntil(() => { c.Release(); return waiting.All(T => !T.IsAlive); }));
+            c.Open.Set();
+            Assert.True(waiting.All(T => T.Join(5000)));
+            Assert.Equal(ExitCode.Success, c.SyncAction("Wait", 5).ExitCode);
         }
     }
 }

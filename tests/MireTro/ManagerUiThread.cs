@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
-using System.Windows.Forms;
 using MireTro.Communication;
 
 namespace Tests.MireTro
 {
     /// <summary>
-    /// A manager created on a WinForms UI thread, as a program's form would create it, with its events
-    /// recorded together with the thread each arrived on. One UI thread serves every manager of the
-    /// AppDomain: Mono's WinForms delivers nothing to a UI thread started after another has ended.
-    /// Disposing disposes the manager.
+    /// A manager created on a UI thread, as a program's form would create it, with its events
+    /// recorded together with the thread each arrived on. The thread pumps its own
+    /// SynchronizationContext: Mono's WindowsFormsSynchronizationContext marshals every post to the
+    /// thread that made the process's first Control, which other tests may have made. Disposing
+    /// disposes the manager.
     /// </summary>
     public sealed class ManagerUiThread : IDisposable
     {
@@ -20,20 +20,31 @@ namespace Tests.MireTro
         public readonly BlockingCollection<Tuple<BRITEVEX.Instruments.Position, int>> Positions = new BlockingCollection<Tuple<BRITEVEX.Instruments.Position, int>>();
         private static readonly SynchronizationContext _context;
 
+        /// <summary>Runs what is posted to it, in order, on its one thread.</summary>
+        private sealed class UiContext : SynchronizationContext
+        {
+            private readonly BlockingCollection<Action> _queue = new BlockingCollection<Action>();
+            public override SynchronizationContext CreateCopy() { return this; }
+            public override void Post(SendOrPostCallback d, object state) { _queue.Add(() => d(state)); }
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                var done = new ManualResetEvent(false);
+                _queue.Add(() => { try { d(state); } finally { done.Set(); } });
+                done.WaitOne();
+            }
+            public void Run()
+            {
+                SetSynchronizationContext(this);
+                foreach (Action a in _queue.GetConsumingEnumerable())
+                    a();
+            }
+        }
+
         static ManagerUiThread()
         {
-            var ready = new ManualResetEvent(false);
-            SynchronizationContext context = null;
-            var thread = new Thread(() =>
-            {
-                context = new WindowsFormsSynchronizationContext();
-                SynchronizationContext.SetSynchronizationContext(context);
-                ready.Set();
-                Application.Run();
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
+            var context = new UiContext();
+            var thread = new Thread(context.Run) { IsBackground = true };
             thread.Start();
-            ready.WaitOne();
             ThreadId = thread.ManagedThreadId;
             _context = context;
         }
