@@ -38,15 +38,15 @@ namespace Tests.Drawing
         }
 
         /// <summary>
-        /// Prints the document and returns the page count of the PDF that comes out (the PDF is
+        /// Runs the print and returns the page count of the PDF that comes out (the PDF is
         /// deleted).
         /// </summary>
-        static int PrintedPages(PrintDocument doc)
+        internal static int PrintedPages(Action print)
         {
             string dir = PdfFolder();
             Directory.CreateDirectory(dir);
             var before = new HashSet<string>(Directory.GetFiles(dir, "*.pdf"));
-            doc.Print();
+            print();
             Stopwatch sw = Stopwatch.StartNew();
             while (sw.Elapsed < TimeSpan.FromSeconds(60))
             {
@@ -81,7 +81,7 @@ namespace Tests.Drawing
                 unit = MeasureSystem.Metric, decimalPrecision = 3, categories = (uint)Category.Roughness,
                 rows = new List<ParamRowRough> { new ParamRowRough { name = "Ra", value = "0.637", valueNumber = 0.637, unit = "µm", tolUp = 0.8, tolDown = 0.4 } },
             };
-            Assert.Equal(1, PrintedPages(pp.InitRoughnessPrint(head, new List<Bitmap> { chart }, new List<TableDataRough> { rough }, true, margins, false, printer)));
+            Assert.Equal(1, PrintedPages(pp.InitRoughnessPrint(head, new List<Bitmap> { chart }, new List<TableDataRough> { rough }, true, margins, false, printer).Print));
 
             // Profilometry, portrait: the image page, then 20 dimensions a page (25 → 2 more).
             TableDataProfil dims = new TableDataProfil
@@ -89,7 +89,7 @@ namespace Tests.Drawing
                 unit = MeasureSystem.Metric, decimalPrecision = 3,
                 rows = Enumerable.Range(1, 25).Select(i => new ParamRowProfil { Dim_ID = i, Dim_ID_String = "D" + i, nominalNumber = i, valueNumber = i + 0.001, tolUp = i + 0.01, tolDown = i - 0.01 }).ToList(),
             };
-            Assert.Equal(3, PrintedPages(pp.InitProfilometryPrint(head, chart, dims, true, margins, false, printer)));
+            Assert.Equal(3, PrintedPages(pp.InitProfilometryPrint(head, chart, dims, true, margins, false, printer).Print));
 
             // Statistics: 33 parameters a page, so 40 take two.
             TableDataStats stats = new TableDataStats
@@ -97,7 +97,7 @@ namespace Tests.Drawing
                 unit = MeasureSystem.Metric, decimalPrecision = 3,
                 rows = Enumerable.Range(1, 40).Select(i => new ParamRowStats { Parametro = "P" + i, Count = "5", Mean = "1.0", Min = "0.9", Max = "1.1", StandardDeviation = "0.1", StandardDeviationPercentage = "10" }).ToList(),
             };
-            Assert.Equal(2, PrintedPages(pp.InitStatisticsPrint(head, stats, false, margins, printer)));
+            Assert.Equal(2, PrintedPages(pp.InitStatisticsPrint(head, stats, false, margins, printer).Print));
         }
     }
 }

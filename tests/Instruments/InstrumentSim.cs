@@ -9,6 +9,7 @@ using System.Threading;
 using BRITEVEX.Communication;
 using BRITEVEX.Communication.Ports_V2;
 using BRITEVEX.Communication.Protocols_V2;
+using Tests.Comm;
 using WarpInstrument;
 
 namespace Tests.Instruments
@@ -19,19 +20,13 @@ namespace Tests.Instruments
     /// </summary>
     sealed class InstrumentSim : IDisposable
     {
-        public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
+        public static readonly string Root = Tests.MireTro.SimulatedInstrument.Root;
         public static readonly string ProfilePath = Path.Combine(Root, "stubs", "instrument", "profile.txt");
         public static readonly int[] Profile = SimWarpInstrument.ReadProfile(ProfilePath);
 
         Process _process;
         ManualResetEvent _stop;
         public int Port;
-
-        static string FindRoot(string dir)
-        {
-            while (!System.IO.File.Exists(Path.Combine(dir, "stubs", "instrument", "sim.py"))) dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            return dir;
-        }
 
         public static InstrumentSim Start(string mode)
         {
@@ -51,13 +46,10 @@ namespace Tests.Instruments
         /// </summary>
         public static InstrumentSim StartWarp()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var sim = new InstrumentSim() { Port = ((IPEndPoint)listener.LocalEndpoint).Port, _stop = new ManualResetEvent(false) };
-            listener.Stop();
+            var sim = new InstrumentSim() { Port = V1Loopback.FreePort(), _stop = new ManualResetEvent(false) };
             var instrument = new SimWarpInstrument(Profile, 1000, TimeSpan.FromSeconds(1.5));
             new Thread(() => Program.Serve(instrument, sim.Port, sim._stop)) { IsBackground = true }.Start();
-            Until(() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(E => E.Port == sim.Port));
+            V1Loopback.WaitUntil(() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(E => E.Port == sim.Port));
             return sim;
         }
 
@@ -70,17 +62,6 @@ namespace Tests.Instruments
         {
             protocol.Bind(Connect());
             return protocol;
-        }
-
-        public static bool Until(Func<bool> condition, int timeoutMs = 5000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!condition())
-            {
-                if (sw.ElapsedMilliseconds > timeoutMs) return false;
-                Thread.Sleep(20);
-            }
-            return true;
         }
 
         public void Dispose()

@@ -4,6 +4,7 @@ using System.Linq;
 using BRITEVEX.Communication.Protocols_V2.InstrumentManagers;
 using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
 using BRITEVEX.Instruments;
+using Tests.Comm;
 using Xunit;
 using Model = BRITEVEX.Instruments.Instruments;
 
@@ -46,7 +47,7 @@ namespace Tests.Instruments
 
         static bool Seen(List<object> updates, Func<object, bool> match)
         {
-            return InstrumentSim.Until(() => { lock (updates) return updates.Any(match); });
+            return V1Loopback.WaitUntil(() => { lock (updates) return updates.Any(match); });
         }
 
         [Fact]
@@ -124,7 +125,7 @@ namespace Tests.Instruments
                 {
                     Assert.IsType<ManagerWARP>(m);
                     Assert.Equal("WARPsurf 1.4.0", m.Info[InstrumentInfo.InstrumentName].Value + " " + m.Info[InstrumentInfo.FirmwareVersion].Value);
-                    Assert.True(InstrumentSim.Until(() => (bool)m.Status[StatusName.BatteryCharging].Value));
+                    Assert.True(V1Loopback.WaitUntil(() => (bool)m.Status[StatusName.BatteryCharging].Value));
                     Assert.Equal(87, m.Status[StatusName.BatteryPercentage].Value);
                     m.Move(Axis.XT0, MovementType.Absolute, 4000);
                     Assert.True(Seen(updates, U => U is Position && ((Position)U).TipX == 4000));

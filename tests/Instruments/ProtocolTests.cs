@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using BRITEVEX.Communication.Protocols_V2.InstrumentProtocols;
 using BRITEVEX.Communication.RT110;
+using Tests.Comm;
 using Xunit;
 
 namespace Tests.Instruments
@@ -35,7 +36,7 @@ namespace Tests.Instruments
                 byte none = (byte)Profilometro.MeasurementOptions.Null;
                 Assert.True(p.StartMeasure(Profilometro.Asse.X, (byte)'H', (byte)'S', none, none, none));
                 int measuring = 0;
-                Assert.True(InstrumentSim.Until(() => p.GetStatus((int)Profilometro.StatusName.IsMeasuring, ref measuring) && measuring == 0));
+                Assert.True(V1Loopback.WaitUntil(() => p.GetStatus((int)Profilometro.StatusName.IsMeasuring, ref measuring) && measuring == 0));
 
                 // DataCount and the packets after it: the packet decoding scales by the step read before it.
                 double step = 0;
@@ -75,7 +76,7 @@ namespace Tests.Instruments
                 Assert.Equal(1, st.Single(S => S.nCode == (int)Rotos2.StatusName.XT0_IsMeasuring).nValue);
 
                 var status = new Profilometro.Status();
-                Assert.True(InstrumentSim.Until(() => p.GetStatus(Rotos2.StatusName.XT0_IsMeasuring, ref status) && status.nValue == 0));
+                Assert.True(V1Loopback.WaitUntil(() => p.GetStatus(Rotos2.StatusName.XT0_IsMeasuring, ref status) && status.nValue == 0));
                 uint count = 0;
                 int first = 0, read = 0;
                 var values = new List<int>();
@@ -114,7 +115,7 @@ namespace Tests.Instruments
                 Assert.Equal(1, status.nValue);
                 var values = new List<int>();
                 int first = 0, read = 0;
-                Assert.True(InstrumentSim.Until(() =>
+                Assert.True(V1Loopback.WaitUntil(() =>
                 {
                     p.ReadData(RT11Client.Axis.XT0, -1, ref values, ref first, ref read);
                     return p.GetStatus(RT11Client.StatusName.XT0_IsMeasuring, ref status) && status.nValue == 0 && read == 0;

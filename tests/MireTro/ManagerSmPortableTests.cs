@@ -5,6 +5,7 @@ using BRITEVEX.Instruments;
 using MireTro;
 using MireTro.Communication;
 using Tests.Instruments;
+using Tests.Comm;
 using Xunit;
 using InstrumentEvent = MireTro.Communication.InstrumentEvent;
 
@@ -32,7 +33,7 @@ namespace Tests.MireTro
                 var mgr = Assert.IsType<ManagerSmPortable>(ui.Manager);
                 mgr.StartLoop();
                 // Once the link runs, the instrument holds one measurement.
-                Assert.True(InstrumentSim.Until(() => mgr.GetNumMemoMeasures() == 1));
+                Assert.True(V1Loopback.WaitUntil(() => mgr.GetNumMemoMeasures() == 1));
 
                 // The end of the measurement comes as an event; the manager then downloads it.
                 mgr.RequestStartMeasurement();

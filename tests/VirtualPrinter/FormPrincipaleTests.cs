@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Json;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using BRITEVEX.Globalization;
 using MireTro;
+using Tests.Drawing;
 using Tests.MireTro;
 using VirtualPrinter;
 using Xunit;
@@ -141,43 +140,15 @@ namespace Tests.VirtualPrinter
     public void Print_MakesAPdf()
     {
       var messaggi = new List<string>();
-      string cartella = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-      Directory.CreateDirectory(cartella);
-      string[] prima = Directory.GetFiles(cartella);
       using (var sim = new SimulatedInstrument("portable", 83))
       using (FormPrincipale f = NuovaFinestra(messaggi))
       {
         Connetti(f, sim.Port);
         f.LeggiMisura(null, EventArgs.Empty);
         Assert.True(f.btnStampa.Enabled);
-        f.Stampa(null, EventArgs.Empty);
+        // the job goes to the default printer; CUPS writes it as a PDF of one page
+        Assert.Equal(1, PrintTests.PrintedPages(() => f.Stampa(null, EventArgs.Empty)));
         Assert.Empty(messaggi);
-      }
-      // the print job is queued: wait until CUPS has written it
-      string[] nuovi = new string[0];
-      for (int i = 0; i < 120 && (nuovi.Length == 0 || Coda() != ""); i++)
-      {
-        Thread.Sleep(500);
-        nuovi = Directory.GetFiles(cartella).Except(prima).ToArray();
-      }
-      try
-      {
-        Assert.Single(nuovi);
-        Assert.StartsWith("%PDF", File.ReadAllText(nuovi[0]).Substring(0, 4));
-      }
-      finally
-      {
-        foreach (string n in nuovi) File.Delete(n);
-      }
-    }
-
-    private static string Coda()
-    {
-      using (Process p = Process.Start(new ProcessStartInfo("lpstat", "-o") { UseShellExecute = false, RedirectStandardOutput = true }))
-      {
-        string s = p.StandardOutput.ReadToEnd();
-        p.WaitForExit(5000);
-        return s.Trim();
       }
     }
 
