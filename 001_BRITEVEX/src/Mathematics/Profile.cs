@@ -1,4 +1,6 @@
 using System;
+using BRITEVEX.Instruments;
+using BRITEVEX.MathSM.Instrument;
 
 namespace BRITEVEX.Mathematics
 {
@@ -114,33 +116,30 @@ namespace BRITEVEX.Mathematics
         }
 
         /// <summary>
-        /// Correzione di linearità della bobina: A·z⁴/4 + B·z³/3 + C·z²/2 + D·z su ogni ordinata.
+        /// Correzione di linearità della bobina (Corrections.LinearityCoil) su ogni ordinata.
         /// </summary>
         public Profile LinearityCoilCorrection(double A, double B, double C, double D)
         {
+            Probe sonda = new Probe { A = A, B = B, C = C, D = D };
             double[] z = new double[Lunghezza];
             for (int i = 0; i < Lunghezza; i++)
-                z[i] = LinearityCoilCorrectionSingleValue(punti[i, 1], A, B, C, D);
+                z[i] = Corrections.LinearityCoil(punti[i, 1], sonda);
             return new Profile(GetAscisse, z);
         }
 
         public static double LinearityCoilCorrectionSingleValue(double value, double A, double B, double C, double D)
         {
-            return (A * (Math.Pow(value, 4) / 4)) +
-                   (B * (Math.Pow(value, 3) / 3)) +
-                   (C * (Math.Pow(value, 2) / 2)) +
-                   (D * value);
+            return Corrections.LinearityCoil(value, new Probe { A = A, B = B, C = C, D = D });
         }
 
         /// <summary>
         /// Dalle ordinate in radianti dell'asta (ascissa = traslatore) alla posizione della punta,
-        /// con le stesse formule di MathSM.Instrument.Corrections.
+        /// con le formule di MathSM.Instrument.Corrections.
         /// </summary>
         public Profile TrigonometricCorrection(double lunghezzaAsta, double altezzaPunta)
         {
             double[] x = new double[Lunghezza], z = new double[Lunghezza];
-            for (int i = 0; i < Lunghezza; i++)
-                PuntaDaAngolo(punti[i, 0], punti[i, 1], lunghezzaAsta, altezzaPunta, out x[i], out z[i]);
+            PuntaDaAngolo(0, Lunghezza, new Probe { RodLength = lunghezzaAsta, TipHeight = altezzaPunta }, x, z);
             return new Profile(x, z);
         }
 
@@ -387,8 +386,7 @@ namespace BRITEVEX.Mathematics
             {
                 int da = k == 0 ? 0 : meta, a = k == 0 ? meta : Lunghezza;
                 double[] x = new double[a - da], z = new double[a - da];
-                for (int i = da; i < a; i++)
-                    PuntaDaAngolo(punti[i, 0], punti[i, 1], asta, punta, out x[i - da], out z[i - da]);
+                PuntaDaAngolo(da, a, new Probe { RodLength = asta, TipHeight = punta }, x, z);
                 Circle c = CerchioMinimiQuadrati(x, z);
                 double zMedia = 0;
                 foreach (double v in z)
@@ -437,10 +435,16 @@ namespace BRITEVEX.Mathematics
         }
         #endregion
 
-        static void PuntaDaAngolo(double x, double angolo, double asta, double punta, out double xPunta, out double zPunta)
+        /// <summary>
+        /// Posizione della punta dei punti da inizio (compreso) a fine (escluso), in x e z da 0.
+        /// </summary>
+        void PuntaDaAngolo(int inizio, int fine, Probe sonda, double[] x, double[] z)
         {
-            xPunta = x - (asta * Math.Cos(angolo)) + asta - (punta * Math.Sin(angolo));
-            zPunta = (asta * Math.Sin(angolo)) - (punta * Math.Cos(angolo)) + punta;
+            for (int i = inizio; i < fine; i++)
+            {
+                x[i - inizio] = Corrections.TrigonometricGetX(punti[i, 0], punti[i, 1], sonda);
+                z[i - inizio] = Corrections.TrigonometricGetZ(punti[i, 1], sonda);
+            }
         }
 
         double[] Colonna(int c)
