@@ -1090,7 +1090,7 @@ namespace MireTro
                 Values.Add(ValueUmD);
                 nCount++;
                 //Controlla lunghezza del pacchetto non superata
-                if (j >= nMax)
+                if (j >= nMax - 1)
                 {
                     //Sono arrivato alla fine
                     break;

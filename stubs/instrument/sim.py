@@ -131,15 +131,20 @@ class Instrument:
         end = self.produced()
         i = first
         while end - i >= 2:
-            pts = self.profile[i:min(i + PACKET_POINTS, end)]
-            if len(pts) < PACKET_POINTS and end - i - len(pts) == 0 and self.measuring():
-                break  # the last packet waits until it is complete or the measurement ends
+            size = min(PACKET_POINTS, end - i)
+            if end - i - size == 1:
+                size -= 1  # a packet holds at least two points (the client decodes one difference at least)
+            if self.measuring() and end - i - size < 2:
+                break  # while measuring, a packet goes out once two more points follow it
+            pts = self.profile[i:i + size]
             p = packet(i // PACKET_POINTS, pts)
             if len(out) + len(p) > limit:
                 break
             out += p
             n += 1
             i += len(pts)
+            if size < PACKET_POINTS:
+                break  # the client takes a short packet only as the last of its reply
         return bytes([n]) + out, i
 
     # -- commands ---------------------------------------------------------------------------------

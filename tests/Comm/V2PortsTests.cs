@@ -110,6 +110,21 @@ namespace Tests.Comm
         }
 
         [Fact]
+        public void SerialOnAbsentDeviceAndNamedPipeWithoutName_OpenStopsAtTheFailedStep()
+        {
+            PortBase serial = PortBase.CreatePort(new Serial.SerialParams() { PortName = "/dev/ttyUSB94" });
+            serial.Open();
+            Assert.Equal("Initialized", serial.GetPortStatus());
+            Assert.Null(serial.BaseStream);
+            serial.Dispose();
+
+            PortBase pipe = PortBase.CreatePort(new NamedPipe.NamedPipeParams(PortMode.Client, ".", "", -1, -1));
+            Assert.True(System.Threading.Tasks.Task.Run(() => pipe.Open()).Wait(5000), "Open() did not return");
+            Assert.Equal("NOT Initialized", pipe.GetPortStatus());
+            Assert.Null(pipe.BaseStream);
+        }
+
+        [Fact]
         public void File_WritesThenReadsBackAndFailsOnMissingFile()
         {
             string path = Path.GetTempFileName();

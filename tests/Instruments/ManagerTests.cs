@@ -125,6 +125,7 @@ namespace Tests.Instruments
                 {
                     Assert.IsType<ManagerWARP>(m);
                     Assert.Equal("WARPsurf 1.4.0", m.Info[InstrumentInfo.InstrumentName].Value + " " + m.Info[InstrumentInfo.FirmwareVersion].Value);
+                    Assert.Equal("SN-0001", m.Info[InstrumentInfo.Serial].Value);
                     Assert.True(V1Loopback.WaitUntil(() => (bool)m.Status[StatusName.BatteryCharging].Value));
                     Assert.Equal(87, m.Status[StatusName.BatteryPercentage].Value);
                     m.Move(Axis.XT0, MovementType.Absolute, 4000);

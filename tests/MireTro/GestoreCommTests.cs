@@ -172,7 +172,7 @@ namespace Tests.MireTro
                         (byte)StrumentoGenerico.MeasurementStartPositionType.CurrentPosition,
                         (byte)StrumentoGenerico.MeasurementLengthType.SetLength, opt, opt, opt));
                     Assert.Equal(1, gc.GetStatus(29));
-                    Assert.Equal(64, gc.DataCount(StrumentoGenerico.Asse.X));
+                    Assert.Equal(72, gc.DataCount(StrumentoGenerico.Asse.X));
 
                     // -1 reads the next packet; each point is the running total / (step / 0.5).
                     var values = new List<double>();
@@ -181,6 +181,8 @@ namespace Tests.MireTro
                     Assert.Equal(0, first);
                     Assert.Equal(32, gc.ReadData(StrumentoGenerico.Asse.X, -1, ref values, ref first));
                     Assert.Equal(1, first);
+                    // The short last packet ends before the reply's checksum byte.
+                    Assert.Equal(8, gc.ReadData(StrumentoGenerico.Asse.X, -1, ref values, ref first));
                     Assert.Equal(0, gc.ReadData(StrumentoGenerico.Asse.X, -1, ref values, ref first));
                     var again = new List<double>();
                     Assert.Equal(32, gc.ReadData(StrumentoGenerico.Asse.X, 0, ref again, ref first));
@@ -191,6 +193,8 @@ namespace Tests.MireTro
                         Assert.Equal(raw[i] / 3.0, values[i], 9);
                     Assert.Equal(-55 / 3.0, values[47], 9);
                     Assert.Equal(115 / 3.0, values[63], 9);
+                    Assert.Equal(72, values.Count);
+                    Assert.Equal(130 / 3.0, values[71], 9);
 
                     Assert.True(gc.StopMisuraProf(StrumentoGenerico.Asse.X));
                     var stati = new List<Status>();

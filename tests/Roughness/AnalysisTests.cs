@@ -54,6 +54,17 @@ namespace Tests.Roughness
         }
 
         [Fact]
+        public void RzjisTakesTheRunOpenAtTheEndOfEachSamplingLength()
+        {
+            // Five periods of 2.5 µm a sampling length: whatever the phase, Rzjis = 2A.
+            foreach (double phase in new[] { 0, Math.PI / 2 })
+            {
+                double[] z = X.Select(v => 2500 * Math.Sin(2 * Math.PI * v / 160000 + phase) + 0.002 * v).ToArray();
+                Assert.Equal(5000, Analyse(z).GetParameters(Category.Roughness, Standard.JISB0601).Single(p => p.Name == Parameters.Rzjis).Value, 50.0);
+            }
+        }
+
+        [Fact]
         public void ImperialCutoffsFollowIso3274()
         {
             // 0.030 in and λs 0.1 mil.

@@ -150,6 +150,7 @@ namespace BRITEVEX.Communication.Ports_V2
         /// </summary>
         protected override bool ConnectImpl()
         {
+            if (!PortInitialized) return false;
             try
             {
                 if (_pipeParams.PortMode == PortMode.Server)
@@ -183,6 +184,7 @@ namespace BRITEVEX.Communication.Ports_V2
 
         protected override bool OpenImpl()
         {
+            if (_inStream == null) return false;
             _pipeStream = new NamedPipeStream(_inStream, _outStream);
             return true;
         }

@@ -81,6 +81,7 @@ namespace BRITEVEX.Communication.Ports_V2
 
         protected override bool OpenImpl()
         {
+            if (_port == null || !_port.IsOpen) return false;
             _stream = _port.BaseStream;
             return true;
         }

@@ -33,6 +33,7 @@ namespace BRITEVEX.Roughness.Standards
                     (extreme >= 0 ? peaks : valleys).Add(extreme);
                     extreme = Z[i];
                 }
+                (extreme >= 0 ? peaks : valleys).Add(extreme);
                 if (peaks.Count < 5 || valleys.Count < 5)
                     return double.NaN;
                 sum += peaks.OrderByDescending(z => z).Take(5).Average() - valleys.OrderBy(z => z).Take(5).Average();

@@ -193,6 +193,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 				AddProp(InstrumentInfo.FirmwareVersion, "0.0");
 				AddProp(InstrumentInfo.FirmwareDate, new DateTime(1, 1, 1));
 				AddProp(InstrumentInfo.HardwareVersion, "0");
+				AddProp(InstrumentInfo.Serial, "");
 				DisableSet();
 			}
 			internal void SetProperty_Internal(Enum name, object value) { SetProperty_Force(name, value); }
