@@ -363,15 +363,16 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 
 		/// <summary>
 		/// The positions of a measurement streamed as sensor values at a constant step: X is the
-		/// step times the point index, Z the tip height from the sensor value.
+		/// step times the point index, Z the tip height the instrument model gives for the sensor
+		/// value. MireTro's RT11 manager builds its positions with it too.
 		/// </summary>
-		protected Position[] StreamedMeasureToPositions(int[] values, int step) {
+		internal static Position[] StreamedMeasureToPositions(Instrument instrument, int[] values, int step) {
 			return values.Select((V, I) => new Position() {
 				TraslatorX = (double)I * step,
 				TipX = (double)I * step,
 				LiftADC = V,
-				LiftRad = Instrument.GetLiftRad(V),
-				TipZ = Instrument.GetTipZ(Instrument.GetLiftRad(V))
+				LiftRad = instrument.GetLiftRad(V),
+				TipZ = instrument.GetTipZ(instrument.GetLiftRad(V))
 			}).ToArray();
 		}
 

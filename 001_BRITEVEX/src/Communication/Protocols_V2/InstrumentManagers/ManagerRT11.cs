@@ -260,7 +260,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             proto.SetMeasureStep(RT11Client.Axis.XT0, 0, ref step);
             int[] values;
             lock (_measureData) values = _measureData.ToArray();
-            return StreamedMeasureToPositions(values, step);
+            return StreamedMeasureToPositions(Instrument, values, step);
         }
 
         /// <summary>

@@ -574,7 +574,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             int[] values;
             lock (_measureValues)
                 values = _measureValues.OrderBy(P => P.Number).SelectMany(P => P.Data).ToArray();
-            return StreamedMeasureToPositions(values, step);
+            return StreamedMeasureToPositions(Instrument, values, step);
         }
 
         /// <summary>
