@@ -586,7 +586,8 @@ namespace BRITEVEX.Communication.Controllers
 
         public void Dispose()
         {
-            DisposeKnownResources(typeof(ControllerBase), this);
+            for (Type t = GetType(); t != null && typeof(ControllerBase).IsAssignableFrom(t); t = t.BaseType)
+                DisposeKnownResources(t, this);
             Console.WriteLine("Controller dispose: " + Name + " (" + GetType().Name + ")");
         }
     }
