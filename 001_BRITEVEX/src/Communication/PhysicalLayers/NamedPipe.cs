@@ -228,12 +228,13 @@ namespace BRITEVEX.Communication.PhysicalLayers
         /// </summary>
         private void ListenerLoop(ProtocolBase protocol)
         {
-            while (IsOpen)
+            NamedPipeStream pipes = _pipeServerStream;
+            while (IsOpen && pipes == _pipeServerStream)
             {
                 try
                 {
-                    NamedPipeServerStream outStream = (_pipeServerStream.OutputStream as NamedPipeServerStream);
-                    NamedPipeServerStream inStream = (_pipeServerStream.InputStream as NamedPipeServerStream);
+                    NamedPipeServerStream outStream = (pipes.OutputStream as NamedPipeServerStream);
+                    NamedPipeServerStream inStream = (pipes.InputStream as NamedPipeServerStream);
 
                     outStream.WaitForConnection();
                     inStream.WaitForConnection();
