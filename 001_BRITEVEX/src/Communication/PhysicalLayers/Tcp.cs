@@ -198,11 +198,12 @@ namespace BRITEVEX.Communication.PhysicalLayers
         /// </summary>
         private void ListenerLoop()
         {
-            while (IsOpen)
+            TcpListener listener = _listener;
+            while (IsOpen && listener == _listener)
             {
                 try
                 {
-                    TcpClient tcpClient = _listener.AcceptTcpClient();
+                    TcpClient tcpClient = listener.AcceptTcpClient();
                     _netStream = tcpClient.GetStream();
                     RemoteAddr = ((IPEndPoint)tcpClient.Client.RemoteEndPoint).Address;
                     _protocol.Start(this, true);
