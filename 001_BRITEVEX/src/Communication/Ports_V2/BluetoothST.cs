@@ -490,7 +490,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_GetQoSLatency );
             this.ExecuteSyncCommand( c );
-            return (int)c.returnValue;
+            return c.returnValue is int ? (int)c.returnValue : -1;
         }
 
          /// <summary>
@@ -501,7 +501,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_SetQoSLatency, value );
             this.ExecuteSyncCommand( c );
-            return (bool)c.returnValue;
+            return c.returnValue is bool && (bool)c.returnValue;
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_SetHciBaudrate, ubr );
             this.ExecuteSyncCommand( c );
-            return (bool)c.returnValue;
+            return c.returnValue is bool && (bool)c.returnValue;
         }
 
         /// <summary>
@@ -600,7 +600,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_GetHciBaudrate );
             this.ExecuteSyncCommand( c );
-            return (UartBaudRate)c.returnValue;
+            return c.returnValue is UartBaudRate ? (UartBaudRate)c.returnValue : default(UartBaudRate);
         }
 
         /// <summary>
@@ -657,7 +657,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_SetBondWithHostDevice, hostAddress, PIN, timeout );
             this.ExecuteSyncCommand( c );
-            return (bool)c.returnValue;
+            return c.returnValue is bool && (bool)c.returnValue;
         }
 
         /// <summary>
@@ -717,7 +717,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_SmartCableSetup, hostAddress, attemps, interval );
             this.ExecuteSyncCommand( c );
-            return (bool)c.returnValue;
+            return c.returnValue is bool && (bool)c.returnValue;
         }
 
         /// <summary>
@@ -737,7 +737,7 @@ namespace BRITEVEX.Communication.Ports_V2
         {
             Command c = new Command( CommandType.Cmd_GetStreamingSerial );
             this.ExecuteSyncCommand( c );
-            return (bool)c.returnValue;
+            return c.returnValue is bool && (bool)c.returnValue;
         }
 
         public string Cmd_SetStreamingSerial(bool enable) {
@@ -781,6 +781,7 @@ namespace BRITEVEX.Communication.Ports_V2
                     if( Mode == MODE.BYPASS_MODE && _currentCommand.CmdType != CommandType.Cmd_EscapeSequence ) {
                         _currentCommand.Res = CMD_RESULT.BUSY;
                         _currentCommand.CmdWaitHandle.Set();
+                        _currentCommand = null;
                     }
                     else cToExecute = _currentCommand;
                 }
@@ -788,13 +789,19 @@ namespace BRITEVEX.Communication.Ports_V2
 
             if( cToExecute != null ) this.SendRequest( cToExecute );
             // The handle is set by ProcessResponse on a reply, or above when the command is
-            // refused. On a timeout the slot is cleared, so a late reply is seen with no current
-            // command.
+            // refused. On a timeout the slot is cleared if it still holds this command, so a late
+            // reply is seen with no current command.
             bool result  = c.CmdWaitHandle.WaitOne( this.GetCmdTimeout( c.CmdType ),false );
 
             if( !result ) {
                 lock ( _managementLocker ) {
-                    _currentCommand = null;
+                    if( _currentCommand == c ) {
+                        _currentCommand = null;
+                        _inqPending = false;
+                        _nDevices = -1;
+                        _nDevicesRead = 0;
+                        _bondPending = false;
+                    }
                 }
             }
         }
@@ -955,7 +962,8 @@ namespace BRITEVEX.Communication.Ports_V2
                     c.returnValue = this.ExtractVariableValue(str);
                     break;
                 case CommandType.Cmd_GetQoSLatency:
-                    c.returnValue = int.Parse(this.ExtractVariableValue(str));
+                    int latency;
+                    c.returnValue = int.TryParse(this.ExtractVariableValue(str), out latency) ? (object)latency : null;
                     break;
                 case CommandType.Cmd_SetQoSLatency:
                     c.returnValue = str.StartsWith("AT-AB ConfigOk") ;
@@ -1298,11 +1306,11 @@ namespace BRITEVEX.Communication.Ports_V2
                 while ( read < count && !this.IsClosed )
                 {
                     // The stop event is checked first, so closing the stream returns 0 even when
-                    // data is pending. A timeout throws TimeoutException.
+                    // data is pending. A timeout with nothing read throws TimeoutException.
                     switch( WaitHandle.WaitAny( handles, _bt._btParams.ReadTimeout ) )
                     {
                     case 0: return 0;
-                    case WaitHandle.WaitTimeout: throw new TimeoutException();
+                    case WaitHandle.WaitTimeout: if ( read > 0 ) return read; throw new TimeoutException();
                     }
 
                     lock ( _readerLocker )
