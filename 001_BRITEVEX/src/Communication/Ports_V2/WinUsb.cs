@@ -213,7 +213,17 @@ namespace BRITEVEX.Communication.Ports_V2
                     int cnt = 0;
                     while (cnt < count)
                     {
-                        int recv = _inPipe.Read(buffer, offset + cnt, count - cnt);
+                        int recv;
+                        try
+                        {
+                            recv = _inPipe.Read(buffer, offset + cnt, count - cnt);
+                        }
+                        catch (USBException)
+                        {
+                            // A failure after some bytes arrived ends the read with what was received.
+                            if (cnt == 0) throw;
+                            break;
+                        }
                         // A zero-length transfer ends the read early, so fewer than count bytes
                         // can come back.
                         if (recv == 0)
