@@ -16,8 +16,8 @@ namespace BRITEVEX.Communication.Protocols
       byte[] buffer = new byte[1];
       if(ByteReceived != null)
         ByteReceived(this, new EchoClient.ByteReceivedEventArgs() { Byte = (byte)'S' });
-      // A zero-byte read means end of stream and ends the loop; any exception is swallowed and the
-      // loop retries.
+      // A zero-byte read means end of stream and ends the loop; any exception also ends the
+      // loop.
       while (IsRunning)
       {
         try
@@ -40,7 +40,7 @@ namespace BRITEVEX.Communication.Protocols
               ByteReceived(this, new EchoClient.ByteReceivedEventArgs() { Byte = (byte)'2' });
           }
         }
-        catch { /* Ignore exceptions */ }
+        catch { StopRunning(); }
       }
       // Raised once after the loop ends, whether by end of stream or by StopRunning.
       if (ByteReceived != null)
