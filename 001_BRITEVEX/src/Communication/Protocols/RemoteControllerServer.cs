@@ -61,7 +61,7 @@ namespace BRITEVEX.Communication.Protocols
                         else
                             call.Fault = new ActionFault() { Message = actionRes.ExitCode.ToString() };
                     }
-                    catch { }
+                    catch (Exception ex) { call.Fault = new ActionFault() { Message = ex.Message }; }
                 }
                 else
                     call.Fault = new ActionFault() { Message = "Action not found" };
