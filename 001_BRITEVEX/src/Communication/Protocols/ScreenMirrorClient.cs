@@ -31,7 +31,13 @@ namespace BRITEVEX.Communication.Protocols
             {
                 try
                 {
-                    _stream.Read(b, 0, 3);
+                    int got = 0;
+                    while (got < 3)
+                    {
+                        int n = _stream.Read(b, got, 3 - got);
+                        if (n == 0) throw new IOException();
+                        got += n;
+                    }
                     if (b[0] == 'v')
                     {
                         int row = b[1];
@@ -87,6 +93,10 @@ namespace BRITEVEX.Communication.Protocols
                     }
                 }
                 catch (IOException)
+                {
+                    StopRunning();
+                }
+                catch (ObjectDisposedException)
                 {
                     StopRunning();
                 }
