@@ -52,7 +52,14 @@ namespace BRITEVEX.Communication.Protocols
                                 break;
                             }
 
-                            n = _stream.Read(buffer, 0, _requestSize);
+                            n = 0;
+                            while (n < _requestSize)
+                            {
+                                int got = _stream.Read(buffer, n, _requestSize - n);
+                                if (got < 1)
+                                    break;
+                                n += got;
+                            }
                             if (n < _requestSize)
                             {
                                 break;
