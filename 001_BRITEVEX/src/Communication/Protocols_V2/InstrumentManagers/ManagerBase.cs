@@ -277,6 +277,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 				case Instruments.SM_PGS200:
 					_Instrument = new PGS200(50);
 					break;
+				case Instruments.SM_PGS200C:
+					_Instrument = new PGS200C(50);
+					break;
 			}
 
 			Protocol.Bind(_port);
