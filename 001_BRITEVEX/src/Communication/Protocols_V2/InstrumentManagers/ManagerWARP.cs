@@ -12,7 +12,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
     /// <summary>
     /// Manager for the surface-roughness tester reached through WarpClient. Polls position every
     /// cycle and status about once a second. Downloads run under _statusLocker, using
-    /// _managerStatus as the flag.
+    /// _managerStatus and _stopRequested as the flags.
     /// </summary>
     public class ManagerWARP : ManagerBase
     {
@@ -133,7 +133,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         }
 
         /// <summary>
-        /// During a download, stop only ends the download: the loops see the state change and quit.
+        /// During a download, stop only ends the download: the loops see the stop request and quit.
         /// Otherwise the running measurement on the device is stopped.
         /// </summary>
         public override void StopMeasure()
@@ -142,7 +142,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             lock (_statusLocker)
             {
                 if (_managerStatus == ManagerStatus.Downloading)
-                    _managerStatus = ManagerStatus.Idle;
+                    _stopRequested = true;
                 else
                     stopMeasure = true;
             }
@@ -270,6 +270,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             lock (_statusLocker)
             {
                 _managerStatus = ManagerStatus.Idle;
+                _stopRequested = false;
             }
             // StopDownload is sent on every path, including when StartDownload was never sent
             // because the type was not downloadable.
@@ -337,12 +338,12 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
                 if (GetMeasurementTP(i))
                     res.Add(measurementData.ToArray());
-                // Pauses between measurements. The state is checked afterwards so StopMeasure can
+                // Pauses between measurements. The stop request is checked afterwards so StopMeasure can
                 // end the loop between measurements.
                 System.Threading.Thread.Sleep(1000);
                 lock (_statusLocker)
                 {
-                    if (_managerStatus != ManagerStatus.Downloading)
+                    if (_managerStatus != ManagerStatus.Downloading || _stopRequested)
                     {
                         break;
                     }
@@ -352,6 +353,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             lock (_statusLocker)
             {
                 _managerStatus = ManagerStatus.Idle;
+                _stopRequested = false;
             }
             proto.StopDownload();
 
@@ -364,7 +366,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         #region Helper Functions
         /// <summary>
         /// Rebuilds measurementData for one measurement pack by pack, and raises started, per-pack
-        /// data, percent and final events. Returns false only when a stop interrupts the download.
+        /// data, percent and final events. Returns false when a stop or an error interrupts the download.
         /// </summary>
         private bool GetMeasurementTP(int idMeasure)
         {
@@ -395,7 +397,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 {
                     lock (_statusLocker)
                     {
-                        if (_managerStatus != ManagerStatus.Downloading)
+                        if (_managerStatus != ManagerStatus.Downloading || _stopRequested)
                         {
                             success = false;
                             break;
@@ -409,7 +411,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
                     x = Enumerable.Range(0, z.Count).Select(N => (int)(x1 + step_X * (N + 1))).ToList();
                     // x.Last() throws on an empty pack. The catch below then ends the download,
-                    // and it still counts as a success.
+                    // and it counts as a failure.
                     x1 = x.Last();
 
                     allX.AddRange(x);
@@ -437,7 +439,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             }
             catch
             {
-
+                success = false;
             }
 
             if(!success)
@@ -554,6 +556,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         WarpClient proto = new WarpClient();
         List<Position> measurementData = new List<Position>();
         int currMeasLen = 0;
+        bool _stopRequested = false;
         WarpClient.StatusPool _lowLevelStatus = new WarpClient.StatusPool();
 
         int cumulativeTimer = 0;
