@@ -80,7 +80,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             var probe = _properties.FirstOrDefault(S => S.Name.Equals(name));
             // The event fires only when the value actually changes. An unknown name, or setting an
             // equal value, is ignored without error.
-            if (probe != null && !probe.Value.Equals(value))
+            if (probe != null && !object.Equals(probe.Value, value))
             {
                 probe.Value = value;
                 if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(probe));
@@ -91,7 +91,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
             // S.Param is dereferenced for every entry checked before the match, so this relies on
             // earlier entries having a parameter.
             var probe = _properties.FirstOrDefault(S => S.Name.Equals(name) && S.Param.Equals(param));
-            if (probe != null && !probe.Value.Equals(value))
+            if (probe != null && !object.Equals(probe.Value, value))
             {
                 probe.Value = value;
                 if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(probe));
