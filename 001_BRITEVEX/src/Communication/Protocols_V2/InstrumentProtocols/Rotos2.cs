@@ -1624,9 +1624,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                         packer.PushByte(buffer[1]);
                         break;
                     case SensorFields.type:
-                        // This cast unboxes value as a double, so any other boxed type throws
-                        // InvalidCastException.
-                        packer.PushByte((byte)(double)value);
+                        // The value is converted to a byte, so a boxed SensorType or a numeric
+                        // value is accepted.
+                        packer.PushByte(Convert.ToByte(value));
                         break;
                     case SensorFields.Name:
                         packer.PushByte((byte)(SensorName)value);
