@@ -127,7 +127,14 @@ namespace BRITEVEX.Communication.Protocols_V2.Packers
 
                 // leggo IL PAYLOAD
                 int payload_size = InputLen; // lunghezza in BINARIO
-                stream.Read(buffer_in, HeaderLen, payload_size + 1);
+                int got = 0;
+                while (got < payload_size + 1)
+                {
+                    int r = stream.Read(buffer_in, HeaderLen + got, payload_size + 1 - got);
+                    if (r <= 0)
+                        return CommandResult.Failure;
+                    got += r;
+                }
 
                 byte cxor = 0;
                 for (int k = 0; k < HeaderLen + payload_size; k++)
