@@ -67,6 +67,8 @@ namespace BRITEVEX.Communication.Protocols_V2
 			catch { }
 			_pServer = null;
 			_pClient = null;
+			_bothPortsPresent = false;
+			_bothPortsOpened = false;
 			_isRunning = false;
 		}
 
@@ -103,12 +105,12 @@ namespace BRITEVEX.Communication.Protocols_V2
 			{
 				try
 				{
-					// A zero-byte read counts as a closed port; errors are dropped, so only
-					// IsRunning ends the loop.
+					// A zero-byte read counts as a closed port; any error stops both
+					// loops through IsRunning.
 					if (!(str1.Read(tmp, 0, 1) > 0)) throw new IOException("Port closed (" + p1.PortType + ")");
 					str2.Write(tmp, 0, 1);
 				}
-				catch (Exception) { }
+				catch (Exception) { _isRunning = false; }
 			}
 		}
 	}
