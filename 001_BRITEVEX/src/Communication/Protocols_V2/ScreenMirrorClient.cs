@@ -135,7 +135,14 @@ namespace BRITEVEX.Communication.Protocols_V2
                 try
                 {
 
-                    if (_stream.Read(buf, 0, 3) < 3) throw new Exception();
+                    int headerRead = _stream.Read(buf, 0, 3);
+                    if (headerRead == 0) { StopRunning(); break; }
+                    while (headerRead < 3)
+                    {
+                        int read = _stream.Read(buf, headerRead, 3 - headerRead);
+                        if (read == 0) throw new Exception();
+                        headerRead += read;
+                    }
 
                     #region Video Received
                     if (buf[0] == 'v')
@@ -236,7 +243,13 @@ namespace BRITEVEX.Communication.Protocols_V2
                         tmp = BRITEVEX.Convert.Data.ByteToInt(byteInt, 0);
                         if (tmp < 0) throw new Exception();
                         byte[] fileBytes = new byte[tmp];
-                        _stream.Read(fileBytes, 0, tmp);
+                        int fileRead = 0;
+                        while (fileRead < tmp)
+                        {
+                            int read = _stream.Read(fileBytes, fileRead, tmp - fileRead);
+                            if (read == 0) throw new Exception();
+                            fileRead += read;
+                        }
                         #endregion
 
                         if (notifyFileReceivedHandler == null)
