@@ -64,7 +64,10 @@ namespace BRITEVEX.Communication.Protocols_V2
                             // An oversized packet is dropped with no reply.
                             break;
                         }
-                        if (_stream.Read(buffer, 0, _requestSize) < _requestSize)
+                        int read = 0;
+                        while (read < _requestSize && IsRunning)
+                            read += _stream.Read(buffer, read, _requestSize - read);
+                        if (read < _requestSize)
                         {
                             // A short payload read is dropped with no reply.
                             break;
