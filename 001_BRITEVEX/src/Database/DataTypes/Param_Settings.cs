@@ -256,7 +256,7 @@ namespace BRITEVEX.Database.DataTypes
         private static List<Parameters> orderedParamsList = new List<Parameters>
             { 
                Parameters.Ra, Parameters.Rz, Parameters.Rq, Parameters.Rp, Parameters.Rv, Parameters.Rt, Parameters.Rsk, Parameters.Rku, Parameters.RSm,
-               Parameters.Rc, Parameters.RΔq, Parameters.RΔa, Parameters.Rmax, Parameters.RPc, Parameters.Rmr, Parameters.Rδc, Parameters.Rmr_c, Parameters.Rmr,
+               Parameters.Rc, Parameters.RΔq, Parameters.RΔa, Parameters.Rmax, Parameters.RPc, Parameters.Rmr, Parameters.Rδc, Parameters.Rmr_c,
                Parameters.Rlr, Parameters.RLo, Parameters.RHSC, Parameters.R3z, Parameters.hp, Parameters.Ep,
                /*end R*/
 
