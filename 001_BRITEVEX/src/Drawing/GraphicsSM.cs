@@ -606,8 +606,9 @@ namespace BRITEVEX.Drawing
 
 
                     // x2 is always at or left of xf, so the width passed is never negative.
-                    G.FillRectangle(new SolidBrush(color_usl_lsl), x2, lsy,
-                        xf - x2, usy - lsy);
+                    if (!float.IsNaN(barInitX))
+                        G.FillRectangle(new SolidBrush(color_usl_lsl), x2, lsy,
+                            xf - x2, usy - lsy);
                 }
 
                 // barInitX becomes NaN when the limits are equal. It is reset here to the centre
