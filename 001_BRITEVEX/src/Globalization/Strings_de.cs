@@ -2578,7 +2578,7 @@ namespace BRITEVEX.Globalization
 
         public override string Min
         {
-            get { return "Mittelwert"; }
+            get { return "Min."; }
         }
 
         public override string Min_point
