@@ -2731,7 +2731,7 @@ namespace BRITEVEX.Globalization
 			{
 				// Ends with "\r\n", so a message built from it breaks the line after this text;
 				// callers that add their own line break will show an empty line.
-				return "ゲージの制限スイッチは解放されます。翻訳者のメカニズムを確認してください。\r\n";
+				return "ゲージの制限スイッチが解放されていません。翻訳者のメカニズムを確認してください。\r\n";
 			}
 		}
 
@@ -2983,7 +2983,7 @@ namespace BRITEVEX.Globalization
 				// description/pattern pairs. An odd number of parts makes the setter throw
 				// ArgumentException, and the patterns are matched literally, so the spaces and
 				// characters between the bars count.
-				return "イメージ ファイル (「*.BMP」; *.JPG; *.GIF) | * .BMP; *.JPG; *. GIF|All ファイル (*。 *) | * *。";
+				return "イメージ ファイル (*.BMP; *.JPG; *.GIF)|*.BMP;*.JPG;*.GIF|All ファイル (*.*)|*.*";
 			}
 		}
 
@@ -3351,7 +3351,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "プロファイルを正確に比較することが可能でした。とにかく、結果を表示しますか。";
+				return "プロファイルを正確に比較することができませんでした。とにかく、結果を表示しますか。";
 			}
 		}
 
@@ -3359,7 +3359,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "計測器に接続することが可能でした。";
+				return "計測器に接続することができませんでした。";
 			}
 		}
 
@@ -4419,7 +4419,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "ファイルを開いた。";
+				return "ファイルが開かれていません。";
 			}
 		}
 
@@ -4435,7 +4435,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "接続または交換楽器を発見されています。";
+				return "接続されているか電源が入っている計測器が見つかりませんでした。";
 			}
 		}
 
@@ -5023,7 +5023,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "100 の 0 ～ 2% の番号を挿入してください （Rmr2 は、Rmr1 よりも大きい値になりません) またはキャンセルを返すキーを押します。";
+				return "100 の 0 ～ 2% の番号を挿入してください （Rmr2 は、Rmr1 よりも大きい値である必要があります) またはキャンセルを返すキーを押します。";
 			}
 		}
 
@@ -6599,7 +6599,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "標準 ISO 12050 を選択します。";
+				return "標準 ISO 12085 を選択します。";
 			}
 		}
 
@@ -7648,7 +7648,7 @@ namespace BRITEVEX.Globalization
 				// Same '|' pair rule as the image filter above: the description and the pattern
 				// alternate, and the pattern part is matched literally when used as a dialog
 				// filter.
-				return "テキスト ファイル (*.txt) | *. txt|All ファイル (*. *) | *. *";
+				return "テキスト ファイル (*.txt)|*.txt|All ファイル (*.*)|*.*";
 			}
 		}
 
@@ -8529,7 +8529,7 @@ namespace BRITEVEX.Globalization
 		{
 			get
 			{
-				return "全体のプロファイルを選択することができます ！";
+				return "全体のプロファイルを選択することはできません ！";
 			}
 		}
 
