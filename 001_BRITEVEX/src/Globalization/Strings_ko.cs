@@ -86,7 +86,7 @@ namespace BRITEVEX.Globalization
 
         public override string About
         {
-            get { return "저장"; }
+            get { return "정보"; }
         }
 
         public override string Absolute
@@ -1885,7 +1885,7 @@ namespace BRITEVEX.Globalization
         /// </summary>
         public override string Image_Files_PBMP_SC_PJPG_SC_PGIF_PBMP_SC_PJPG_SC_PGIFAll_files__P_P
         {
-            get { return "이미지 파일 (*.BMP; *.JPG; *.GIF) | *.BMP; *.JPG; *. GIF|All 파일 (*. *) | *. *"; }
+            get { return "이미지 파일 (*.BMP; *.JPG; *.GIF)|*.BMP;*.JPG;*.GIF|All 파일 (*.*)|*.*"; }
         }
 
         public override string Import
@@ -2590,7 +2590,7 @@ namespace BRITEVEX.Globalization
 
         public override string Min
         {
-            get { return "분"; }
+            get { return "최소"; }
         }
 
         public override string Min_point
@@ -2780,7 +2780,7 @@ namespace BRITEVEX.Globalization
 
         public override string No_file_opened_P
         {
-            get { return "파일이 열립니다."; }
+            get { return "열린 파일이 없습니다."; }
         }
 
         public override string No_Filter
@@ -2790,7 +2790,7 @@ namespace BRITEVEX.Globalization
 
         public override string No_instrument_connected_or_switched_on_has_been_found_P
         {
-            get { return "연결 되거나 켜져 없습니다 악기 발견 되었습니다."; }
+            get { return "연결되어 있거나 켜져 있는 계측기를 찾을 수 없습니다."; }
         }
 
         public override string No_tolerance_inserted
@@ -4151,7 +4151,7 @@ namespace BRITEVEX.Globalization
 
         public override string Select_standard_ISO_12085
         {
-            get { return "표준 ISO 11980 선택"; }
+            get { return "표준 ISO 12085 선택"; }
         }
 
         public override string Select_standard_ISO_4287
@@ -4808,7 +4808,7 @@ namespace BRITEVEX.Globalization
 
         public override string Text_file__Ptxt_PtxtAll_files__P_P
         {
-            get { return "텍스트 파일 (*.txt) | *. txt|All 파일 (*. *) | *. *"; }
+            get { return "텍스트 파일 (*.txt)|*.txt|All 파일 (*.*)|*.*"; }
         }
 
         public override string Text_size_dimension_2P
