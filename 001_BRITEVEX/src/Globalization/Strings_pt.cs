@@ -1070,7 +1070,7 @@ namespace BRITEVEX.Globalization
         /// This is a Windows Forms dialog filter of description|pattern pairs split by '|'. It has
         /// two pairs: text files, then all files.
         /// </summary>
-        public override string Text_file__Ptxt_PtxtAll_files__P_P { get { return "Archvo texto (*. txt) | *. txt | Todos os arquivos (*.*)|*.*"; } }
+        public override string Text_file__Ptxt_PtxtAll_files__P_P { get { return "Archvo texto (*.txt)|*.txt|Todos os arquivos (*.*)|*.*"; } }
         public override string Text_size_dimension_2P { get { return "Tamanho texto dimensão:"; } }
         public override string Text_size_label_2P { get { return "Tamanho texto marcador:"; } }
         public override string The_application_detected_that_the_service_WcesComm_is_running_P { get { return "O aplicativo detectou que o serviço WcesComm está em execução."; } }
