@@ -2277,7 +2277,7 @@ namespace BRITEVEX.Globalization
 		}
 		public override string Now_C_Please_Rotate_Anticlockwise__P_P_P
 		{
-			get { return String.Copy("Acum va rog sa rotiti in sensul acelor de ceasornic …"); }
+			get { return String.Copy("Acum va rog sa rotiti in sensul invers al acelor de ceasornic …"); }
 		}
 		public override string Now_C_Please_Rotate_Anticlockwise_till_reach
 		{
@@ -4149,11 +4149,11 @@ namespace BRITEVEX.Globalization
 		}
 		public override string Verify_on_the_instrument_that_the_vertical_position_of_the_gauge_is_near_23600__2000_µin_as_shown_in_figure_P_Than_press_the_Start_button_P
 		{
-			get { return String.Copy("Verificati pe instrument daca pozitia verticala este in jurul valorii 23600 ±2000 µm ca in poza. Apoi apasati \"Start\"."); }
+			get { return String.Copy("Verificati pe instrument daca pozitia verticala este in jurul valorii 23600 ±2000 µin ca in poza. Apoi apasati \"Start\"."); }
 		}
 		public override string Verify_on_the_instrument_that_the_vertical_position_of_the_gauge_is_near_35400__2000_µin_as_shown_in_figure_P_Than_press_the_Start_button_P
 		{
-			get { return String.Copy("Verificati pe instrument daca pozitia verticala este in jurul valorii 35400 ±2000 µm ca in poza. Apoi apasati \"Start\"."); }
+			get { return String.Copy("Verificati pe instrument daca pozitia verticala este in jurul valorii 35400 ±2000 µin ca in poza. Apoi apasati \"Start\"."); }
 		}
 		public override string Verify_on_the_instrument_that_the_vertical_position_of_the_gauge_is_near_600__50_µm_as_shown_in_figure_P_Than_press_the_Start_button_P
 		{
@@ -4245,7 +4245,7 @@ namespace BRITEVEX.Globalization
 		}
 		public override string Width
 		{
-			get { return String.Copy("Inaltime"); }
+			get { return String.Copy("Latime"); }
 		}
 		public override string X_Mag
 		{
