@@ -434,7 +434,7 @@ namespace BRITEVEX.Globalization
 		/// what the dialog matches against file names, so spaces inside them change which files are
 		/// listed.
 		/// </summary>
-		public override string Image_Files_PBMP_SC_PJPG_SC_PGIF_PBMP_SC_PJPG_SC_PGIFAll_files__P_P { get { return "Podoba pila (*.BMP; *.JPG; *.GIF) | * .bmp; *.JPG; *. GIF|All datoteke (*. *) | *. *"; } }
+		public override string Image_Files_PBMP_SC_PJPG_SC_PGIF_PBMP_SC_PJPG_SC_PGIFAll_files__P_P { get { return "Podoba pila (*.BMP; *.JPG; *.GIF)|*.bmp;*.JPG;*.GIF|All datoteke (*.*)|*.*"; } }
 		public override string Import { get { return "Uvozi"; } }
 		public override string Import_P_P_P { get { return "Uvozi..."; } }
 		public override string Impossible_create_tangent_line_because_the_point_is_inside_the_circlearc_P { get { return "Nemogoče ustvariti Tangenta, ker je točka znotraj kroga / lok."; } }
@@ -1074,7 +1074,7 @@ namespace BRITEVEX.Globalization
 		/// The same filter rule applies here: description and pattern segments alternate, separated
 		/// by "|". The pattern segments are the parts used for matching file names.
 		/// </summary>
-		public override string Text_file__Ptxt_PtxtAll_files__P_P { get { return "Besedilne datoteke (*.txt) | *. txt|All datoteke (*. *) | *. *"; } }
+		public override string Text_file__Ptxt_PtxtAll_files__P_P { get { return "Besedilne datoteke (*.txt)|*.txt|All datoteke (*.*)|*.*"; } }
 		public override string Text_size_dimension_2P { get { return "Besedilo velikosti dimenzije:"; } }
 		public override string Text_size_label_2P { get { return "Besedilne oznake velikosti:"; } }
 		/// <summary>
@@ -1203,7 +1203,7 @@ namespace BRITEVEX.Globalization
 		public override string XScale { get { return "XScale"; } }
 		public override string Y_mirror { get { return "Y ogledalo"; } }
 		public override string Yes { get { return "Da"; } }
-		public override string You_can_not_select_entire_profile_EM { get { return "Lahko izberete celoten profil!"; } }
+		public override string You_can_not_select_entire_profile_EM { get { return "Ne morete izbrati celotnega profila!"; } }
 		public override string You_can_try_one_of_the_following { get { return "Poskusite nekaj od tega"; } }
 		public override string You_cant_insert_a_nameless_code { get { return "Ne morete vstaviti Neiskaziv kodo"; } }
 		public override string You_have_reached_LEFT_bound_P { get { return "Dosegli ste levo vezan."; } }
