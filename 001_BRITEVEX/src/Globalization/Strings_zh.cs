@@ -2183,10 +2183,6 @@ namespace BRITEVEX.Globalization
                 return "";
             }
         }
-        /// <summary>
-        /// External and Internal (at 2818) return the same literal, so callers cannot tell the two
-        /// options apart by this text.
-        /// </summary>
         public override string External
         {
             get
@@ -2877,7 +2873,7 @@ namespace BRITEVEX.Globalization
         {
             get
             {
-                return "外部";
+                return "内部";
             }
         }
         public override string Internal_angles
