@@ -23,6 +23,7 @@ namespace BRITEVEX.IO
                 }
             }
             catch (IOException) { return true; }
+            catch (System.UnauthorizedAccessException) { return false; }
             return false;
         }
     }
