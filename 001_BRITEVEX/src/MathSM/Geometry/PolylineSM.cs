@@ -133,6 +133,8 @@ namespace BRITEVEX.MathSM.Geometry
             PolylineSM polyline2 = (PolylineSM)((object[])obj)[1];
             List<PointSM> retList = (List<PointSM>)((object[])obj)[2];
             AutoResetEvent handle = (AutoResetEvent)((object[])obj)[3];
+            if (polyline1.NPoints < 2 || polyline2.NPoints < 2)
+                goto end;
 
             int posSeg2 = 0;
             const int iX1 = 0;
@@ -152,11 +154,10 @@ namespace BRITEVEX.MathSM.Geometry
                 if (coordSeg1[iX2] < vectSortSeg2[posSeg2][iX1])
                     continue;
 
-                // Moves posSeg2 to the first segment whose X range overlaps this one. If none
+                // Moves posSeg2 past segments that end before this one starts. If none
                 // remains, the whole scan stops through the label, which still sets the event.
                 while (
-                        !(vectSortSeg2[posSeg2][iX1] <= coordSeg1[iX2] &&
-                          vectSortSeg2[posSeg2][iX2] >= coordSeg1[iX1])
+                        vectSortSeg2[posSeg2][iX2] < coordSeg1[iX1]
                       )
                 {
                     if (++posSeg2 > (vectSortSeg2.Length - 1))
