@@ -81,7 +81,7 @@ namespace BRITEVEX.MathSM.Instrument
         {
             return (probe.RodLength * Math.Sin(ZRad)) -
                        (probe.TipHeight * Math.Cos(ZRad)) +
-                       (probe.TipHeight * Math.Cos(probe.OffsetAngle) +
+                       (probe.TipHeight * Math.Cos(probe.OffsetAngle) -
                         probe.RodLength * Math.Sin(probe.OffsetAngle));
         }
 
