@@ -46,12 +46,18 @@ namespace BRITEVEX.MathSM.LinearAlgebra.Geometry
 		public static Point2dCollection FromMatrix(DoubleMatrix matrix)
 		{
 			if (matrix == null) throw new ArgumentNullException("matrix");
-			// The input layout here is one point per row with three columns, so an n-point matrix
-			// is n by 3.
-			if (matrix.ColumnCount != 3) throw new DimensionMismatchException();
+			// The input layout here is one point per column with three rows, so an n-point matrix
+			// is 3 by n.
+			if (matrix.RowCount != 3) throw new DimensionMismatchException();
 			Point2dCollection result = new Point2dCollection();
-			foreach (DoubleMatrix row in matrix.Rows)
-				result.Add(new Point2d(row));
+			for (int i = 0; i < matrix.ColumnCount; ++i)
+			{
+				DoubleMatrix column = new DoubleMatrix(3, 1);
+				column[0, 0] = matrix[0, i];
+				column[1, 0] = matrix[1, i];
+				column[2, 0] = matrix[2, i];
+				result.Add(new Point2d(column));
+			}
 			return result;
 		}
   }
