@@ -169,7 +169,7 @@ namespace BRITEVEX.Mathematics
                     if (profilo[H - 1, 1] < profilo[H, 1])
                         m = -1;
 
-                    else if (profilo[H + 1, 1] == profilo[H, 1])
+                    else if (profilo[H - 1, 1] == profilo[H, 1])
                     {
                         X_Y = ruotaxy(X_Y[0], X_Y[1], -alfa);
                         Co.setCoordinate(X_Y[0], X_Y[1]);
@@ -223,10 +223,10 @@ namespace BRITEVEX.Mathematics
                 if (((X_Y[0] > profilo[H, 0]) && (profilo[H + 1, 1] < profilo[H, 1])) || (profilo[H + 1, 1] < profilo[H, 1]) || ((X_Y[0] <= profilo[H, 0]) && (profilo[H + 1, 1] == profilo[H, 1]) && (profilo[H, 1] < profilo[H - 1, 1])))
                     m = 1;
 
-                else if (((X_Y[0] < profilo[H, 0]) && (profilo[H - 1, 1] < profilo[H, 1])) || (profilo[H - 1, 1] < profilo[H, 1]) || ((X_Y[0] >= profilo[H, 0]) && (profilo[H - 1, 1] == profilo[H, 1]) && (profilo[H, 1] < profilo[H - 1, 1])))
+                else if (((X_Y[0] < profilo[H, 0]) && (profilo[H - 1, 1] < profilo[H, 1])) || (profilo[H - 1, 1] < profilo[H, 1]) || ((X_Y[0] >= profilo[H, 0]) && (profilo[H - 1, 1] == profilo[H, 1]) && (profilo[H, 1] < profilo[H + 1, 1])))
                     m = -1;
 
-                else if ((profilo[H - 1, 1] > profilo[H, 1]) && (profilo[H + 1, 1] < profilo[H, 1]) || (X_Y[0] >= profilo[H, 0]) && (profilo[H + 1, 1] == profilo[H, 1]) || ((X_Y[0] <= profilo[H, 0]) && (profilo[H - 1, 1] == profilo[H, 1])))
+                else if ((profilo[H - 1, 1] > profilo[H, 1]) && (profilo[H + 1, 1] < profilo[H, 1]) || (X_Y[0] >= profilo[H, 0]) && (profilo[H + 1, 1] == profilo[H, 1]) || ((X_Y[0] <= profilo[H, 0]) && (profilo[H - 1, 1] == profilo[H, 1])) || ((profilo[H - 1, 1] > profilo[H, 1]) && (profilo[H + 1, 1] > profilo[H, 1])))
                 {
                     X_Y = ruotaxy(X_Y[0], X_Y[1], -alfa);
                     Co.setCoordinate(X_Y[0], X_Y[1]);
