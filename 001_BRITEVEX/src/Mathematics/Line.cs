@@ -113,6 +113,10 @@ namespace BRITEVEX.Mathematics
         /// <returns>retta parallela a this passante nel punto punto</returns>
         public Line rettaParallelaPassantePer(Point punto)
         {
+            if (this.B == 0)
+            {
+                return (new Line(this.A, 0, -this.A * punto.X));
+            }
             return (new Line(this.M, punto.Y - this.M * punto.X));
         }
         /// <summary>
