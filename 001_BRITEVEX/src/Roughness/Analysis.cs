@@ -557,7 +557,7 @@ namespace BRITEVEX.Roughness
             #region remaining parameters of ISO4287,ExtenedISO13565,ISO12085
 
             //ISO 4287
-            double PtISO12085 = ISO4287.GetXt(_primaryISO12085, __allIndexes);   // total profile height   //ISO 12085 + ISO 4287
+            double PtISO12085 = ISO4287.GetXt(_primaryISO12085, new int[] { 0, _primaryISO12085.VectX.Length - 1 });   // total profile height   //ISO 12085 + ISO 4287
 
             _parametersList.Add(new Parameter(Parameters.PtISO12085, PtISO12085)); 
 
