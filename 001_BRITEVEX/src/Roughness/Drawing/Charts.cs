@@ -148,15 +148,15 @@ namespace BRITEVEX.Roughness.Drawing
         #region Chart creation
 
         /// <summary>
-        /// Draws into a new bitmap of the requested size. A negative width or height returns empty
-        /// metadata instead of drawing.
+        /// Draws into a new bitmap of the requested size. A zero or negative width or height returns
+        /// empty metadata instead of drawing.
         /// </summary>
         public static Bitmap CreateChart(ChartData data, out ChartMetadata metadata)
         {
-            if (data.Width < 0 || data.Height < 0)
+            if (data.Width <= 0 || data.Height <= 0)
             {
                 metadata = new ChartMetadata();
-                return new Bitmap(0, 0);
+                return new Bitmap(1, 1);
             }
 
             Bitmap B = new Bitmap(data.Width, data.Height);
@@ -1069,9 +1069,9 @@ namespace BRITEVEX.Roughness.Drawing
             int ucPixLineYstart = uly + (int)((maxVal - maxAxisTick) / ucPix);
             double pixell_per_μm = yval * 1000;
             // The pixel step is truncated to int. A step smaller than one pixel gives ucTick = 0,
-            // and this loop never ends.
+            // and then no grid lines are drawn.
             ucTick = (int)(pixell_per_μm / ucPix);
-            for (int i = ucPixLineYstart; i <= bry; i += ucTick, axisLabel -= pixell_per_μm)
+            for (int i = ucPixLineYstart; ucTick > 0 && i <= bry; i += ucTick, axisLabel -= pixell_per_μm)
             {
                 G.DrawLine(GridPen, ulx + 1, i, brx - 1, i);
 
