@@ -860,7 +860,9 @@ namespace BRITEVEX.Roughness.GUI
 		{
 			_chartData.Height = this.Height;
 			_chartData.Width = this.Width;
+			Image oldImage = pbChart.Image;
 			pbChart.Image = Drawing.Charts.CreateChart (_chartData, out _chartMetadata);
+			if (oldImage != null) oldImage.Dispose ();
 
 			DrawArea_Points[0].X = _chartMetadata.ULX;
 			DrawArea_Points[0].Y = _chartMetadata.ULZ;
@@ -1738,7 +1740,7 @@ namespace BRITEVEX.Roughness.GUI
 
 					// In TOO_FAR_FROM_POINT the reference position is held, so the 5 px is
 					// measured from where searching stopped.
-					if (mouseStatus != MouseStatus.TOO_FAR_FROM_POINT) {
+					if (mouseStatus != MouseStatus.TOO_FAR_FROM_POINT && !isMousePressed) {
 						tmpMouseX = clientP.X;
 						tmpMouseY = clientP.Y;
 					}
