@@ -237,7 +237,7 @@ namespace BRITEVEX.Roughness
             _parameterList.Add(new Parameter(Parameters.Mr2e, "Mr2e", "%", "%", 1, 1, Category.MaterialRatioCurvee, 258u, fromDefaultNToXnView, fromDefaultNToXnView));
             _parameterList.Add(new Parameter(Parameters.A1e, "A1e", "μm²", "μin²", 3, 3, Category.MaterialRatioCurvee, 258u, fromµToXnView, fromXnToµView));
             _parameterList.Add(new Parameter(Parameters.A2e, "A2e", "μm²", "μin²", 3, 3, Category.MaterialRatioCurvee, 258u, fromµToXnView, fromXnToµView));
-            _parameterList.Add(new Parameter(Parameters.CVe, "Voe", "μm³/μm²", "μm³/μin²", 3, 3, Category.MaterialRatioCurve, 258u, fromµToXnView, fromXnToµView));
+            _parameterList.Add(new Parameter(Parameters.CVe, "Voe", "μm³/μm²", "μm³/μin²", 3, 3, Category.MaterialRatioCurvee, 258u, fromµToXnView, fromXnToµView));
 
             // Primary material ratio curve parameters
             _parameterList.Add(new Parameter(Parameters.Pδc, "Pδc", "μm", "μin", 3, 3, Category.PrimaryMaterialRatio, 33u, fromµToXnView, fromXnToµView));
