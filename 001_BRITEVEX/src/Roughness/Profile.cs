@@ -490,7 +490,7 @@ namespace BRITEVEX.Roughness
 			// Only the roughness is rescaled. The waviness and the removed regression offsets are
 			// added back unchanged.
 			Profile profileNew2 = gaussOld.Sum(roughnessNew);
-			Profile profileNew3 = profileNew2.Sum(profileRemoved);
+			Profile profileNew3 = new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
 			return profileNew3;
 		}
 
@@ -523,7 +523,7 @@ namespace BRITEVEX.Roughness
 			Profile roughnessNew = roughnessOld.ScaleWithSlope(1, correction, raThStartingSlopePos, raThSlope);
 
 			Profile profileNew2 = gaussOld.Sum(roughnessNew);
-			Profile profileNew3 = profileNew2.Sum(profileRemoved);
+			Profile profileNew3 = new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
 			return profileNew3;
 		}
 
@@ -1081,6 +1081,8 @@ namespace BRITEVEX.Roughness
 			int count = _vectX.Length;
 			// cerca l'indice
 			index = ArraySM.BinarySearchClosestIndex<double>(_vectX, x_in);
+			if (index < count - 1 && _vectX[index] < x_in)
+				index++;
 			// aggiustamento per necessità algoritmica
 			if (index == 0)
 			{
