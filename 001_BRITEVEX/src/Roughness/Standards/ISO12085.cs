@@ -575,7 +575,7 @@ namespace BRITEVEX.Roughness.Standards
 
                     //for (todos os segmentos de Máximos)
                     //if ( (segmento é lombada e próximo é vale) ou (segmento é vale e próximo é lombada) )
-                    if ((currX[2] <= currX[0]) || (motifListZ[i + 1][0] <= motifListZ[i + 1][2]))
+                    if ((currZ[2] <= currZ[0]) || (motifListZ[i + 1][0] <= motifListZ[i + 1][2]))
                     {
                         // if( (vale a localização de ( H ) do segmento atual - vale no extremo inicial, for menor do que 500 μm + v1)
                         if (nextX[2] - currX[0] <= limit)
