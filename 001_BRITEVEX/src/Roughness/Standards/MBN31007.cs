@@ -98,9 +98,8 @@ namespace BRITEVEX.Roughness.Standards
                     }
                 }
                 // If a section has fewer than three closed peaks or valleys, the sentinels remain.
-                // MinValue minus MaxValue overflows to infinity, and the check at the return turns
-                // that into NaN.
-                R3z += max[0] - min[0];
+                // Such a section adds infinity, and the check at the return turns that into NaN.
+                R3z += (max[0] == double.MinValue || min[0] == double.MaxValue) ? double.NegativeInfinity : max[0] - min[0];
             }
             // Averages the sections. The count is the number of index pairs, found by integer
             // division.
