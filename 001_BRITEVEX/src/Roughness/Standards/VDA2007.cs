@@ -288,7 +288,8 @@ namespace BRITEVEX.Roughness.Standards
 			else
 			{
 				double[] vx = new double[len];
-				Array.Copy(data_wv, vx, len);
+				for (int i = 0; i < len; i++)
+					vx[i] = data_wv[i] * len_v2;
 				dominantWaviness = new Profile(primary.VectX, vx);
 
 				wdc = 0;
