@@ -319,6 +319,8 @@ namespace MireTro.Communication
         }
         if (errorCode == ErrorOccurred.NoError)
           errorCode = SetMeasurementStart(measureRange, false);
+        if (errorCode != ErrorOccurred.NoError)
+          RaiseAsynchError(errorCode);
         _isReadyForRequest = true;
       });
     }
@@ -343,9 +345,10 @@ namespace MireTro.Communication
       var buffWait = new System.Threading.AutoResetEvent(false);
       // The command runs on the manager's event thread, and this thread blocks for up to
       // TIMEOUT_MS. The locals are read after the wait whether or not it was signalled, so they
-      // may still hold their initial values.
+      // may still hold their initial values; a timeout is returned as Timeout.
       PushEvent(() => _mitutoyoComm.GetStylusPosition(out xPosTmp, out zPosTmp, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       position = CalculatePosition(xPosTmp, zPosTmp);
       return GetErrorOccurred(errorCode);
     }
@@ -354,7 +357,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetMeasurementStop(out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
     private ErrorOccurred SetXAxisReset()
@@ -362,7 +366,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetXAxisReset(out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
     private ErrorOccurred SetXAxisMeasuringRange(double length)
@@ -370,7 +375,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetXAxisMeasuringRange(length, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
     private ErrorOccurred SetOutputToPC(bool value)
@@ -378,7 +384,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetOutputToPC(value, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
     private ErrorOccurred GetElectronicUnitFlag(out CommMitutoyo.ElectronicUnitFlag electronicUnitFlag)
@@ -387,7 +394,8 @@ namespace MireTro.Communication
       CommMitutoyo.ElectronicUnitFlag electronicUnitFlagTmp = new CommMitutoyo.ElectronicUnitFlag();
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.GetElectronicUnitFlag(out electronicUnitFlagTmp, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       electronicUnitFlag = electronicUnitFlagTmp;
       return GetErrorOccurred(errorCode);
     }
@@ -413,7 +421,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetMeasurementStart(measuringRange, autoReturn, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
     public override ErrorOccurred GetXZAxisMagnification(out Magnification xMag, out Magnification zMag)
@@ -423,7 +432,8 @@ namespace MireTro.Communication
 
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.GetXZAxisMagnification(out xMagTmp, out zMagTmp, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       xMag = xMagTmp;
       zMag = zMagTmp;
       return GetErrorOccurred(errorCode);
@@ -433,7 +443,8 @@ namespace MireTro.Communication
       var errorCode = CommMitutoyo.ErrorCode.NoError;
       var buffWait = new System.Threading.AutoResetEvent(false);
       PushEvent(() => _mitutoyoComm.SetXZAxisMagnificent(xMag, zMag, out errorCode), buffWait);
-      buffWait.WaitOne(TIMEOUT_MS);
+      if (!buffWait.WaitOne(TIMEOUT_MS))
+        errorCode = CommMitutoyo.ErrorCode.Timeout;
       return GetErrorOccurred(errorCode);
     }
   }
