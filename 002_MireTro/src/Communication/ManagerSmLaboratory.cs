@@ -1502,6 +1502,7 @@ namespace MireTro.Communication
                             // The live list is thrown away. X restarts from the start position so
                             // positions are assigned again in packet order, including any packets
                             // fetched below to fill gaps.
+                            SetManagerStatus(ManagerStatus.Idle);
                             MeasurementData = new List<Position>();
                             _measurementCurrentX_nm = _measurementStartX_nm;
 
@@ -1538,7 +1539,7 @@ namespace MireTro.Communication
                                         int first, readed;
                                         // A failed re-read stops the whole measurement. The
                                         // manager is set back to Idle and MeasurementInterrupted
-                                        // is raised, and the method returns without setting
+                                        // is raised, and the method returns after setting
                                         // _isReadyForRequest back to true.
                                         if (ReadData(StrumentoGenerico.Asse.X, i, out mValues, out first, out readed)
                                             != ErrorOccurred.NoError)
@@ -1547,6 +1548,7 @@ namespace MireTro.Communication
                                             _waitEndAction = null;
                                             RaiseEventAndSetStatus(InstrumentEvent.MeasurementInterrupted,
                                                 ErrorOccurred.MeasurementDataIsNotReady);
+                                            _isReadyForRequest = true;
                                             return;
                                         }
                                         for (int k = 0; k < mValues.Count; k++)
