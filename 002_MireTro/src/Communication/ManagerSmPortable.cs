@@ -15,6 +15,7 @@ namespace MireTro.Communication
 
         private object _statusLocker = new object();
         private ManagerStatus _status = ManagerStatus.Idle;
+        private bool _stopRequested = false;
 
         public ManagerSmPortable(BRITEVEX.Communication.Ports_V2.PortBase port, BRITEVEX.Instruments.Instruments instrument)
             : base(port, instrument)
@@ -37,12 +38,12 @@ namespace MireTro.Communication
 
         public override void RequestStopMeasurement()
         {
-            // While a download is running, stop only cancels it by resetting the status; the stop
+            // While a download is running, stop only cancels it through the stop request; the stop
             // command goes to the instrument only when no download is in progress.
             bool sendStop = false;
             lock (_statusLocker)
                 if (_status == ManagerStatus.DownloadingMeasure)
-                    _status = ManagerStatus.Idle;
+                    _stopRequested = true;
                 else
                     sendStop = true;
             if (sendStop)
@@ -86,7 +87,10 @@ namespace MireTro.Communication
                         RaiseEventAndSetStatus(InstrumentEvent.MeasurementNotStarted, ErrorOccurred.NoError);
                     }
                     lock (_statusLocker)
+                    {
                         _status = ManagerStatus.Idle;
+                        _stopRequested = false;
+                    }
                     clientProtocol.StopDownload();
                 }
             );
@@ -124,11 +128,10 @@ namespace MireTro.Communication
                 int lastX = -stepX;
                 for (int i = 0; i < currMeasLen; i++)
                 {
-                    // Cancellation is checked once per packet: RequestStopMeasurement moves the
-                    // status away from DownloadingMeasure, and the loop ends before fetching the
-                    // next packet.
+                    // Cancellation is checked once per packet: RequestStopMeasurement sets the
+                    // stop request, and the loop ends before fetching the next packet.
                     lock (_statusLocker)
-                        if (_status != ManagerStatus.DownloadingMeasure)
+                        if (_stopRequested)
                         {
                             completed = false;
                             break;
@@ -156,9 +159,10 @@ namespace MireTro.Communication
             }
             catch
             {
+                completed = false;
             }
-            // A cancelled loop reports MeasurementInterrupted; an exception swallowed above still
-            // reports LastMeasurementDataReady with whatever samples were collected.
+            // A cancelled loop or an exception caught above reports MeasurementInterrupted; only a
+            // complete download reports LastMeasurementDataReady.
             if (!completed)
                 RaiseEventAndSetStatus(InstrumentEvent.MeasurementInterrupted, ErrorOccurred.NoError);
             else
@@ -219,12 +223,15 @@ namespace MireTro.Communication
                 Thread.Sleep(1000);
 
                 lock (_statusLocker)
-                    if (_status != ManagerStatus.DownloadingMeasure)
+                    if (_stopRequested)
                         break;
             }
             
             lock (_statusLocker)
+            {
                 _status = ManagerStatus.Idle;
+                _stopRequested = false;
+            }
 
             clientProtocol.StopDownload();
         }
