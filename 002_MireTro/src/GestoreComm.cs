@@ -230,10 +230,11 @@ namespace MireTro
         /// </param>
         public void OnUnexceptedCloseHandler(SystemException ex)
         {
-            // Both flags are cleared before the client is told, so a client reacting to the notice
-            // sees the link as closed.
+            // The port is closed and both flags cleared before the client is told, so a client
+            // reacting to the notice sees the link as closed and can open it again.
             m_bAscolta = false;
             m_bOpen = false;
+            CloseCommForced();
 
             // The callback passed to the constructor is invoked with no null check. A null
             // callback throws here on the reader thread.
@@ -380,7 +381,9 @@ namespace MireTro
                 else
                 {
                     // Versione specificata
-                    if (CheckFirmware(cVersione, Strum.m_nFirmwareMin.ToString(), Strum.m_nFirmwareMax.ToString()))
+                    if (cVersione.Length == 0
+                            ? (Strum.m_nFirmwareMin <= nFirmwareVer && Strum.m_nFirmwareMax >= nFirmwareVer)
+                            : CheckFirmware(cVersione, Strum.m_nFirmwareMin.ToString(), Strum.m_nFirmwareMax.ToString()))
                     {
                         if (cVersione.Contains("ISR-S400"))
                             return (StrumentoGenerico)m_Strumenti[(int)ID_STRUMENTO._ISRS400ELRILOR];
@@ -850,6 +853,7 @@ namespace MireTro
                 {
                     // Non e' un errore, è intenzionale
                 }
+                m_bOpen = false;
             }
 		}
 
@@ -1049,6 +1053,7 @@ namespace MireTro
                 m_bCommandSent = true;
                 m_bResponseTrigger = Comando.m_bTrigger;
                 m_ResponseTriggers = Comando.m_Triggers;
+                m_ResponseEvent.Reset();
 
                 Write(Comando.m_Output, Comando.m_nOutLen );
 
@@ -1354,7 +1359,7 @@ namespace MireTro
                         {
                             cVersion = GetVersionVeloce();
                         }
-                        // The counter only drops when a version string was read but not matched. A
+                        // The counter drops on every attempt that does not match. A
                         // failed read throws out to the catch instead.
                         if (cVersion.Length != 0)
                         {
@@ -1365,6 +1370,8 @@ namespace MireTro
                             else
                                 j--;
                         }
+                        else
+                            j--;
                     }
 
                     if ( m_bOpen )
@@ -1786,7 +1793,7 @@ namespace MireTro
             if (cVersione.Contains("RT-25") || cVersione.Contains("ISR-S400") || cVersione.Contains("ISR-S300"))
                 return StrumentoGenerico.Famiglia.RT10SM;
 
-            if (cVersione.Contains("RUGOSURF") || cVersione.Contains("Rugosurf"))
+            if (cVersione.Contains("RUGOSURF") || cVersione.Contains("Rugosurf") || cVersione.Contains("RugoSurf"))
             {
                 if ((cVersione.Contains("10") || cVersione.Contains("1O")) && !cVersione.Contains("10G") && !cVersione.Contains("1OG"))
                     return StrumentoGenerico.Famiglia.RT10DALLAVEL;
@@ -1846,6 +1853,12 @@ namespace MireTro
                 cNumero = versNunber.Substring(nPos + 2);
             else
                 cNumero = versNunber.Substring(nPos + 1);
+            // Only the number right after the V is read, so trailing text such as "-C" is left out.
+            cNumero = cNumero.TrimStart();
+            int nLen = 0;
+            while (nLen < cNumero.Length && (char.IsDigit(cNumero[nLen]) || cNumero[nLen] == '.' || cNumero[nLen] == ','))
+                nLen++;
+            cNumero = cNumero.Substring(0, nLen);
 
             System.Globalization.NumberFormatInfo Ni = System.Globalization.CultureInfo.InvariantCulture.NumberFormat;
             double nVer = double.Parse(cNumero.Replace(",", "."), Ni);
@@ -1895,7 +1908,7 @@ namespace MireTro
                         int nPosC = cVersione.IndexOf("-C");
                         if (nPosC > 0)
                         {
-                            cNumero = cVersione.Substring(nPos + nOffset, cVersione.Length - nPosC - 2);
+                            cNumero = cVersione.Substring(nPos + nOffset, nPosC - nPos - nOffset);
                             nFirmware = double.Parse(cNumero, Ni);
                         }
                         else
