@@ -1180,7 +1180,7 @@ namespace MireTro
             int Lung = RetComando.m_Input[1] - 3;
             if (Lung > 0)
             {
-                for (int i = 0; i < Lung; i++) ParametriOutput.Add(RetComando.m_Input[2 + i]);
+                for (int i = 0; i < Lung; i++) ParametriOutput.Add(RetComando.m_Input[5 + i]);
             }
         }//Parse_Test
         #endregion Debug
