@@ -728,9 +728,8 @@ namespace BRITEVEX.Communication.Controllers_V2
         
         public void Dispose()
         {
-            // Passing typeof(ControllerBase) limits disposal to this class's own fields; fields
-            // declared in subclasses are not visited here.
-            DisposeKnownResources(typeof(ControllerBase), this);
+            for (Type t = GetType(); t != null && typeof(ControllerBase).IsAssignableFrom(t); t = t.BaseType)
+                DisposeKnownResources(t, this);
             
             Console.WriteLine("Controller dispose: " + Name + " (" + GetType().Name + ")");
         }
