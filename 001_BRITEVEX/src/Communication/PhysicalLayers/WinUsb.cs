@@ -184,9 +184,9 @@ namespace BRITEVEX.Communication.PhysicalLayers
 
             public override int Read(byte[] buffer, int offset, int count)
             {
+                int cnt = 0;
                 try
                 {
-                    int cnt = 0;
                     // Keeps reading until count bytes arrive, with no exit on zero-length
                     // transfers.
                     while (cnt < count)
@@ -196,8 +196,8 @@ namespace BRITEVEX.Communication.PhysicalLayers
                 }
                 catch
                 {
-                    // Any read error is reported as zero bytes read.
-                    return 0;
+                    // A read error returns the bytes already received, none if nothing arrived.
+                    return cnt;
                 }
             }
 
