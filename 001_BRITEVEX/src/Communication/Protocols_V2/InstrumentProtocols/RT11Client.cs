@@ -1250,8 +1250,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
             }
           case SensorFields.type:
             {
-              // value must be a boxed double here, even though the read side returns a SensorType.
-              this.packer.PushByte((byte)(double)value);
+              this.packer.PushByte(System.Convert.ToByte(value));
               break;
             }
           case SensorFields.Name:
