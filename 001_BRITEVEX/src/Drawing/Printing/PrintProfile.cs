@@ -798,7 +798,7 @@ namespace BRITEVEX.Drawing.Printing
                     double valueNominalOffCenter = (row.tolUp + row.tolDown) / 2;
                     // valueNominalOffCenter is the midpoint of the tolerances, so the ratio is 0.5
                     // and barX lands halfway between minX and maxX. When tolUp equals tolDown the
-                    // ratio is 0/0, barX becomes NaN, and line 736 resets it.
+                    // ratio is 0/0, barX becomes NaN, no bar is drawn and barX is reset below.
                     barX = (float)(minX + (maxX - minX) * ((valueNominalOffCenter - row.tolDown) / (row.tolUp - row.tolDown)));
                     // The tolerance span is mapped onto the 70% of the column between minX and
                     // maxX. For example, with tolDown 0, tolUp 1, a value of 0.75 and a column
@@ -821,7 +821,8 @@ namespace BRITEVEX.Drawing.Printing
                         // is cut at the left edge of the bar column.
                         if (fillStart < startX + p.colsW[0] + p.colsW[1]) fillStart = (float)(startX + p.colsW[0] + p.colsW[1]);
                     }
-                    G.FillRectangle(new SolidBrush(fillColor), fillStart, colorBarStartY, finalFill - fillStart, colorBarEndY - colorBarStartY);
+                    if (!float.IsNaN(barX))
+                        G.FillRectangle(new SolidBrush(fillColor), fillStart, colorBarStartY, finalFill - fillStart, colorBarEndY - colorBarStartY);
                 }
 
                 //if the center could not be computed it falls back to the middle of the column:
