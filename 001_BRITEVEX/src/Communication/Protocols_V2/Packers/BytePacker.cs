@@ -120,7 +120,14 @@ namespace BRITEVEX.Communication.Protocols_V2.Packers
                 if (inboundDataSize < 0 || inboundDataSize > buffer.Length)
                     return CommandResult.Failure;
 
-                stream.Read(buffer, 0, inboundDataSize);
+                int got = 0;
+                while (got < inboundDataSize)
+                {
+                    int r = stream.Read(buffer, got, inboundDataSize - got);
+                    if (r <= 0)
+                        return CommandResult.Failure;
+                    got += r;
+                }
                 
                 if (_useChecksum  == true)
                 {
