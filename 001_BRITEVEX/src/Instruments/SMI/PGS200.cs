@@ -115,8 +115,8 @@ namespace BRITEVEX.Instruments.SMI
         {
             double[] vectX = new double[positions.Length];
             double[] vectZ = new double[positions.Length];
-            // Parallel.For takes an exclusive upper bound, so the loop runs 0..Length-2 and the
-            // last element stays 0. An empty array gives an upper bound of -1 and no iterations.
+            // BRITEVEX's Parallel.For takes an inclusive upper bound, so the loop runs 0..Length-1
+            // and covers every element. An empty array gives an upper bound of -1 and no iterations.
             Parallel.For(0, positions.Length - 1, i =>
             {
                 vectX[i] = positions[i].TraslatorX;
