@@ -176,6 +176,15 @@ namespace Tests.Comm
                 Assert.True(fileReceived.WaitOne(5000));
                 Assert.Equal("report.txt", file.FileName);
                 Assert.Equal(content, file.FileBytes);
+
+                // The same file again, its content arriving in two reads.
+                fileReceived.Reset();
+                byte[] bytes = message.ToArray();
+                p.Stream.Write(bytes, 0, bytes.Length - 2);
+                Thread.Sleep(200);
+                p.Stream.Write(bytes, bytes.Length - 2, 2);
+                Assert.True(fileReceived.WaitOne(5000));
+                Assert.Equal(content, file.FileBytes);
                 mirror.Unbind();
             }
         }

@@ -89,6 +89,9 @@ namespace Tests.Instruments
             var rotos2 = new BRITEVEX.Instruments.Zenlelio.Rotos2();
             rotos2.CurrentProbe.OffsetAngle = 0.1;
             Assert.Equal(1 - 0.1, rotos2.GetLiftRad(1.66e8), 12);
+            // Zero correction at the offset angle, in Z as in X.
+            Assert.Equal(0, rotos2.GetTipZ(0.1), 6);
+            Assert.Equal(100, rotos2.GetTipX(100, 0.1), 6);
             rotos2.CurrentProbe.OffsetAngle = 0;
             Assert.InRange(rotos2.GetLiftAdc(rotos2.GetTipZ(0.04)), 0.04 * 1.66e8 - 1, 0.04 * 1.66e8);
             Assert.Equal(8388607, rotos2.GetLiftAdc(rotos2.GetTipZ(1.2)));

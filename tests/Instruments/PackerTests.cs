@@ -16,7 +16,8 @@ namespace Tests.Instruments
         class DuplexStream : Stream
         {
             public MemoryStream Input = new MemoryStream(), Output = new MemoryStream();
-            public override int Read(byte[] buffer, int offset, int count) { return Input.Read(buffer, offset, count); }
+            public int Chunk = int.MaxValue;
+            public override int Read(byte[] buffer, int offset, int count) { return Input.Read(buffer, offset, Math.Min(count, Chunk)); }
             public override void Write(byte[] buffer, int offset, int count) { Output.Write(buffer, offset, count); }
             public override bool CanRead => true;
             public override bool CanSeek => false;
@@ -56,6 +57,14 @@ namespace Tests.Instruments
             Assert.Equal(-70000, receiver.PopInt24());
             Assert.Equal("pùnta", receiver.PopString());
             Assert.Equal(deltas, receiver.PopDifferntialInt32List());
+
+            // A serial port hands the payload over a few bytes at a time.
+            var serial = new DuplexStream() { Chunk = 3 };
+            serial.Input.Write(frame, 0, frame.Length);
+            serial.Input.Position = 0;
+            receiver = new InstrumentBinaryPacker() { NBytesLength = 1, UseBase64 = false };
+            Assert.Equal(CommandResult.Success, receiver.ReadMessage(serial));
+            Assert.Equal(0x92, receiver.PopCommandID());
 
             frame[5] ^= 0x01;
             Assert.Equal(CommandResult.WrongChecksum, receiver.ReadMessage(new MemoryStream(frame)));

@@ -115,6 +115,29 @@ namespace Tests.MireTro
         }
 
         [Fact]
+        public void SetStrumento_FromVirtualToSerialOpensThePort()
+        {
+            using (var sim = new SimulatedInstrument("profil", 57))
+            {
+                GestoreComm gc = NewGestore();
+                gc.SetStrumento(ID_STRUMENTO._VIRTUAL);
+                Assert.True(gc.OpenComm());
+                gc.Porta = sim.Port;
+                gc.SetStrumento(ID_STRUMENTO._PROFILOMETRO);
+                try { Assert.Equal("PROFIL meter 50", gc.GetVersion()); }
+                finally { gc.CloseComm(); }
+            }
+        }
+
+        [Fact]
+        public void VerificaStrumento_ReadsTheFirmwareBeforeItsSuffix()
+        {
+            GestoreComm gc = NewGestore();
+            Assert.Equal(ID_STRUMENTO._RTP80V193, gc.VerificaStrumento("RTP 80 V1.93-C"));
+            Assert.Equal(ID_STRUMENTO._RS20, gc.VerificaStrumento("RUGOSURF 20 V1.13-C"));
+        }
+
+        [Fact]
         public void Profilometro_AxisPositionAndMove()
         {
             using (var sim = new SimulatedInstrument("profil", 54))

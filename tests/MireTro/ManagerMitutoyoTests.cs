@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Linq;
 using BRITEVEX.Communication.RT110;
 using BRITEVEX.Instruments;
@@ -31,6 +32,17 @@ namespace Tests.MireTro
                 Assert.Equal(new[] { Magnification._20X, Magnification._50X }, new[] { x, z });
                 Assert.Equal(Magnification._50X, ui.WaitFor(InstrumentEvent.ZMagnificationChanged, 5).Item2);
                 Assert.Equal(Magnification._50X, mgr.Status.ZMagnification);
+
+                // With no magnification chosen the start is not sent, and the caller is told.
+                var errors = new BlockingCollection<ErrorOccurred>();
+                mgr.AsynchError += e => errors.Add(e);
+                mgr.InstrumentSettings = new InstrumentSettings();
+                mgr.InstrumentSettings.Measurement.LengthValue = 18000000;
+                mgr.RequestStartMeasurement();
+                ErrorOccurred error;
+                Assert.True(errors.TryTake(out error, 5000));
+                Assert.Equal(ErrorOccurred.CannotExecuteNow, error);
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => mgr.IsReadyForRequest, 5000));
 
                 mgr.InstrumentSettings = new InstrumentSettings();
                 mgr.InstrumentSettings.Measurement.LengthValue = 18000000;

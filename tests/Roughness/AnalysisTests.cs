@@ -110,6 +110,15 @@ namespace Tests.Roughness
         }
 
         [Fact]
+        public void Iso12085TotalHeightOverTheWholePrimaryProfile()
+        {
+            // A 5 µm deep scratch in the last part of the trace.
+            double[] z = Sine(1000, 100000);
+            for (int i = 8000; i < 8010; i++) z[i] -= 5000;
+            Assert.Equal(6000, Value(Analyse(z), Parameters.PtISO12085), 100.0);
+        }
+
+        [Fact]
         public void Iso12085Motifs()
         {
             ISO12085 iso = new ISO12085(X, Sine(1000, 100000), MeasureSystem.Metric, Surface.Plain,
@@ -128,6 +137,11 @@ namespace Tests.Roughness
             Parameter[] p = vda.DominantWavinessParams;
             Assert.Equal(400000, p.Single(q => q.Name == Parameters.WDSm).Value, 20000.0);
             Assert.Equal(2000, p.Single(q => q.Name == Parameters.WDc).Value, 100.0);
+
+            // Above the upper limit the waviness is only shown, at its own height.
+            vda = new VDA2007(X, z, MeasureSystem.Metric, Surface.Plain, ValidityRange.UpperLimit, 0, 200000);
+            Assert.Equal(0, vda.DominantWavinessParams.Single(q => q.Name == Parameters.WDc).Value);
+            Assert.Equal(1000, vda.DominantWaviness.VectZ.Max(), 100.0);
         }
 
         [Fact]
@@ -139,6 +153,10 @@ namespace Tests.Roughness
             Assert.Equal(1000, dt.Params[DT05_59.IndexHp].Value, 6);
             Assert.Equal(10, dt.Params[DT05_59.IndexEt].Value, 6);
             Assert.Equal(0, dt.Params[DT05_59.IndexEp].Value, 6);
+
+            // A bent curve: 30 % and 60 % lie between the samples around them, H30 = 800, H60 = 360.
+            dt = new DT05_59(new Profile(new double[] { 0, 25, 50, 75, 100 }, new double[] { 1000, 900, 400, 300, 0 }));
+            Assert.Equal(440.0 / 30, dt.Params[DT05_59.IndexEt].Value, 6);
         }
 
         [Fact]
