@@ -32,8 +32,7 @@ namespace BRITEVEX.Mathematics
         {
             double a = GetTermine(X);
             double b = a * (-1);
-            double[,] Temp = new double[2, 1] { { a + Centro.Y }, { b + Centro.Y } };
-            return Temp;
+            return new double[2, 1] { { a + Centro.Y }, { b + Centro.Y } };
         }
         private double GetTermine(double X)
         {
@@ -408,8 +407,8 @@ namespace BRITEVEX.Mathematics
                 d = Math.Atan2(y, x);
             }
             dd = d - alfa;
-            x = (double)(p * Math.Cos(dd));
-            y = (double)(p * Math.Sin(dd));
+            x = p * Math.Cos(dd);
+            y = p * Math.Sin(dd);
             X_Y[0] = x;
             X_Y[1] = y;
 

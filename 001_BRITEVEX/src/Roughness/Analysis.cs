@@ -19,27 +19,27 @@ namespace BRITEVEX.Roughness
                 // A zero enum value returns the stored limit unchanged. RELATIVE_Xz scales it by
                 // Pz, and any other value scales it by Pt. Example: pmr_c = 0.5 with RELATIVE_Xz
                 // and Pz = 4 gives 2.
-                return (int)pmr_c_absrel == 0 ? pmr_c : (pmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? pmr_c * Pz : pmr_c * Pt);
+                return pmr_c_absrel == LIMIT_XPc.ABS ? pmr_c : (pmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? pmr_c * Pz : pmr_c * Pt);
             }
             public double GetRmr_c_value(double Rt, double Rz)
             {
-                return (int)rmr_c_absrel == 0 ? rmr_c : (rmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? rmr_c * Rz : rmr_c * Rt);
+                return rmr_c_absrel == LIMIT_XPc.ABS ? rmr_c : (rmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? rmr_c * Rz : rmr_c * Rt);
             }
             public double GetWmr_c_value(double Wt, double Wz)
             {
-                return (int)wmr_c_absrel == 0 ? wmr_c : (wmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? wmr_c * Wz : wmr_c * Wt);
+                return wmr_c_absrel == LIMIT_XPc.ABS ? wmr_c : (wmr_c_absrel == LIMIT_XPc.RELATIVE_Xz ? wmr_c * Wz : wmr_c * Wt);
             }
             public double GetPmr_step_value(double Pt, double Pz)
             {
-                return (int)pmr_step_absrel == 0 ? pmr_step : (pmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? pmr_step * Pz : pmr_step * Pt);
+                return pmr_step_absrel == LIMIT_XPc.ABS ? pmr_step : (pmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? pmr_step * Pz : pmr_step * Pt);
             }
             public double GetRmr_step_value(double Rt, double Rz)
             {
-                return (int)rmr_step_absrel == 0 ? rmr_step : (rmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? rmr_step * Rz : rmr_step * Rt);
+                return rmr_step_absrel == LIMIT_XPc.ABS ? rmr_step : (rmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? rmr_step * Rz : rmr_step * Rt);
             }
             public double GetWmr_step_value(double Wt, double Wz)
             {
-                return (int)wmr_step_absrel == 0 ? wmr_step : (wmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? wmr_step * Wz : wmr_step * Wt);
+                return wmr_step_absrel == LIMIT_XPc.ABS ? wmr_step : (wmr_step_absrel == LIMIT_XPc.RELATIVE_Xz ? wmr_step * Wz : wmr_step * Wt);
             }
 
 
@@ -260,20 +260,20 @@ namespace BRITEVEX.Roughness
 
 
             #region 1. ISO 3274 profiles
-            int[] lastWavelengthCutterOfTotalProfileIndexes;
+            int[] halfλcIndexes;
 
             // The total profile is cropped to whole λc lengths. The returned indexes mark the
             // half-λc borders that the later filtering and λc index sets depend on.
-            _total = Profile.CropTotal(totalProfileX, totalProfileZ, _λcValue, out lastWavelengthCutterOfTotalProfileIndexes);
+            _total = Profile.CropTotal(totalProfileX, totalProfileZ, _λcValue, out halfλcIndexes);
             // Converts those borders into sampling-length indexes and sets _nλc. Pre/post run
             // segments change which borders count.
-            _λcIndexes = Profile.HalfλcIndexesToλcIndexes(lastWavelengthCutterOfTotalProfileIndexes, prePostRun, out _nλc);
+            _λcIndexes = Profile.HalfλcIndexesToλcIndexes(halfλcIndexes, prePostRun, out _nλc);
 
             // The λs filter is always Gaussian. The chosen _filter only affects the λc split
             // below.
             _primary = ISO3274.CalculatePrimary(_total, Filter.Gaussian, _λsValue, _surface);
-            _waviness = ISO4287.CalculateWaviness(_primary, _filter, _λcValue, lastWavelengthCutterOfTotalProfileIndexes, prePostRun);
-            _roughness = ISO4287.CalculateRoughness(_primary, _waviness, _λcValue, lastWavelengthCutterOfTotalProfileIndexes, prePostRun);
+            _waviness = ISO4287.CalculateWaviness(_primary, _filter, _λcValue, halfλcIndexes, prePostRun);
+            _roughness = ISO4287.CalculateRoughness(_primary, _waviness, _λcValue, halfλcIndexes, prePostRun);
 
             // This two-stage high-pass version of the primary feeds only Ra75.
             Profile primaryProfileRaw = BRITEVEX.MathSM.Analysis.Filtering.NonStandardFilters.HighPass2CR(_primary, ΛcValue);
@@ -332,7 +332,7 @@ namespace BRITEVEX.Roughness
             #region 3. Abbott - Firestone
             // The Rk core profile uses a valley-suppression waviness as its mean line instead of
             // _filter. Deep valleys would otherwise pull that mean line down.
-            _roughnessCore = ISO4287.CalculateRoughness(_primary, ISO4287.CalculateWaviness(_primary, Filter.ValleySuppression, _λcValue, lastWavelengthCutterOfTotalProfileIndexes, prePostRun), _λcValue, lastWavelengthCutterOfTotalProfileIndexes, prePostRun);
+            _roughnessCore = ISO4287.CalculateRoughness(_primary, ISO4287.CalculateWaviness(_primary, Filter.ValleySuppression, _λcValue, halfλcIndexes, prePostRun), _λcValue, halfλcIndexes, prePostRun);
 
             _amplitudeDistribution = ISO4287.CalculateAmplitudeDistribution(_roughnessCore, nSteps);
             // The material ratio curve is scaled by the core profile's full-length total height.

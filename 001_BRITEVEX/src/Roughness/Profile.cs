@@ -229,7 +229,7 @@ namespace BRITEVEX.Roughness
 							// passes the current cut-off's end.
 							if (i > λcIndexes[cutIndex * 2 + 1])
 								cutIndex++;
-							startIndex = startIndex = i;
+							startIndex = i;
 							part = 1;
 						}
 						break;
@@ -258,7 +258,7 @@ namespace BRITEVEX.Roughness
 								minValue = double.MaxValue;
 								if (i > λcIndexes[cutIndex * 2 + 1])
 									cutIndex++;
-								startIndex = startIndex = i;
+								startIndex = i;
 								part = 1;
 							}
 							else
@@ -490,8 +490,7 @@ namespace BRITEVEX.Roughness
 			// Only the roughness is rescaled. The waviness and the removed regression offsets are
 			// added back unchanged.
 			Profile profileNew2 = gaussOld.Sum(roughnessNew);
-			Profile profileNew3 = new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
-			return profileNew3;
+			return new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
 		}
 
 		public static Profile RaThresholdWithSlope(double[] vectX, double[] vectZ, double raThreshold, double λcValue, Surface surface, double raThSlope, double raThStartingSlopePos)
@@ -523,8 +522,7 @@ namespace BRITEVEX.Roughness
 			Profile roughnessNew = roughnessOld.ScaleWithSlope(1, correction, raThStartingSlopePos, raThSlope);
 
 			Profile profileNew2 = gaussOld.Sum(roughnessNew);
-			Profile profileNew3 = new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
-			return profileNew3;
+			return new Profile(vectX, profileNew2.Sum(profileRemoved).VectZ);
 		}
 
 		internal Profile SubtractRegression(Surface surface)
@@ -540,8 +538,8 @@ namespace BRITEVEX.Roughness
 		{
 			double[] vectX = new double[_vectX.Length];
 			double[] vectZ = new double[_vectZ.Length];
-			double[] xxx = new double[_vectX.Length];
-			double[] zzz = new double[_vectZ.Length];
+			double[] xOffsets = new double[_vectX.Length];
+			double[] zOffsets = new double[_vectZ.Length];
 
 			switch (surface)
 			{
@@ -553,8 +551,8 @@ namespace BRITEVEX.Roughness
 						double zOffset = lineRegression.GetZ(_vectX[i]);
 						vectX[i] = _vectX[i] - xOffset;
 						vectZ[i] = _vectZ[i] - zOffset;
-						xxx[i] = xOffset;
-						zzz[i] = zOffset;
+						xOffsets[i] = xOffset;
+						zOffsets[i] = zOffset;
 					}
 					break;
 				case Surface.Curved:
@@ -574,14 +572,14 @@ namespace BRITEVEX.Roughness
 						double zOffset = _vectZ[i] - l;
 						vectX[i] = _vectX[i] - xOffset;
 						vectZ[i] = _vectZ[i] - zOffset;
-						xxx[i] = xOffset;
-						zzz[i] = zOffset;
+						xOffsets[i] = xOffset;
+						zOffsets[i] = zOffset;
 					}
 					break;
 				default:
 					break;
 			}
-			profileUsedToSubtract = new Profile(xxx, zzz);
+			profileUsedToSubtract = new Profile(xOffsets, zOffsets);
 			return new Profile(vectX, vectZ);
 		}
 
@@ -618,8 +616,7 @@ namespace BRITEVEX.Roughness
 			n = indexStop - indexStart + 1;
 			// As a·x + b·z + c = 0 this gives z = (a·x + c) / (nΣx² − (Σx)²), the least-squares
 			// line. If all x are equal the denominator is 0.
-			LineSM output = new LineSM(n * sumXZ - sumX * sumZ, sumX * sumX - n * sumX2, sumX2 * sumZ - sumX * sumXZ);
-			return output;
+			return new LineSM(n * sumXZ - sumX * sumZ, sumX * sumX - n * sumX2, sumX2 * sumZ - sumX * sumXZ);
 		}
 
 		private CircleSM CircularRegression(int iStart, int iStop)
@@ -697,8 +694,7 @@ namespace BRITEVEX.Roughness
 			PointSM c = new PointSM(-x[0, 0] / 2, -x[1, 0] / 2);
 			double r = Math.Sqrt(Math.Pow(c.X, 2) + Math.Pow(c.Y, 2) - x[2, 0]);
 
-			CircleSM output = new CircleSM(c, r);
-			return output;
+			return new CircleSM(c, r);
 		}
 
 		internal Profile Sum(Profile profileToAdd)
@@ -833,8 +829,7 @@ namespace BRITEVEX.Roughness
 				xList.Add(_vectX[index]);
 				zList.Add(_vectZ[index]);
 			}
-			Profile newProfile = new Profile(xList.ToArray(), zList.ToArray());
-			return newProfile;
+			return new Profile(xList.ToArray(), zList.ToArray());
 		}
 
 		internal Profile Undersample(double newStep)
@@ -858,8 +853,7 @@ namespace BRITEVEX.Roughness
 				index += newStep / step;
 			}
 
-			Profile newProfile = new Profile(xList.ToArray(), zList.ToArray());
-			return newProfile;
+			return new Profile(xList.ToArray(), zList.ToArray());
 		}
 
 		internal Profile Crop(int indexStart, int indexEnd)
@@ -958,8 +952,8 @@ namespace BRITEVEX.Roughness
 
 		internal double TrapezoidalIntegration(int startIndex, int endIndex, bool absSumArea)
 		{
-			double submostArea = 0;
-			double showerArea = 0;
+			double stepArea = 0;
+			double totalArea = 0;
 			for (int i = startIndex; i < endIndex; i++)
 			{
 				double x1 = _vectX[i];
@@ -979,27 +973,27 @@ namespace BRITEVEX.Roughness
 					// subArea2 = z_end * (x_end - xs) / 2;
 					double subArea2 = z2 * (x2 - xs) / 2;
 
-					submostArea = absSumArea ? Math.Abs(subArea1) + Math.Abs(subArea2) : subArea1 + subArea2;
+					stepArea = absSumArea ? Math.Abs(subArea1) + Math.Abs(subArea2) : subArea1 + subArea2;
 				}
 				else
 				{
-					submostArea = (z1 + z2) * (x2 - x1) / 2;
+					stepArea = (z1 + z2) * (x2 - x1) / 2;
 					if (absSumArea)
-						submostArea = Math.Abs(submostArea);
+						stepArea = Math.Abs(stepArea);
 				}
 
-				showerArea += submostArea;
+				totalArea += stepArea;
 			}
-			return showerArea;
+			return totalArea;
 		}
 
 		internal double[,] SplineCubicInterpolation()
 		{
 			/*coeff
 			 * a = _vectZ
-			 * c = 0.5 * (dy/dx^2) = 0.5 * fHSK[i,0];
-			 * b = (y[i+1]-y[i])/(dx) - dx*(2*dy/dx^2+dy[i+1]/dx^2)/6d = fHSK[i,1]
-			 * d = (dy[i+1]/dx^2-dy/dx^2)/(6*dx) = fHSK[i,2]
+			 * c = 0.5 * (dy/dx^2) = 0.5 * coeff[i,0];
+			 * b = (y[i+1]-y[i])/(dx) - dx*(2*dy/dx^2+dy[i+1]/dx^2)/6d = coeff[i,1]
+			 * d = (dy[i+1]/dx^2-dy/dx^2)/(6*dx) = coeff[i,2]
 			 */
 			int count = _vectX.Length;
 			double[] DH = new double[count - 1];
@@ -1026,20 +1020,20 @@ namespace BRITEVEX.Roughness
 			}
 			b[count - 1, 0] = 0;
 			Matrix x = new Matrix(count, 1);
-			Matrix fKlc = RisoluzioneSistemaTridiagonale(A, b);
+			Matrix solution = RisoluzioneSistemaTridiagonale(A, b);
 			// The right-hand side lacks the usual factor 6, so the solution is scaled here to the
 			// second derivatives M. Columns are the constant, linear, quadratic (M/2) and cubic
 			// terms in x − x[i]. x must be strictly increasing.
-			x = Matrix.Multiply(fKlc, 6);
-			double[,] fHSK = new double[count - 1, 4];
+			x = Matrix.Multiply(solution, 6);
+			double[,] coeff = new double[count - 1, 4];
 			for (int i = 0; i < count - 1; i++)
 			{
-				fHSK[i, 0] = _vectZ[i];
-				fHSK[i, 2] = 0.5 * x[i, 0];
-				fHSK[i, 3] = (x[i + 1, 0] - x[i, 0]) / (6 * DH[i]);
-				fHSK[i, 1] = (_vectZ[i + 1] - _vectZ[i]) / (DH[i]) - DH[i] * (2 * x[i, 0] + x[i + 1, 0]) / 6;
+				coeff[i, 0] = _vectZ[i];
+				coeff[i, 2] = 0.5 * x[i, 0];
+				coeff[i, 3] = (x[i + 1, 0] - x[i, 0]) / (6 * DH[i]);
+				coeff[i, 1] = (_vectZ[i + 1] - _vectZ[i]) / (DH[i]) - DH[i] * (2 * x[i, 0] + x[i + 1, 0]) / 6;
 			}
-			return fHSK;
+			return coeff;
 		}
 
 		/// <summary>

@@ -293,7 +293,7 @@ namespace BRITEVEX.Instruments.SMI
 			// Trims three quarters of the filter length, counted in samples, from each end. For
 			// example, filterLength 800000 with step 16000 gives 50 samples, so 38 are removed per
 			// end. A step of zero makes the division by zero fail.
-			int totIndexToRemove = (int)Math.Round((filterLength / (int)step) * 0.75);
+			int totIndexToRemove = (int)Math.Round((filterLength / step) * 0.75);
 
 			outProfile = Profile.TagliaEstremi(outProfile, totIndexToRemove, totIndexToRemove);
 
@@ -306,9 +306,7 @@ namespace BRITEVEX.Instruments.SMI
 		/// </summary>
 		public override Profile GetCadProfile(Profile totalProfile, double filterLength)
 		{
-			Profile outProfile = totalProfile;
-
-			return outProfile;
+			return totalProfile;
 		}
 
 		public enum Errors

@@ -23,8 +23,8 @@ namespace BRITEVEX.Instruments.Zenlelio
 		/// <returns>The lift value in radians.</returns>
 		public override double GetLiftRad(double rawVal)
 		{
-			// The /= changes only the local copy. For example, 459000000 gives 0.5 rad.
-			return rawVal /= 918000000.0;
+			// For example, 459000000 gives 0.5 rad.
+			return rawVal / 918000000.0;
 		}
 
 

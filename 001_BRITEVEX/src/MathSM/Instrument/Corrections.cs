@@ -97,9 +97,8 @@ namespace BRITEVEX.MathSM.Instrument
             double d = Math.Sqrt(a * a + (2 * b * c) - c * c);
             c = (2 * b) - c;
             double x = 2 * Math.Atan((-a + d) / c);
-            double z = x;
 
-            return z;
+            return x;
         }
     }
 }

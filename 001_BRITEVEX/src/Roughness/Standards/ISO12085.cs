@@ -607,24 +607,24 @@ namespace BRITEVEX.Roughness.Standards
             //	3.5.14	if (HssRiscoImpar > IC)
             //HssRiscoImpar = IC	/* Trunca Hss */
 
-            double ideia = 0,
-                   ideia2 = 0,
-                   ideia3 = 0;
+            double sumH = 0,
+                   sumH2 = 0,
+                   h = 0;
             for (i = 0; i < motifListX.Count; i++)
             {
-                ideia3 = CalculateHLeft(motifListZ[i]);
-                ideia += ideia3;
-                ideia2 += ideia3 * ideia3;
+                h = CalculateHLeft(motifListZ[i]);
+                sumH += h;
+                sumH2 += h * h;
 
-                ideia3 = CalculateHRight(motifListZ[i]);
-                ideia += ideia3;
-                ideia2 += ideia3 * ideia3;
+                h = CalculateHRight(motifListZ[i]);
+                sumH += h;
+                sumH2 += h * h;
             }
 
-            double meanHlocal = ideia / (motifListX.Count * 2);
+            double meanHlocal = sumH / (motifListX.Count * 2);
             // The mean of squares minus the squared mean gives the variance of all side heights.
             // Rounding can make it slightly negative, so it is clamped to 0.
-            double ic = ideia2 / (motifListX.Count * 2) - meanHlocal * meanHlocal;
+            double ic = sumH2 / (motifListX.Count * 2) - meanHlocal * meanHlocal;
             if (ic < 0)
                 ic = 0;
             else
@@ -644,31 +644,31 @@ namespace BRITEVEX.Roughness.Standards
                 // next.
                 double HssRiscoImpar = CalculateHRight(currZ) - ((nextZ[1] - currZ[1]) * (currX[2] - currX[1]) / (nextX[1] - currX[1]));
 
-                if (HssRiscoImpar > (double)ic)
+                if (HssRiscoImpar > ic)
                 {
                     // Truncation lowers the shared peak in both neighbours so adjacent motifs stay
                     // joined.
-                    currZ[2] -= HssRiscoImpar - (double)ic;
-                    nextZ[0] -= HssRiscoImpar - (double)ic;
+                    currZ[2] -= HssRiscoImpar - ic;
+                    nextZ[0] -= HssRiscoImpar - ic;
                 }
             }
 
-            List<double> zzs = new List<double>(),
-                         zzz = new List<double>();
+            List<double> motifX = new List<double>(),
+                         motifZ = new List<double>();
             for (i = 0; i < motifListX.Count; i++)
             {
-                zzs.Add(motifListX[i][0]);
-                zzs.Add(motifListX[i][0]);
-                zzs.Add(motifListX[i][2]);
-                zzs.Add(motifListX[i][2]);
+                motifX.Add(motifListX[i][0]);
+                motifX.Add(motifListX[i][0]);
+                motifX.Add(motifListX[i][2]);
+                motifX.Add(motifListX[i][2]);
 
-                zzz.Add(motifListZ[i][0]);
-                zzz.Add(motifListZ[i][1]);
-                zzz.Add(motifListZ[i][1]);
-                zzz.Add(motifListZ[i][2]);
+                motifZ.Add(motifListZ[i][0]);
+                motifZ.Add(motifListZ[i][1]);
+                motifZ.Add(motifListZ[i][1]);
+                motifZ.Add(motifListZ[i][2]);
             }
 
-            return new Profile(zzs.ToArray(), zzz.ToArray());
+            return new Profile(motifX.ToArray(), motifZ.ToArray());
         }
 
         /// <summary>
@@ -964,9 +964,9 @@ namespace BRITEVEX.Roughness.Standards
             double[] fpArrayZ = pProf.VectZ;
 
             if (bMode)
-                uSegs = (UInt32)Math.Ceiling((double)(pProf.GetLength()) / fCutOff);
+                uSegs = (UInt32)Math.Ceiling(pProf.GetLength() / fCutOff);
             else
-                uSegs = (UInt32)Math.Floor((double)(pProf.GetLength()) / fCutOff);
+                uSegs = (UInt32)Math.Floor(pProf.GetLength() / fCutOff);
 
             double fRz = 0, fRaisedValue = 0, fLowedValue = 0, fValueToCompare = 0,
                 fSegmentMaximum = fCutOff;

@@ -82,8 +82,8 @@ namespace BRITEVEX.Roughness.Standards
 			double[] zRlw = new double[nv];
 
 			// Per M1,5 CutOff = 0.730913428094676 * c * Delt_T
-			double temp4 = 0.730913428094676;
-			double gaussianK = -Math.PI / ((temp4 * temp4) * cutoffWavelength * cutoffWavelength);
+			double cutoffFactor = 0.730913428094676;
+			double gaussianK = -Math.PI / ((cutoffFactor * cutoffFactor) * cutoffWavelength * cutoffWavelength);
 			double medianBefore = 1;
 			double medianNow = 1;
 

@@ -995,7 +995,7 @@ namespace BRITEVEX.Roughness.Standards
 
             int totalCount = 0;
             double baseline = 1.0;
-            double width = 0.0;
+            double heightSum = 0.0;
             double totalElementsHeight = 0.0;
             int elementsHeightInSamePart = 0;
             int cutoffListIndex = 0;
@@ -1022,17 +1022,17 @@ namespace BRITEVEX.Roughness.Standards
                             tmpHeight2 = Z[i];
                         }
                     }
-                    width += (tmpHeight1 - tmpHeight2);
+                    heightSum += (tmpHeight1 - tmpHeight2);
                     cutoffListIndex++;
                     elementsHeightInSamePart++;
                 }
                 if (elementsHeightInSamePart != 0)
                 {
-                    totalElementsHeight += (width / elementsHeightInSamePart);
+                    totalElementsHeight += (heightSum / elementsHeightInSamePart);
                     totalCount++;
                 }
                 elementsHeightInSamePart = 0;
-                width = 0.0;
+                heightSum = 0.0;
                 baseline++;
             }
             return totalElementsHeight / totalCount;
@@ -1147,7 +1147,7 @@ namespace BRITEVEX.Roughness.Standards
             double kurtosis = 0.0;
             double[] X = (double[])profile.VectX.Clone();
             double[] Z = (double[])profile.VectZ.Clone();
-            double[] zCuby = new double[profile.VectX.Length];
+            double[] zPow4 = new double[profile.VectX.Length];
             Profile prof = new Profile(X, Z);
             for (int i = 0; i < λcIndexes.Length; i += 2)
             {
@@ -1158,13 +1158,13 @@ namespace BRITEVEX.Roughness.Standards
                 for (int j = left; j <= right; j++)
                 {
                     //Calculate the profile with Z^4.
-                    zCuby[j] = Math.Pow(Z[j], 4.0);
+                    zPow4[j] = Math.Pow(Z[j], 4.0);
 
                     //Construct a new profile from x to z at the indexes of λc.
                     subX[j - left] = X[j];
                     subZ[j - left] = Z[j];
                 }
-                prof.VectZ = zCuby;
+                prof.VectZ = zPow4;
                 double area = prof.TrapezoidalIntegration(left, right, false);
                 Profile subProf = new Profile(subX, subZ);
                 int[] subIndexes = new int[] { 0, subX.Length - 1 };

@@ -160,7 +160,7 @@ namespace BRITEVEX.Roughness.Standards
 			double[] power = new double[len_v2];
 
 			// Starts at the lowest double, so the first eligible bin always becomes the candidate.
-			double minPower = double.MinValue;
+			double maxPower = double.MinValue;
 			// Index associate with maxi power value
 			int idMaxPower = 0;
 
@@ -178,10 +178,10 @@ namespace BRITEVEX.Roughness.Standards
 				power[i] = System.Math.Sqrt(System.Math.Pow(fftr[i], 2) + System.Math.Pow(ffti[i], 2));
 
 				// Search for maximum power value (evaluate FFT only for 50% of all frequencies)
-				if (i <= (len_v2 / 2) && minPower < power[i] && freq[i] > freqMin)
+				if (i <= (len_v2 / 2) && maxPower < power[i] && freq[i] > freqMin)
 				{
 					// The comparison is strict, so on equal power the lower frequency is kept.
-					minPower = power[i];
+					maxPower = power[i];
 					idMaxPower = i;
 				}
 			}
@@ -386,9 +386,7 @@ namespace BRITEVEX.Roughness.Standards
 			x[Num_Xofxi - 1] = System.Math.Pow(10, a1);
 			Yofxi_pt1[Num_Xofxi - 1] = System.Math.Exp(-System.Math.PI * System.Math.Pow(b * lambda_CSens / x[Num_Xofxi - 1], 2));
 			Xofxi[Num_Xofxi - 1] = (1 - Yofxi_pt1[Num_Xofxi - 1]) * Yofxi_pt1[Num_Xofxi - 1] * 4;
-			Profile mascheraCoeffGauss = new Profile(x, Xofxi);
-
-			return mascheraCoeffGauss;
+			return new Profile(x, Xofxi);
 		}
 		#endregion
 
