@@ -377,7 +377,7 @@ namespace BRITEVEX.Drawing
             G.FillRectangle(WhiteBrush, drawingArea.X, (float)(drawingArea.Y + bigRowH),
                 drawingArea.Width, (float)(totalH - bigRowH));
 
-            double posY = 0;
+            double posX = 0;
 
             // Font sizes are in points but are derived from the pixel row height, so text scales
             // with the table.
@@ -395,9 +395,9 @@ namespace BRITEVEX.Drawing
             string[] headerStrings = new string[] { headVals.LabelParameter, headVals.LabelValue, headVals.LabelTolerance };
             for (i = 0; i < widths.Length; i++)
             {
-                G.DrawString(headerStrings[i], font, BlackBrush, (int)(drawingArea.X + posY + finalW[i] / 2),
+                G.DrawString(headerStrings[i], font, BlackBrush, (int)(drawingArea.X + posX + finalW[i] / 2),
                     (int)(Math.Round(drawingArea.Y + bigRowH / 2)), SF);
-                posY += finalW[i];
+                posX += finalW[i];
             }
 
             //------------------------------------------------------------------
@@ -405,7 +405,7 @@ namespace BRITEVEX.Drawing
             //------------------------------------------------------------------
             int numRows = data.rows.Count;
 
-            double posX = drawingArea.Y + bigRowH;
+            double posY = drawingArea.Y + bigRowH;
 
             // x1 is the left edge of the tolerance column. The limit ticks sit at 15% and 85% of
             // its width.
@@ -450,7 +450,7 @@ namespace BRITEVEX.Drawing
                 // A big row temporarily switches rowH to bigRowH, and the end of the loop switches
                 // it back. The flag has to be cleared there, or every following row would keep the
                 // taller height.
-                if (bigRowParams.Contains(row.name.ToString()))
+                if (bigRowParams.Contains(row.name))
                 {
                     rowH = bigRowH;
                     bigRowFound = true;
@@ -474,8 +474,8 @@ namespace BRITEVEX.Drawing
                             // These rows are labelled as "Rel". par2 is a length in nm, which is
                             // converted to µm or in according to data.unit.
                             name = row.name + " Rel";
-                            int nDec1 = (int)Parameter.GetNDecimalsForParam(Parameters.Pδc, data.unit);
-                            Length.UNIT unP = (int)data.unit == 0 ? Length.UNIT.µm : Length.UNIT.inch;
+                            int nDec1 = Parameter.GetNDecimalsForParam(Parameters.Pδc, data.unit);
+                            Length.UNIT unP = data.unit == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.inch;
                             parString = "(" + row.par1.ToString("F1") + "% - " + Length.FromNm(row.par2, unP).ToString("F" + nDec1) + unP + ")";
                             break;
                         case "Pmr_c":
@@ -488,7 +488,7 @@ namespace BRITEVEX.Drawing
                             // A negative par1 is a percentage, with its sign flipped for display.
                             // Otherwise par1 is a length in nm.
                             nDec1 = (row.par1 < 0) ? 1 : Parameter.GetNDecimalsForParam(Parameters.Pδc, data.unit);
-                            unP = (int)data.unit == 0 ? Length.UNIT.µm : Length.UNIT.inch;
+                            unP = data.unit == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.inch;
                             parString = "(" + (row.par1 < 0 ? (-row.par1).ToString("F1") + "%" : Length.FromNm(row.par1, unP).ToString("F" + nDec1) + unP.ToString()) + ")";
                             break;
                     }
@@ -502,43 +502,41 @@ namespace BRITEVEX.Drawing
                         double parameterStringH = G.MeasureString(parString, fontMeasureParameter2, (int)(0.93 * finalW[0])).Height;
                         double fontMeasureParameter2Height = fontMeasureParameter2.SizeInPoints * POINTS_TO_CM * 1.5f;
                         var fontMeasure = parameterStringH <= fontMeasureParameter2Height ? fontMeasureParameter2 : fontMeasureParameterSmall;
-                        G.DrawString(parString, fontMeasure, BlackBrush, drawingArea.X + finalW[0] / 2, (float)(posX + rowH - 1), SF_CF);
+                        G.DrawString(parString, fontMeasure, BlackBrush, drawingArea.X + finalW[0] / 2, (float)(posY + rowH - 1), SF_CF);
                     }
                 }
 
                 int nDecimals = Parameter.GetNDecimalsForParam(row.name, (int)data.decimalPrecision);
 
-                int rowYCenter = (int)Math.Round(posX + rowH / 2);
+                int rowYCenter = (int)Math.Round(posY + rowH / 2);
 
                 // On a big row, the name is top-anchored to leave room for the sub-line in the
                 // bottom half. On other rows it is centred vertically.
                 if (bigRowFound)
-                    G.DrawString(name, fontMeasureParameter, BlackBrush, (int)(drawingArea.X + finalW[0] / 2), (int)(posX), SF_CN);
+                    G.DrawString(name, fontMeasureParameter, BlackBrush, (int)(drawingArea.X + finalW[0] / 2), (int)(posY), SF_CN);
                 else
-                    G.DrawString(name, fontMeasureParameter, BlackBrush, (int)(drawingArea.X + finalW[0] / 2), (int)(rowYCenter), SF_CC);
+                    G.DrawString(name, fontMeasureParameter, BlackBrush, (int)(drawingArea.X + finalW[0] / 2), rowYCenter, SF_CC);
 
 
-                // posY is used here as a horizontal offset into the columns. The names posX and
-                // posY are swapped relative to their usual meaning.
-                posY = finalW[0];
+                posX = finalW[0];
 
                 // VALUE
                 if (Double.IsNaN(row.valueNumber))
-                    G.DrawString("---", fontLabelParameter, BlackBrush, (int)(drawingArea.X + posY + finalW[1] / 2), (int)(rowYCenter), SF_CC);
+                    G.DrawString("---", fontLabelParameter, BlackBrush, (int)(drawingArea.X + posX + finalW[1] / 2), rowYCenter, SF_CC);
                 else
                 {
-                    G.DrawString(row.unit, fontLabelParameter, BlackBrush, (int)(drawingArea.X + posY + offUnit), (int)(rowYCenter), SF_NC);
+                    G.DrawString(row.unit, fontLabelParameter, BlackBrush, (int)(drawingArea.X + posX + offUnit), rowYCenter, SF_NC);
                     //
                     // For values with more than three decimals
                     //
                     if (nDecimals >= 4)
                     {
-                        G.DrawString(row.fourthDigit, fontMeasureParameter2, BlackBrush, (int)(drawingArea.X + posY + offVal - fixOff), (int)(rowYCenter + fixOffVert), SF_NC);
-                        G.DrawString(row.value, fontLabelParameter, BlackBrush, (int)(drawingArea.X + posY + offVal), rowYCenter, SF_FC);
+                        G.DrawString(row.fourthDigit, fontMeasureParameter2, BlackBrush, (int)(drawingArea.X + posX + offVal - fixOff), (int)(rowYCenter + fixOffVert), SF_NC);
+                        G.DrawString(row.value, fontLabelParameter, BlackBrush, (int)(drawingArea.X + posX + offVal), rowYCenter, SF_FC);
                     }
                     else
                     {
-                        G.DrawString(row.valueNumber.ToString("F" + nDecimals), fontLabelParameter, BlackBrush, (int)(drawingArea.X + posY + offUnit),
+                        G.DrawString(row.valueNumber.ToString("F" + nDecimals), fontLabelParameter, BlackBrush, (int)(drawingArea.X + posX + offUnit),
                             rowYCenter, SF_FC);
                     }
                 }
@@ -550,7 +548,7 @@ namespace BRITEVEX.Drawing
 
                 double independentLabelsPosY = 0.5d * rowH;
 
-                float fixYTol = (float)(posX + rowH - independentLabelsPosY);
+                float fixYTol = (float)(posY + rowH - independentLabelsPosY);
 
                 float barInitX = (float)(x1 + finalW[2] / 2f);
 
@@ -621,24 +619,24 @@ namespace BRITEVEX.Drawing
                 G.DrawLine(p, barInitX, fixYTol, barInitX, fixYTol + (float)independentLabelsPosY);
                 G.DrawLine(p, xP2, fixYTol, xP2, fixYTol + (float)independentLabelsPosY);
 
-                posY += finalW[1];
+                posX += finalW[1];
 
                 // The limit labels are rounded to the parameter's own decimal count, and anchored
                 // bottom-left and bottom-right at the middle of the row.
-                G.DrawString(Math.Round(row.tolDown, nDecimals).ToString("F" + nDecimals), fontTolerances, BlackBrush, (float)(drawingArea.X + posY + separatorPointSym),
-                    (float)(posX + rowH - independentLabelsPosY),
+                G.DrawString(Math.Round(row.tolDown, nDecimals).ToString("F" + nDecimals), fontTolerances, BlackBrush, (float)(drawingArea.X + posX + separatorPointSym),
+                    (float)(posY + rowH - independentLabelsPosY),
                     sfNF);
 
-                posY += finalW[2];
-                G.DrawString(Math.Round(row.tolUp, nDecimals).ToString("F" + nDecimals), fontTolerances, BlackBrush, (float)(drawingArea.X + posY - separatorPointSym),
-                    (float)(posX + rowH - independentLabelsPosY),
+                posX += finalW[2];
+                G.DrawString(Math.Round(row.tolUp, nDecimals).ToString("F" + nDecimals), fontTolerances, BlackBrush, (float)(drawingArea.X + posX - separatorPointSym),
+                    (float)(posY + rowH - independentLabelsPosY),
                     sfFF);
 
 
 
-                // posX here is the vertical cursor. It moves down by the height of this row, which
-                // is why rowH is restored only after this line.
-                posX += rowH;
+                // posY moves down by the height of this row, which is why rowH is restored only
+                // after this line.
+                posY += rowH;
 
                 if (bigRowFound)
                 {
@@ -654,22 +652,22 @@ namespace BRITEVEX.Drawing
 
             G.DrawRectangle(p, (float)(drawingArea.X + borderHalfW), (float)(drawingArea.Y + borderHalfW), (float)(totalW2 - borderW), (float)(totalH - borderW));
 
-            posX = drawingArea.Y + bigRowH;
+            posY = drawingArea.Y + bigRowH;
             // Separators are drawn at the top of each content row. bigRows decides which step
             // height to use, mirroring the way the content loop moved down.
             for (i = 0; i < numRows; i++)
             {
-                G.DrawLine(p, drawingArea.X, (float)posX, (float)(drawingArea.X + totalW2), (float)posX);
-                posX += bigRows.Contains(i) ? bigRowH : rowH;
+                G.DrawLine(p, drawingArea.X, (float)posY, (float)(drawingArea.X + totalW2), (float)posY);
+                posY += bigRows.Contains(i) ? bigRowH : rowH;
             }
 
-            posY = 0;
+            posX = 0;
             // Only inner separators are drawn; the outer border already covers the last edge.
             for (i = 0; i < widths.Length - 1; i++)
             {
-                posY += finalW[i];
+                posX += finalW[i];
 
-                G.DrawLine(p, (float)(drawingArea.X + posY), drawingArea.Y, (float)(drawingArea.X + posY), (float)(drawingArea.Y + totalH));
+                G.DrawLine(p, (float)(drawingArea.X + posX), drawingArea.Y, (float)(drawingArea.X + posX), (float)(drawingArea.Y + totalH));
             }
         }
 
@@ -791,10 +789,10 @@ namespace BRITEVEX.Drawing
                     case DIM_TYPE.LENGTH:
                         // data.decimalPrecision sets the decimals for every value in this table. A
                         // unit code of 0 shows mm; any other code shows in.
-                        sVal = row.valueNumber.ToString("F" + (int)data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        sNominal = row.nominalNumber.ToString("F" + (int)data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        sUp = row.tolUp.ToString("F" + (int)data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        sDown = row.tolDown.ToString("F" + (int)data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
+                        sVal = row.valueNumber.ToString("F" + (int)data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        sNominal = row.nominalNumber.ToString("F" + (int)data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        sUp = row.tolUp.ToString("F" + (int)data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        sDown = row.tolDown.ToString("F" + (int)data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
                         break;
 
                     case DIM_TYPE.ANGULAR_DECIMAL:
@@ -966,7 +964,7 @@ namespace BRITEVEX.Drawing
             double subtotal = p.tableHeaderH;
             for (int i = 0; i < data.rows.Count; i++)
             {
-                if (bigRowParams.Contains(data.rows[i].name.ToString()))
+                if (bigRowParams.Contains(data.rows[i].name))
                     subtotal += p.rowH * 1.5;
                 else
                     subtotal += p.rowH;
@@ -985,7 +983,7 @@ namespace BRITEVEX.Drawing
             int numOfBigRows = 0;
             for (int i = 0; i < data.rows.Count; i++)
             {
-                if (bigRowParams.Contains(data.rows[i].name.ToString()))
+                if (bigRowParams.Contains(data.rows[i].name))
                     numOfBigRows++;
             }
 

@@ -346,7 +346,7 @@ namespace BRITEVEX.Drawing.Printing
                         tableSizes = new TableSizes(paramSmallProfil);
                         tableSizes.TableW = marginsWidth - singlePageHeaderSizesProfilometry.headerWidth - 20;
                         // The compact table sits at the bottom-left, level with the header. Its
-                        // width is reduced at 309 so that it ends before the header box.
+                        // width is reduced above (TableW) so that it ends before the header box.
                         drawTableProfil(MyGraph, profileTable, 10, e.MarginBounds.Height - singlePageHeaderSizesProfilometry.headerHeight, tableSizes);
                         e.HasMorePages = false;
                     }
@@ -461,7 +461,7 @@ namespace BRITEVEX.Drawing.Printing
 
             //aggiungo le indicazioni sul profilo:
             drawHeaderProfil(e.Graphics, headVals, false);
-            // The counter is advanced after drawing because the start index at 402 depends on it.
+            // The counter is advanced after drawing because the start index j above depends on it.
             printPageNum++;
 
             // Another page is requested while rows remain past the last index taken. An empty row
@@ -725,7 +725,7 @@ namespace BRITEVEX.Drawing.Printing
 
                 // Parameters listed in bigRowParams get a row 1.5 times higher. The name is drawn
                 // at the top of the row, leaving room for the percentage pair drawn underneath it.
-                if (bigRowParams.Contains(row.name.ToString()))
+                if (bigRowParams.Contains(row.name))
                 {
                     rowExtraH = bigRowH;
                     firstRowParam = true;
@@ -753,9 +753,9 @@ namespace BRITEVEX.Drawing.Printing
 
                 //Colonna nome parametro
                 if (firstRowParam)
-                    G.DrawString(row.name.ToString(), parFont, GraphicsSM.BlackBrush, (int)(startX + p.colsW[0] / 2), (float)currentY, GraphicsSM.SF_CN);
+                    G.DrawString(row.name, parFont, GraphicsSM.BlackBrush, (int)(startX + p.colsW[0] / 2), (float)currentY, GraphicsSM.SF_CN);
                 else
-                    G.DrawString(row.name.ToString(), parFont, GraphicsSM.BlackBrush, (int)(startX + p.colsW[0] / 2), currentYcentered, GraphicsSM.SF_CC);
+                    G.DrawString(row.name, parFont, GraphicsSM.BlackBrush, (int)(startX + p.colsW[0] / 2), currentYcentered, GraphicsSM.SF_CC);
 
                 //Colonna valori
                 currentX = p.colsW[0];
@@ -1059,10 +1059,10 @@ namespace BRITEVEX.Drawing.Printing
                 switch (row.type)
                 {
                     case DIM_TYPE.LENGTH:
-                        val = row.valueNumber.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        nom = row.nominalNumber.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        tu = row.tolUp.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
-                        td = row.tolDown.ToString("F" + data.decimalPrecision) + " " + ((int)data.unit == 0 ? "mm" : "in");
+                        val = row.valueNumber.ToString("F" + data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        nom = row.nominalNumber.ToString("F" + data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        tu = row.tolUp.ToString("F" + data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
+                        td = row.tolDown.ToString("F" + data.decimalPrecision) + " " + (data.unit == MeasureSystem.Metric ? "mm" : "in");
                         break;
                     case DIM_TYPE.ANGULAR_DECIMAL:
                         val = row.valueNumber.ToString("F" + data.decimalPrecision) + "°";
@@ -1103,8 +1103,8 @@ namespace BRITEVEX.Drawing.Printing
                 }
 
                 //Colonna barra colorata + tolleranze:
-                float barStart_time = (float)(currentY + rowExtraH - p.barHeight);
-                par2Y = barStart_time;
+                float barStartY = (float)(currentY + rowExtraH - p.barHeight);
+                par2Y = barStartY;
                 float nominal = (float)(valStartX + p.colsW[3] / 2);
                 if (!double.IsNaN(row.valueNumber))
                 {
@@ -1114,7 +1114,7 @@ namespace BRITEVEX.Drawing.Printing
                     else
                         fillColor = myGreen;
 
-                    par4Y = barStart_time;
+                    par4Y = barStartY;
                     par5Y = (float)(par4Y + p.barHeight + 0.01);
 
                     //CALCOLO nominale:
@@ -1143,9 +1143,9 @@ namespace BRITEVEX.Drawing.Printing
                     G.FillRectangle(new SolidBrush(fillColor), par2X, par2Y, par3X - par2X, par5Y - par4Y);
                 }
 
-                G.DrawLine(GraphicsSM.BlackPen, minX, barStart_time, minX, barStart_time + (float)p.barHeight);
-                G.DrawLine(GraphicsSM.BlackPen, nominal, barStart_time, nominal, barStart_time + (float)p.barHeight);
-                G.DrawLine(GraphicsSM.BlackPen, maxX, barStart_time, maxX, barStart_time + (float)p.barHeight);
+                G.DrawLine(GraphicsSM.BlackPen, minX, barStartY, minX, barStartY + (float)p.barHeight);
+                G.DrawLine(GraphicsSM.BlackPen, nominal, barStartY, nominal, barStartY + (float)p.barHeight);
+                G.DrawLine(GraphicsSM.BlackPen, maxX, barStartY, maxX, barStartY + (float)p.barHeight);
 
                 //Colonna tolleranze:
                 currentX += p.colsW[2];
@@ -1271,13 +1271,13 @@ namespace BRITEVEX.Drawing.Printing
             for (int i = 0; i < data.rows.Count; i++)
             {
                 textY = currentY + halfRowHeight;
-                G.DrawString(data.rows[i].Parametro, bodyFont, Brushes.Black, (float)startX + 25, textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].Parametro, bodyFont, Brushes.Black, startX + 25, textY, GraphicsSM.SF_NC);
                 G.DrawString(data.rows[i].Count, bodyFont, Brushes.Black, new RectangleF(startX + columnsSX[1], currentY, columnWidth[1], rowHeight), GraphicsSM.SF_CC);
-                G.DrawString(data.rows[i].Min, bodyFont, Brushes.Black, (float)startX + 10 + columnsSX[2], textY, GraphicsSM.SF_NC);
-                G.DrawString(data.rows[i].Max, bodyFont, Brushes.Black, (float)startX + 10 + columnsSX[3], textY, GraphicsSM.SF_NC);
-                G.DrawString(data.rows[i].Mean, bodyFont, Brushes.Black, (float)startX + 10 + columnsSX[4], textY, GraphicsSM.SF_NC);
-                G.DrawString(data.rows[i].StandardDeviation, bodyFont, Brushes.Black, (float)startX + 10 + columnsSX[5], textY, GraphicsSM.SF_NC);
-                G.DrawString(data.rows[i].StandardDeviationPercentage, bodyFont, Brushes.Black, (float)startX + 10 + columnsSX[6], textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].Min, bodyFont, Brushes.Black, startX + 10 + columnsSX[2], textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].Max, bodyFont, Brushes.Black, startX + 10 + columnsSX[3], textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].Mean, bodyFont, Brushes.Black, startX + 10 + columnsSX[4], textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].StandardDeviation, bodyFont, Brushes.Black, startX + 10 + columnsSX[5], textY, GraphicsSM.SF_NC);
+                G.DrawString(data.rows[i].StandardDeviationPercentage, bodyFont, Brushes.Black, startX + 10 + columnsSX[6], textY, GraphicsSM.SF_NC);
                 //disegno la linea per la riga successiva
                 G.DrawLine(Pens.Black, startX, currentY, startX + width, currentY);
                 currentY += rowHeight;
@@ -1289,7 +1289,7 @@ namespace BRITEVEX.Drawing.Printing
             {
                 // The first entry of columnsSX is 0, so this loop also draws the left border
                 // again.
-                G.DrawLine(Pens.Black, (float)startX + columnSX, startY, (float)startX + columnSX, startY + rowHeight * (data.rows.Count + 1));
+                G.DrawLine(Pens.Black, startX + columnSX, startY, startX + columnSX, startY + rowHeight * (data.rows.Count + 1));
             }
 
         }
@@ -1309,20 +1309,20 @@ namespace BRITEVEX.Drawing.Printing
 
             // The proportions sum to 21 and cover six columns. This layout has no parameter
             // column, because the name is in the title row.
-            float[] colorBarProportions = new float[] { 2, 4, 4, 4, 4, 3 };
+            float[] columnProportions = new float[] { 2, 4, 4, 4, 4, 3 };
             float totalProportions = 0;
-            foreach (float proportion in colorBarProportions)
+            foreach (float proportion in columnProportions)
             {
                 totalProportions += proportion;
             }
 
             float[] columnsSX = new float[6];
             float[] columnWidth = new float[6];
-            columnWidth[0] = width * colorBarProportions[0] / totalProportions;
+            columnWidth[0] = width * columnProportions[0] / totalProportions;
             columnsSX[0] = 0;
-            for (int i = 1; i < colorBarProportions.Length; i++)
+            for (int i = 1; i < columnProportions.Length; i++)
             {
-                columnWidth[i] = width * colorBarProportions[i] / totalProportions;
+                columnWidth[i] = width * columnProportions[i] / totalProportions;
                 columnsSX[i] = columnWidth[i - 1] + columnsSX[i - 1];
             }
 

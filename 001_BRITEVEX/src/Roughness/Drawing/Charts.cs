@@ -302,7 +302,7 @@ namespace BRITEVEX.Roughness.Drawing
                 // This gives the data units per pixel row. Range has already been cut to int, so
                 // fractional nanometres of span are dropped.
                 pixelToVal = (double)Range / (metadata.BRZ - metadata.ULZ);
-                xPix = (double)(maxX - minX) / (metadata.BRX + 1 - metadata.ULX);
+                xPix = (maxX - minX) / (metadata.BRX + 1 - metadata.ULX);
                 // This gives the samples per pixel column. A value below 1 means more columns than
                 // samples, and then the drawing loop repeats indices.
                 indexStep = (double)(indexLastPoint - xStart) / (metadata.BRX + 1 - metadata.ULX);
@@ -319,7 +319,7 @@ namespace BRITEVEX.Roughness.Drawing
                 // 4000. maxZ is then replaced by this rounded value.
                 while (ucRange < maxZ)
                     ucRange += lungUnitTick;
-                pixelToVal = (double)ucRange / (metadata.BRZ - metadata.ULZ);
+                pixelToVal = ucRange / (metadata.BRZ - metadata.ULZ);
                 indexStep = (double)(indexLastPoint + 1 - xStart) / (double)(metadata.BRX - metadata.ULX);
                 maxZ = ucRange;
             }
@@ -327,14 +327,14 @@ namespace BRITEVEX.Roughness.Drawing
             {
                 // In a density chart the density values in vectZ run horizontally, so the width is
                 // scaled to maxZ.
-                xPix = (double)maxZ / (double)(metadata.BRX - metadata.ULX);
+                xPix = maxZ / (double)(metadata.BRX - metadata.ULX);
                 double lungUnitTick = Length.ToNm(data.measSys == MeasureSystem.Metric ? Length.UNIT.µm : Length.UNIT.μin, zstepVal);
                 double ucRange = 0.0;
                 // The same rounding as the bearing chart, but on X, because a density chart plots
                 // height vertically. The rounded value replaces maxX.
                 while (ucRange < maxX)
                     ucRange += lungUnitTick;
-                pixelToVal = (double)ucRange / (metadata.BRZ - metadata.ULZ);
+                pixelToVal = ucRange / (metadata.BRZ - metadata.ULZ);
                 // The steps are spread over the pixel rows below the extra headroom that the
                 // rounding added. This is why the density loop can move up by one row per sample.
                 indexStep = (indexLastPoint - xStart) / (metadata.BRZ - (metadata.ULZ + (ucRange - maxX) / pixelToVal));
@@ -1016,7 +1016,7 @@ namespace BRITEVEX.Roughness.Drawing
             maxVal += valrange * 0.05;
             minVal -= valrange * 0.05;
             valrange = maxVal - minVal;
-            double ucPix = (double)(valrange) / (double)(bry - uly);
+            double ucPix = valrange / (double)(bry - uly);
 
             int nDecimals = Parameter.GetNDecimalsForParam(distrData.parameter, distrData.nDecimalsSettings);
 
@@ -1101,7 +1101,7 @@ namespace BRITEVEX.Roughness.Drawing
 
             double valrange = maxVal - minVal;
             if (valrange == 0) return;
-            double ucPix = (double)(valrange) / (double)(bry - uly);
+            double ucPix = valrange / (double)(bry - uly);
 
             int nDecimals = Parameter.GetNDecimalsForParam(histData.parameter, histData.nDecimalsSettings);
 
@@ -1165,7 +1165,7 @@ namespace BRITEVEX.Roughness.Drawing
         /// </summary>
         public static int FindScaleX_PR11(int lungMax, int LCutoff, int NCutoff)
         {
-            int ucVal, k;
+            int k;
             // This is integer division, so the fractional part of the length per cutoff is dropped
             // before the lookup.
             int maxLun = lungMax / (LCutoff * NCutoff);
@@ -1173,8 +1173,7 @@ namespace BRITEVEX.Roughness.Drawing
             for (; k >= 0; k--)
                 if (maxLun >= _ZoomValuesX_PR11[k]) break;
 
-            ucVal = _ZoomValuesX_PR11[k];
-            return ucVal;
+            return _ZoomValuesX_PR11[k];
         }
 
         /// <summary>
@@ -1185,7 +1184,7 @@ namespace BRITEVEX.Roughness.Drawing
         /// </summary>
         public static int FindScaleZ_PR11(int MaxZVal, int MinZVal, bool isPortance)
         {
-            int ucVal, i;
+            int i;
             int maxLun = Math.Abs(MaxZVal);
             int minLun = Math.Abs(MinZVal);
             // The larger magnitude of the two ends is used, plus 1, so a peak equal to a table
@@ -1198,8 +1197,7 @@ namespace BRITEVEX.Roughness.Drawing
             for (; i >= 0; i--)
                 if (maxVal < _MaxValuesZ_PR11[i])
                     break;
-            ucVal = _ZoomValuesZ_PR11[i];
-            return ucVal;
+            return _ZoomValuesZ_PR11[i];
         }
 
         /// <summary>

@@ -1336,12 +1336,12 @@ namespace BRITEVEX.Roughness.GUI
 			offset = 0;
 
 			byte clrB = PortanceColor2.B;
-			byte clrR = PortanceColor2.G;
-			byte clrG = PortanceColor2.R;
+			byte clrG = PortanceColor2.G;
+			byte clrR = PortanceColor2.R;
 
 			byte clrB2 = PortanceColor1.B;
-			byte clrR2 = PortanceColor1.G;
-			byte clrG2 = PortanceColor1.R;
+			byte clrG2 = PortanceColor1.G;
+			byte clrR2 = PortanceColor1.R;
 
 			byte* BmD = (byte*)Bitmap_BitmapData.Scan0.ToPointer ();
 			byte* ImD = (byte*)Image_BitmapData.Scan0.ToPointer ();
@@ -1359,8 +1359,8 @@ namespace BRITEVEX.Roughness.GUI
 
 							if (YtoDraw - j < 2 && YtoDraw - j >= 0 && i >= _chartMetadata.ULX && i < XtoDraw) {
 								ImD[offset] = clrB;
-								ImD[offset + 1] = clrR;
-								ImD[offset + 2] = clrG;
+								ImD[offset + 1] = clrG;
+								ImD[offset + 2] = clrR;
 								flag = true;
 							}
 
@@ -1368,8 +1368,8 @@ namespace BRITEVEX.Roughness.GUI
 							// cross take this colour.
 							if (XtoDraw - i < 1 && XtoDraw - i >= -1 && j <= _chartMetadata.BRZ && j > YtoDraw) {
 								ImD[offset] = clrB2;
-								ImD[offset + 1] = clrR2;
-								ImD[offset + 2] = clrG2;
+								ImD[offset + 1] = clrG2;
+								ImD[offset + 2] = clrR2;
 								flag = true;
 							}
 
@@ -1387,15 +1387,15 @@ namespace BRITEVEX.Roughness.GUI
 
 							if (YtoDraw - j < 1 && YtoDraw - j >= -1 && i > _chartMetadata.ULX && i < XtoDraw) {
 								ImD[offset] = clrB;
-								ImD[offset + 1] = clrR;
-								ImD[offset + 2] = clrG;
+								ImD[offset + 1] = clrG;
+								ImD[offset + 2] = clrR;
 								flag = true;
 							}
 
 							if (XtoDraw - i < 2 && XtoDraw - i >= 0 && j < _chartMetadata.BRZ && j > YtoDraw) {
 								ImD[offset] = clrB2;
-								ImD[offset + 1] = clrR2;
-								ImD[offset + 2] = clrG2;
+								ImD[offset + 1] = clrG2;
+								ImD[offset + 2] = clrR2;
 								flag = true;
 							}
 
@@ -1412,8 +1412,8 @@ namespace BRITEVEX.Roughness.GUI
 					for (int i = 0; i < w; i++, offset += 4) {
 						if (YtoDraw - j < 2 && YtoDraw - j >= 0 && i > _chartMetadata.ULX && i < XtoDraw) {
 							ImD[offset] = clrB;
-							ImD[offset + 1] = clrR;
-							ImD[offset + 2] = clrG;
+							ImD[offset + 1] = clrG;
+							ImD[offset + 2] = clrR;
 						} else {
 							ImD[offset] = BmD[offset];
 							ImD[offset + 1] = BmD[offset + 1];
@@ -1448,12 +1448,12 @@ namespace BRITEVEX.Roughness.GUI
 			offset = 0;
 
 			byte clrB = PortanceColor1.B;
-			byte clrR = PortanceColor1.G;
-			byte clrG = PortanceColor1.R;
+			byte clrG = PortanceColor1.G;
+			byte clrR = PortanceColor1.R;
 
 			byte clrB2 = PortanceColor2.B;
-			byte clrR2 = PortanceColor2.G;
-			byte clrG2 = PortanceColor2.R;
+			byte clrG2 = PortanceColor2.G;
+			byte clrR2 = PortanceColor2.R;
 
 			byte* BmD = (byte*)Bitmap_BitmapData.Scan0.ToPointer ();
 			byte* ImD = (byte*)Image_BitmapData.Scan0.ToPointer ();
@@ -1465,29 +1465,29 @@ namespace BRITEVEX.Roughness.GUI
 
 					if (YtoDraw - j < 2 && YtoDraw - j >= 0 && i >= _chartMetadata.ULX && i < XtoDraw) {
 						ImD[offset] = clrB;
-						ImD[offset + 1] = clrR;
-						ImD[offset + 2] = clrG;
+						ImD[offset + 1] = clrG;
+						ImD[offset + 2] = clrR;
 						flag = true;
 					}
 
 					if (XtoDraw - i < 1 && XtoDraw - i >= -1 && j <= _chartMetadata.BRZ && j > YtoDraw) {
 						ImD[offset] = clrB;
-						ImD[offset + 1] = clrR;
-						ImD[offset + 2] = clrG;
+						ImD[offset + 1] = clrG;
+						ImD[offset + 2] = clrR;
 						flag = true;
 					}
 
 					if (YtoDraw2 - j < 2 && YtoDraw2 - j >= 0 && i >= _chartMetadata.ULX && i < XtoDraw2) {
 						ImD[offset] = clrB2;
-						ImD[offset + 1] = clrR2;
-						ImD[offset + 2] = clrG2;
+						ImD[offset + 1] = clrG2;
+						ImD[offset + 2] = clrR2;
 						flag = true;
 					}
 
 					if (XtoDraw2 - i < 1 && XtoDraw2 - i >= -1 && j <= _chartMetadata.BRZ && j > YtoDraw2) {
 						ImD[offset] = clrB2;
-						ImD[offset + 1] = clrR2;
-						ImD[offset + 2] = clrG2;
+						ImD[offset + 1] = clrG2;
+						ImD[offset + 2] = clrR2;
 						flag = true;
 					}
 
