@@ -307,10 +307,10 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers {
 		/// This is the default lookup of advertised Bluetooth names to instrument models.
 		/// </summary>
 		public static List<Connector> DiscoverInstruments() {
-			ListDictionary baseDatos = new ListDictionary();
-			baseDatos["WARPsurf"] = Instruments.SM_RT110;
-			baseDatos["BT RT11"] = Instruments.SM_RT11;
-			return DiscoverInstruments(baseDatos);
+			ListDictionary btLookupTable = new ListDictionary();
+			btLookupTable["WARPsurf"] = Instruments.SM_RT110;
+			btLookupTable["BT RT11"] = Instruments.SM_RT11;
+			return DiscoverInstruments(btLookupTable);
 		}
 		
 		public static List<Connector> DiscoverInstruments(ListDictionary btLookupTable) {

@@ -58,28 +58,28 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 axis = Rotos2.Axis.XT0,
                 positioningStatus = Rotos2.StatusName.XT0_IsPositioning,
                 movingStatus = Rotos2.StatusName.XT0_Movement,
-                intorno = 50000
+                intorno = intorno_xt0
             },
             new PositioningAxisInfo()
             {
                 axis = Rotos2.Axis.XR5,
                 positioningStatus = Rotos2.StatusName.XR5_IsPositioning,
                 movingStatus = Rotos2.StatusName.XR5_Movement,
-                intorno = 50
+                intorno = intorno_xr5
             },
             new PositioningAxisInfo()
             {
                 axis = Rotos2.Axis.YR5,
                 positioningStatus = Rotos2.StatusName.YR5_IsPositioning,
                 movingStatus = Rotos2.StatusName.YR5_Movement,
-                intorno = 50
+                intorno = intorno_yr5
             },
             new PositioningAxisInfo()
             {
                 axis = Rotos2.Axis.ZR5,
                 positioningStatus = Rotos2.StatusName.ZR5_IsPositioning,
                 movingStatus = Rotos2.StatusName.ZR5_Movement,
-                intorno = 50
+                intorno = intorno_zr5
             }
         };
 
@@ -106,7 +106,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
         const int MoveTimeout_msec = 3000;
         /// <summary>
-        /// Per-axis band values; posInfo sets its own intorno literals and does not read these.
+        /// Per-axis band values, used as the intorno of the matching posInfo entry.
         /// </summary>
         const int intorno_xt0 = 50000;
         const int intorno_xr5 = 50;
@@ -152,11 +152,11 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
         private bool RefreshStatusPosition(ref object pstatus)
         {
             // The initial 100 is always overwritten by _maxSpeed below.
-            int ret = 100;
+            int maxSpeed = 100;
 
             lock (_statusLocker)
             {
-                ret = _maxSpeed;
+                maxSpeed = _maxSpeed;
             }
 
             // If the status request fails, this tick does nothing; events and positions wait for
@@ -393,7 +393,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                             // An axis is stopped and its failure handle (index 4) set only when
                             // the speed read under the lock equals 100; any other value only
                             // restarts the clock.
-                            if (ret == 100)
+                            if (maxSpeed == 100)
                             {
                                 posInfo[i].waitHandles[4].Set();
                                 proto.BreakMoveAxis(posInfo[i].axis);

@@ -409,7 +409,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
 
                     proto.GetMeasure_Pack(idMeasure, i, ref z);
 
-                    x = Enumerable.Range(0, z.Count).Select(N => (int)(x1 + step_X * (N + 1))).ToList();
+                    x = Enumerable.Range(0, z.Count).Select(N => x1 + step_X * (N + 1)).ToList();
                     // x.Last() throws on an empty pack. The catch below then ends the download,
                     // and it counts as a failure.
                     x1 = x.Last();

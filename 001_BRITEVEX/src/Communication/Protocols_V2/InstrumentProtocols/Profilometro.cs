@@ -112,11 +112,11 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
         /// <summary>
         /// Predicate used by List.Find in GetStatus to match a status entry by code.
         /// </summary>
-        private sealed class eq
+        private sealed class StatusCodeMatcher
         {
             public int nCode;
 
-            public bool ws(Status S)
+            public bool Matches(Status S)
             {
                 return S.nCode == this.nCode;
             }
@@ -314,9 +314,9 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 
                 for (int i = 0; i < nSize; ++i)
                 {
-                    eq E = new eq();
+                    StatusCodeMatcher E = new StatusCodeMatcher();
                     E.nCode = packer.PopByte();
-                    S = Stati.Find(E.ws);
+                    S = Stati.Find(E.Matches);
                     // When no entry matches, the value byte is left unread. That only works if the
                     // device sends codes the caller asked for, since an unread byte is taken as
                     // the next code.
@@ -1079,8 +1079,8 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.ResetBuffer();
                 packer.PushCommandID((byte)Commands.MeasureOverrange);
                 packer.PushByte((byte)'Z');
-                packer.PushByte((byte)limite);
-                packer.PushInt32((int)nValue);
+                packer.PushByte(limite);
+                packer.PushInt32(nValue);
 
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors)) return false;
 
@@ -1098,7 +1098,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.ResetBuffer();
                 packer.PushCommandID((byte)Commands.MeasureOverrange);
                 packer.PushByte((byte)'Z');
-                packer.PushByte((byte)limite);
+                packer.PushByte(limite);
 
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors)) return false;
 
@@ -1280,7 +1280,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 // Every point after the first is a delta, so the running sum has to build up in
                 // order. Skipping or reordering a delta shifts every point after it.
                 nVal += nTempVal;
-                dVal = (double)nVal / (dPasso / 0.5);
+                dVal = (double)nVal / (dPasso / m_nHardwareXRis);
 
                 Values.Add(dVal);
 
@@ -1312,7 +1312,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.PushCommandID((byte)Commands.ReadDataPacket);
                 packer.PushByte((byte)'X');
                 if (nPacchetto != -1)
-                    packer.PushInt16((short)nPacchetto);
+                    packer.PushInt16(nPacchetto);
 
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors)) return false;
 

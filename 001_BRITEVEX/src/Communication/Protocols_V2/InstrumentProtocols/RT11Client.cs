@@ -25,7 +25,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x80);
+        this.packer.PushCommandID((byte)CommandType.Name);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
         name = this.packer.PopAllAsString();
@@ -41,7 +41,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x81);
+        this.packer.PushCommandID((byte)CommandType.Info);
         this.packer.PushByte((byte)board);
         this.packer.PushByte((byte)version);
         this.packer.PushByte((byte)dataFormat);
@@ -67,7 +67,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x83);
+        this.packer.PushCommandID((byte)CommandType.Status);
         this.packer.PushByte((byte)statusName);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -88,7 +88,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x83);
+        this.packer.PushCommandID((byte)CommandType.Status);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
         byte statusCount = this.packer.PopByte();
@@ -330,7 +330,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x90);
+        this.packer.PushCommandID((byte)CommandType.ReadAxisPos);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -351,7 +351,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x91);
+        this.packer.PushCommandID((byte)CommandType.WriteAxisPos);
         this.packer.PushByte((byte)axis);
         // The double is truncated toward zero to Int32 on the wire, so 12.9 is sent as 12.
         this.packer.PushInt32((int)nValue);
@@ -369,7 +369,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x92);
+        this.packer.PushCommandID((byte)CommandType.MoveAxis);
         this.packer.PushByte((byte)asse);
         this.packer.PushByte((byte)moveType);
         this.packer.PushInt32(nValue);
@@ -387,7 +387,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x93);
+        this.packer.PushCommandID((byte)CommandType.ManualMoveAxis);
         this.packer.PushByte((byte)asse);
         this.packer.PushByte((byte)manualMoveType);
         // The value is scaled by 100 before it is sent as Int16. Anything beyond ±327 overflows
@@ -407,7 +407,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x94);
+        this.packer.PushCommandID((byte)CommandType.BreakMoveAxis);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -426,7 +426,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x94);
+        this.packer.PushCommandID((byte)CommandType.BreakMoveAxis);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
         return true;
@@ -449,7 +449,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x9B);
+        this.packer.PushCommandID((byte)CommandType.AxisSynchro);
         this.packer.PushByte((byte)axisSynchroMode);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -465,7 +465,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x9C);
+        this.packer.PushCommandID((byte)CommandType.AxisCalibr);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -481,7 +481,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x9D);
+        this.packer.PushCommandID((byte)CommandType.AxisCalibrSpeed);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -497,7 +497,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x9E);
+        this.packer.PushCommandID((byte)CommandType.AxisTuning);
         this.packer.PushByte((byte)axis);
         // values must hold at least four elements, or an IndexOutOfRangeException is thrown before
         // anything is sent.
@@ -523,7 +523,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0x9E);
+        this.packer.PushCommandID((byte)CommandType.AxisTuning);
         this.packer.PushByte((byte)axis);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -544,7 +544,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xA0);
+        this.packer.PushCommandID((byte)CommandType.ReadValue);
         this.packer.PushByte((byte)sensor);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -613,7 +613,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB0);
+        this.packer.PushCommandID((byte)CommandType.SetMeasureStart);
         this.packer.PushByte((byte)axis);
         // -1 omits the value, so the command only reads back the current start position. The other
         // SetMeasure* methods use 0 as that sentinel.
@@ -636,7 +636,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB1);
+        this.packer.PushCommandID((byte)CommandType.SetMeasureLength);
         this.packer.PushByte((byte)axis);
         if (length != 0)
           this.packer.PushInt32(length);
@@ -656,7 +656,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB2);
+        this.packer.PushCommandID((byte)CommandType.SetMeasureStep);
         this.packer.PushByte((byte)axis);
         if (step != 0)
           this.packer.PushInt32(step);
@@ -676,7 +676,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB3);
+        this.packer.PushCommandID((byte)CommandType.SetMeasureSpeed);
         this.packer.PushByte((byte)axis);
         if (speed != 0)
           this.packer.PushInt32(speed);
@@ -700,7 +700,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB5);
+        this.packer.PushCommandID((byte)CommandType.StartMeasure);
         this.packer.PushByte((byte)axis);
         this.packer.PushByte((byte)measureStartFrom);
         this.packer.PushByte((byte)measureLengthType);
@@ -723,7 +723,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB6);
+        this.packer.PushCommandID((byte)CommandType.StopMeasure);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -741,7 +741,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB7);
+        this.packer.PushCommandID((byte)CommandType.BreakMeasure);
         this.packer.PushByte((byte)asse);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -752,55 +752,55 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
     internal int ParseSingleDataPacket(ref int Value)
     {
       byte nValNorm0;
-      int nValenntry_bytes_read = 0;
+      int nBytesRead = 0;
 
-      nValNorm0 = (byte)this.packer.PopByte();
+      nValNorm0 = this.packer.PopByte();
       // Delta decoding for one sample, variable length from its first byte. Under 0x70 is a
       // positive one-byte delta, so 0x05 gives 5.
       if (nValNorm0 < 0x70)
       {
         Value = (int)nValNorm0;
-        nValenntry_bytes_read = 1;
+        nBytesRead = 1;
       }
       else if (nValNorm0 >= 0x90)
       {
         Value = ((int)nValNorm0) - 256;
-        nValenntry_bytes_read = 1;
+        nBytesRead = 1;
       }
       else if (nValNorm0 >= 0x70 && nValNorm0 < 0x78)
       {
         Value = ((nValNorm0 - 0x70) * 256) + (int)this.packer.PopByte() + 0x70;
-        nValenntry_bytes_read = 2;
+        nBytesRead = 2;
       }
       else if (nValNorm0 >= 0x88 && nValNorm0 < 0x90)
       {
         Value = ((nValNorm0 - 0x90) * 256) + (int)this.packer.PopByte() - 0x70;
-        nValenntry_bytes_read = 2;
+        nBytesRead = 2;
       }
       else if (nValNorm0 >= 0x78 && nValNorm0 < 0x7F)
       {
         Value = ((nValNorm0 - 0x78) * 65536) + (((int)this.packer.PopByte()) * 256) + (int)this.packer.PopByte() + 0x870;
-        nValenntry_bytes_read = 3;
+        nBytesRead = 3;
       }
       else if (nValNorm0 >= 0x81 && nValNorm0 < 0x88)
       {
         Value = ((nValNorm0 - 0x88) * 65536) + (((int)this.packer.PopByte()) * 256) + (int)this.packer.PopByte() - 0x870;
-        nValenntry_bytes_read = 3;
+        nBytesRead = 3;
       }
       else if (nValNorm0 == 0x7F)
       {
         Value = (((int)this.packer.PopByte()) * 65536) + (((int)this.packer.PopByte()) * 256) + (int)this.packer.PopByte() + 0x70000;
-        nValenntry_bytes_read = 4;
+        nBytesRead = 4;
       }
       else
       {
         Value = (((int)this.packer.PopByte()) * 65536) + (((int)this.packer.PopByte()) * 256) + (int)this.packer.PopByte() - 0x1070000;
-        nValenntry_bytes_read = 4;
+        nBytesRead = 4;
       }
       
       // This returns the bytes consumed, including the first byte, so the caller can advance its
       // offset.
-      return (nValenntry_bytes_read);
+      return (nBytesRead);
     }
 
 
@@ -820,7 +820,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       nPacchetto = (int)this.packer.PopInt16();
       nStart += 2;
 
-      ntmp = (int)this.packer.PopInt32();
+      ntmp = this.packer.PopInt32();
       nDataReaded = 0;
       Values.Add(ntmp);
       nDataReaded++;
@@ -853,7 +853,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB8);
+        this.packer.PushCommandID((byte)CommandType.ReadData);
         this.packer.PushByte((byte)axis);
         // -1 sends no packet number and leaves the choice of packet to the instrument.
         if (nPacket != -1)
@@ -901,7 +901,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xB9);
+        this.packer.PushCommandID((byte)CommandType.DataCount);
         this.packer.PushByte((byte)axis);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -924,7 +924,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
         this.packer.ResetBuffer();
         // The first reply byte is the echoed selector. FlashLED has no payload to decode, so value
         // is left unchanged and true is still returned.
-        this.packer.PushCommandID(0xC0);
+        this.packer.PushCommandID((byte)CommandType.ExtraIO);
         this.packer.PushByte((byte)extraIO);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -934,12 +934,12 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
         {
           case ExtraIOenum.Current:
             {
-              value = (object)this.packer.PopUInt32();
+              value = this.packer.PopUInt32();
               break;
             }
           case ExtraIOenum.Temperature:
             {
-              value = (object)this.packer.PopSingle();
+              value = this.packer.PopSingle();
               break;
             }
           case ExtraIOenum.All:
@@ -966,15 +966,15 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
               int nNumEventsBits = this.packer.InputLen - (nNumStatusBits * 2) - (nFixedPartLength + 1);
               for (int nCount = 0; nCount < nNumStatusBits; nCount++)
               {
-                byte bytes = this.packer.PopByte();
-                byte data = this.packer.PopByte();
-                extraIOAll.Status.Add(new Profilometro.Status() { nCode = bytes, nValue = data });
+                byte code = this.packer.PopByte();
+                byte val = this.packer.PopByte();
+                extraIOAll.Status.Add(new Profilometro.Status() { nCode = code, nValue = val });
               }
               for (int nCount = 0; nCount < nNumEventsBits; nCount++)
               {
                 extraIOAll.Events.Add((Events)this.packer.PopByte());
               }
-              value = (object)extraIOAll;
+              value = extraIOAll;
               break;
             }
           default:
@@ -1100,7 +1100,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xC8);
+        this.packer.PushCommandID((byte)CommandType.IntelligentGauge);
         this.packer.PushByte((byte)gaugeField);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -1121,7 +1121,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.OverrangePos:
           case SensorFields.OverrangeNeg:
             {
-              value = (object)this.packer.PopInt32();
+              value = this.packer.PopInt32();
                 break;
             }
           case SensorFields.A:
@@ -1136,7 +1136,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.tyS2:
           case SensorFields.tzS2:
             {
-              value = (object)this.packer.PopSingle();
+              value = this.packer.PopSingle();
               break;
             }
           case SensorFields.ProductionDate:
@@ -1149,17 +1149,17 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.MeasuresCounter:
           case SensorFields.Odometer:
             {
-              value = (object)this.packer.PopUInt32();
+              value = this.packer.PopUInt32();
               break;
             }
           case SensorFields.Name:
             {
-              value = (object)((SensorName)this.packer.PopByte());
+              value = (SensorName)this.packer.PopByte();
               break;
             }
           case SensorFields.type:
             {
-              value = (object)((SensorType)this.packer.PopByte());
+              value = (SensorType)this.packer.PopByte();
               break;
             }
           case SensorFields.OffsetAngle:
@@ -1177,7 +1177,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.nzS2:
             {
               // These fields are signed bytes, so a raw 0xFF reads as -1.
-              value = (object)((sbyte)this.packer.PopByte());
+              value = (sbyte)this.packer.PopByte();
               break;
             }
           case SensorFields.m:
@@ -1187,7 +1187,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
           case SensorFields.oaS2:
           case SensorFields.DataVersion:
             {
-              value = (object)this.packer.PopByte();
+              value = this.packer.PopByte();
               break;
             }
           default:
@@ -1205,7 +1205,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xC8);
+        this.packer.PushCommandID((byte)CommandType.IntelligentGauge);
         this.packer.PushByte((byte)gaugeField);
 
         switch (gaugeField)
@@ -1310,7 +1310,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xD0);
+        this.packer.PushCommandID((byte)CommandType.RecordList);
         // Record index 0 asks for the count. Other indices ask for that record's name, the same
         // command as in GetRecordName.
         this.packer.PushByte(0x00);
@@ -1329,7 +1329,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xD0);
+        this.packer.PushCommandID((byte)CommandType.RecordList);
         this.packer.PushByte(recordNumber);
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -1346,7 +1346,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xFC);
+        this.packer.PushCommandID((byte)CommandType.Program);
         // The command carries the literal "Prog" and then the start address and block. The reply
         // must begin with 0x4F ('O'), or the block counts as rejected.
         this.packer.PushAllAsString("Prog");
@@ -1368,7 +1368,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xFD);
+        this.packer.PushCommandID((byte)CommandType.Go);
         this.packer.PushAllAsString("Go");
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -1384,7 +1384,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
       lock (this._commLock)
       {
         this.packer.ResetBuffer();
-        this.packer.PushCommandID(0xFE);
+        this.packer.PushCommandID((byte)CommandType.Rewrite);
         this.packer.PushAllAsString("Prog");
         if (!this.packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, this.MaxErrors, 0, false, null))
           return false;
@@ -1420,8 +1420,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
     }
 
     /// <summary>
-    /// These values mirror the IDs pushed by the methods above. A change here does not reach those
-    /// literals.
+    /// These are the IDs pushed by the methods above.
     /// </summary>
     internal enum CommandType : byte
     {
@@ -1461,16 +1460,16 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 
     public enum MeasureStartFrom : byte
     {
-      StartPoint = (byte)(byte)'S',
-      LeftLimitSwitch = (byte)(byte)'L',
-      Here = (byte)(byte)'H'
+      StartPoint = (byte)'S',
+      LeftLimitSwitch = (byte)'L',
+      Here = (byte)'H'
     }
 
     public enum MeasureLengthType : byte
     {
-      Setted = (byte)(byte)'S',
-      UpToRightLimitSwitch = (byte)(byte)'L',
-      UntilStop = (byte)(byte)'C'
+      Setted = (byte)'S',
+      UpToRightLimitSwitch = (byte)'L',
+      UntilStop = (byte)'C'
     }
 
     public enum MeasureOption : byte
@@ -1484,12 +1483,12 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 
     public enum MoveType : byte
     {
-      Absolute = (byte)(byte)'A',
-      Relative = (byte)(byte)'R',
-      UntilNegativeLimitSwitch = (byte)(byte)'D',
-      UntilPositiveLimitSwitch = (byte)(byte)'U',
-      UntilNegativeContactPoint = (byte)(byte)'<',
-      UntilPositiveContactPoint = (byte)(byte)'>'
+      Absolute = (byte)'A',
+      Relative = (byte)'R',
+      UntilNegativeLimitSwitch = (byte)'D',
+      UntilPositiveLimitSwitch = (byte)'U',
+      UntilNegativeContactPoint = (byte)'<',
+      UntilPositiveContactPoint = (byte)'>'
     }
   } /* class RT11Client*/
 }

@@ -343,7 +343,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 // Skips the two echoed bytes before the status value.
                 packer.PopByte();
                 packer.PopByte();
-                status.nValue = (byte)packer.PopByte();
+                status.nValue = packer.PopByte();
                 return true;
             }
         }
@@ -966,7 +966,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.ResetBuffer();
                 packer.PushCommandID((byte)CommandType.SpindleCorrection);
                 packer.PushByte((byte)axis);
-                packer.PushByte((byte)nPacket);
+                packer.PushByte(nPacket);
                 // The first value is sent as an absolute 24-bit number and the rest as 16-bit
                 // differences, matching the format that ReadSpindleCorrection decodes. Any
                 // difference outside the short range is truncated by the cast.
@@ -1190,50 +1190,50 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
         /// </summary>
         internal int ParseSingleDataPacket(ref int Value)
         {
-            byte pippo = packer.PopByte();
+            byte leadByte = packer.PopByte();
             int n = 0;
-            if (pippo < 0x70)
+            if (leadByte < 0x70)
             {
                 // A single lead byte below 0x70 is the value itself, so 0x00..0x6F gives 0..111.
-                Value = (pippo);
+                Value = (leadByte);
                 n = 1;
             }
-            else if (pippo >= (byte)0x90)
+            else if (leadByte >= (byte)0x90)
             {
                 // Lead bytes 0x90..0xFF are read as signed, so 0xFF gives -1 and 0x90 gives -112.
-                Value = (pippo - 256);
+                Value = (leadByte - 256);
                 n = 1;
             }
-            else if (pippo >= 0x70 && pippo < 0x78)
+            else if (leadByte >= 0x70 && leadByte < 0x78)
             {
                 // The +112 offset starts the two-byte positive range just past the one-byte range.
                 // For example, 0x70 0x00 gives 112 and 0x77 0xFF gives 7*256+255+112 = 2159.
-                Value = (pippo - 0x70) * 256 + packer.PopByte() + 112;
+                Value = (leadByte - 0x70) * 256 + packer.PopByte() + 112;
                 n = 2;
             }
-            else if (pippo >= 0x88 && pippo < 0x90)
+            else if (leadByte >= 0x88 && leadByte < 0x90)
             {
-                // This mirrors the positive two-byte case. (pippo - 0x90) is negative, so 0x8F
+                // This mirrors the positive two-byte case. (leadByte - 0x90) is negative, so 0x8F
                 // 0xFF gives -256+255-112 = -113, which continues from the one-byte minimum of
                 // -112.
-                Value = (pippo - 0x90) * 256 + packer.PopByte() - 112;
+                Value = (leadByte - 0x90) * 256 + packer.PopByte() - 112;
                 n = 2;
             }
-            else if (pippo >= (byte)0x78 && pippo < (byte)0x7F)
+            else if (leadByte >= (byte)0x78 && leadByte < (byte)0x7F)
             {
                 // The +2160 offset continues from the largest two-byte value, 2159. For example,
                 // 0x78 0x00 0x00 gives 2160.
-                Value = (pippo - 0x78) * 65536 + packer.PopByte() * 256 + packer.PopByte() + 2160;
+                Value = (leadByte - 0x78) * 65536 + packer.PopByte() * 256 + packer.PopByte() + 2160;
                 n = 3;
             }
-            else if (pippo >= (byte)0x81 && pippo < (byte)0x88)
+            else if (leadByte >= (byte)0x81 && leadByte < (byte)0x88)
             {
                 // This is the negative three-byte range, offset by -2160. For example, 0x87 0xFF
                 // 0xFF gives -65536+65535-2160 = -2161.
-                Value = (pippo - 0x88) * 65536 + packer.PopByte() * 256 + packer.PopByte() - 2160;
+                Value = (leadByte - 0x88) * 65536 + packer.PopByte() * 256 + packer.PopByte() - 2160;
                 n = 3;
             }
-            else if (pippo == (byte)0x7f)
+            else if (leadByte == (byte)0x7f)
             {
                 // Lead byte 0x7F means the three following bytes are an unsigned 24-bit value,
                 // offset by +458752 (7*65536).
@@ -1540,7 +1540,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                         value = packer.PopSingle();
                         break;
                     case SensorFields.ProductionDate:
-                        value = new byte[] { (byte)packer.PopByte(), (byte)packer.PopByte() };
+                        value = new byte[] { packer.PopByte(), packer.PopByte() };
                         break;
                     case SensorFields.MeasuresCounter:
                     case SensorFields.Odometer:
@@ -1574,7 +1574,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                     case SensorFields.rS2:
                     case SensorFields.oaS2:
                     case SensorFields.DataVersion:
-                        value = (byte)packer.PopByte();
+                        value = packer.PopByte();
                         break;
                     default:
                         return false;
@@ -1679,7 +1679,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.PushByte(0);
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors, 0, false))
                     return false;
-                value = (byte)packer.PopByte();
+                value = packer.PopByte();
                 return true;
             }
         }

@@ -219,11 +219,11 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
 					}
 					case CommandType.GetStatus:
 					{
-						byte axis = packer.PopByte();
+						byte statusId = packer.PopByte();
 						// 0xFF is the reply when the instrument does not set a status.
 						byte status = 0xFF;
 
-						instrument.GetStatus(axis, ref status);
+						instrument.GetStatus(statusId, ref status);
 
 						packer.ResetBuffer();
 						packer.PushCommandID((byte)cmd);
