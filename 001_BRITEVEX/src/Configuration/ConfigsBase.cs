@@ -57,8 +57,7 @@ namespace BRITEVEX.Configuration
             FieldInfo[] FIs = GetType().GetFields(BindingFlags.Instance | BindingFlags.Public);
             foreach (string section in Sections)
             {
-                string name_temp = section;
-                FieldInfo[] FIsection = (from FieldInfo FI in FIs where FI.Name.StartsWith(name_temp) select FI).ToArray();
+                FieldInfo[] FIsection = (from FieldInfo FI in FIs where FI.Name.StartsWith(section) select FI).ToArray();
                 foreach (FieldInfo FI in FIsection)
                     for (int j = 0; j < types.Length; j++)
                         if (FI.FieldType.Name.Equals(types[j]))

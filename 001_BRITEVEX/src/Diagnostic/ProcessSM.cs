@@ -40,10 +40,10 @@ namespace BRITEVEX.Diagnostic
 
         void p_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
-            if (ODR != null)
+            if (_outputDataReceived != null)
             {
                 
-                ODR(sender, e);
+                _outputDataReceived(sender, e);
             }
         }
 
@@ -53,7 +53,7 @@ namespace BRITEVEX.Diagnostic
         /// </summary>
         public void Start(bool waitForTermination)
         {
-            if (ODR != null)
+            if (_outputDataReceived != null)
             {
                 // Redirection must be set before p.Start, and BeginOutputReadLine may only be
                 // called after it.
@@ -102,13 +102,13 @@ namespace BRITEVEX.Diagnostic
         {
             add
             {
-                // Lock-free add: retries until no other thread changed ODR between the read and
+                // Lock-free add: retries until no other thread changed _outputDataReceived between the read and
                 // the CompareExchange.
                 while (true)
                 {
-                    OutputDataReceivedEventHandler snapshot = ODR;
+                    OutputDataReceivedEventHandler snapshot = _outputDataReceived;
                     OutputDataReceivedEventHandler comparand = (OutputDataReceivedEventHandler)Delegate.Combine(snapshot, value);
-                    if (snapshot == System.Threading.Interlocked.CompareExchange<OutputDataReceivedEventHandler>(ref this.ODR, comparand, snapshot))
+                    if (snapshot == System.Threading.Interlocked.CompareExchange<OutputDataReceivedEventHandler>(ref this._outputDataReceived, comparand, snapshot))
                     {
                         return;
                     }
@@ -118,9 +118,9 @@ namespace BRITEVEX.Diagnostic
             {
                 while (true)
                 {
-                    OutputDataReceivedEventHandler snapshot = ODR;
+                    OutputDataReceivedEventHandler snapshot = _outputDataReceived;
                     OutputDataReceivedEventHandler comparand = (OutputDataReceivedEventHandler)Delegate.Remove(snapshot, value);
-                    if (snapshot == System.Threading.Interlocked.CompareExchange<OutputDataReceivedEventHandler>(ref this.ODR, comparand, snapshot))
+                    if (snapshot == System.Threading.Interlocked.CompareExchange<OutputDataReceivedEventHandler>(ref this._outputDataReceived, comparand, snapshot))
                     {
                         return;
                     }
@@ -133,7 +133,7 @@ namespace BRITEVEX.Diagnostic
         // Variables:
         public const Int32 EXIT_SUCCESS = 0;
         // class Member fields:
-        private OutputDataReceivedEventHandler ODR = null;
+        private OutputDataReceivedEventHandler _outputDataReceived = null;
         private System.Threading.AutoResetEvent processWait;
         private Process p;
 
@@ -196,8 +196,7 @@ namespace BRITEVEX.Diagnostic
             else
             {
                 // Null if the key exists but has no MSBuildToolsPath value.
-                string ret = (string)hklmSubKey.GetValue("MSBuildToolsPath");
-                return ret;
+                return (string)hklmSubKey.GetValue("MSBuildToolsPath");
             }
         }
 

@@ -442,10 +442,9 @@ namespace BRITEVEX.Communication.Controllers
         {
             try
             {
-                OperativeAction action = (from OA in actionsPool
-                                          where ActionMatches(OA.ActionInfo, name, parameters)
-                                          select OA).First();
-                return action;
+                return (from OA in actionsPool
+                        where ActionMatches(OA.ActionInfo, name, parameters)
+                        select OA).First();
             }
             catch { return null; }
         }
@@ -454,10 +453,9 @@ namespace BRITEVEX.Communication.Controllers
         {
             try
             {
-                OperativeAction action = (from OA in actionsPool
-                                          where ActionMatches(OA.ActionInfo, name, parameters)
-                                          select OA).First();
-                return action;
+                return (from OA in actionsPool
+                        where ActionMatches(OA.ActionInfo, name, parameters)
+                        select OA).First();
             }
             catch { return null; }
         }
@@ -466,10 +464,9 @@ namespace BRITEVEX.Communication.Controllers
         {
             try
             {
-                ActionInfo action = (from A in actionsPool
-                                     where ActionMatches(A, name, parameters)
-                                     select A).First();
-                return action;
+                return (from A in actionsPool
+                        where ActionMatches(A, name, parameters)
+                        select A).First();
             }
             catch { return null; }
         }
@@ -478,10 +475,9 @@ namespace BRITEVEX.Communication.Controllers
         {
             try
             {
-                ActionInfo action = (from A in actionsPool
-                                     where ActionMatches(A, name, parameters)
-                                     select A).First();
-                return action;
+                return (from A in actionsPool
+                        where ActionMatches(A, name, parameters)
+                        select A).First();
             }
             catch { return null; }
         }

@@ -155,14 +155,14 @@ namespace BRITEVEX.Communication.Controllers
 				return new ActionResult(ExitCode.UnknownAction);
 			else
 			{
-				string machineName = actionName.Substring(0, pIndex);
+				string controllerName = actionName.Substring(0, pIndex);
 				actionName = actionName.Substring(pIndex + 1);
 
 				ControllerInfo ctrlInfo = null;
 				// Only the lookup is locked, so a long-running action does not block registration
 				// or other dispatches.
 				_var_QueuedLock.Enter();
-				ctrlInfo = _controllers[machineName] as ControllerInfo;
+				ctrlInfo = _controllers[controllerName] as ControllerInfo;
 				_var_QueuedLock.Exit();
 
 				// An unknown controller name is reported through the result and never thrown.
@@ -191,12 +191,12 @@ namespace BRITEVEX.Communication.Controllers
 				if (pIndex == eventName.Length - 1)
 					return;
 
-				string machineName = eventName.Substring(0, pIndex);
+				string controllerName = eventName.Substring(0, pIndex);
 				eventName = eventName.Substring(pIndex + 1);
 
 				ControllerInfo ctrlInfo = null;
 				_var_QueuedLock.Enter();
-				ctrlInfo = _controllers[machineName] as ControllerInfo;
+				ctrlInfo = _controllers[controllerName] as ControllerInfo;
 				_var_QueuedLock.Exit();
 
 				if (ctrlInfo == null)

@@ -127,7 +127,7 @@ namespace BRITEVEX.Communication.Controllers
 				foreach (LoggerBase lg in this.loggers)
 				{
 					if (lg != null)
-						((IDisposable)lg).Dispose();
+						lg.Dispose();
 				}
 
 			base.Dispose();

@@ -155,16 +155,16 @@ namespace BRITEVEX.Communication.Ports_V2
             set { _remoteAddress = value; }
         }
 
-        bool ___ATAB_ConnectionUp = false;
+        bool _atAbConnectionUp = false;
         public bool AT_AB_ConnectionUp {
             get {
-                return ___ATAB_ConnectionUp;
+                return _atAbConnectionUp;
             }
             set { 
                 // Connect or Disconnect is queued only on a real transition. This keeps repeated
                 // status lines from starting the work again.
-                bool connectionStateChanged = ( ___ATAB_ConnectionUp != value );
-                ___ATAB_ConnectionUp = value;
+                bool connectionStateChanged = ( _atAbConnectionUp != value );
+                _atAbConnectionUp = value;
                 if( connectionStateChanged ) {
                     // The work runs on the thread pool because this setter is usually reached from
                     // the receive path while it holds the management lock, and Connect and
@@ -1216,15 +1216,15 @@ namespace BRITEVEX.Communication.Ports_V2
         /// <summary>
         /// copies the characters of the given string into the byte array, starting at nStart.
         /// </summary>
-        /// <param name="nValue"></param>
-        /// <param name="ar"></param>
+        /// <param name="text"></param>
+        /// <param name="buffer"></param>
         /// <param name="nStart"></param>
-        private static void StringToByte( string nValue, ref byte[] ar, int nStart )
+        private static void StringToByte( string text, ref byte[] buffer, int nStart )
         {
-            char[] chars = nValue.ToCharArray();
+            char[] chars = text.ToCharArray();
             // Each character is converted to a single byte. Convert.ToByte throws for characters
             // above 255, and commands longer than 256 characters overflow the command buffer.
-            for ( int i = 0; i < chars.Length; i++ ) ar[nStart + i] = System.Convert.ToByte( chars[i] );
+            for ( int i = 0; i < chars.Length; i++ ) buffer[nStart + i] = System.Convert.ToByte( chars[i] );
         }
 
         public class BluetoothStream : Stream

@@ -154,8 +154,8 @@ namespace BRITEVEX.Communication.Ports_V2
             // Maps a params type name to the Ports enum by stripping the "Params" suffix, e.g.
             // "TcpParams" becomes "Tcp"; any params type not named that way makes Enum.Parse
             // throw.
-            var typeIndex = typeName.Remove(typeName.Length - "Params".Length, "Params".Length);
-            var portType = (Ports)Enum.Parse(typeof(Ports), typeIndex, true);
+            var portTypeName = typeName.Remove(typeName.Length - "Params".Length, "Params".Length);
+            var portType = (Ports)Enum.Parse(typeof(Ports), portTypeName, true);
             return CreatePort(portType, initParams, automaticInit);
         }
 
@@ -249,8 +249,7 @@ namespace BRITEVEX.Communication.Ports_V2
         public PortBase Clone()
         {
             // The clone shares the same InitParams instance and is not initialized.
-            PortBase portBase = CreatePort(PortType, this.InitParams, false);
-            return portBase;
+            return CreatePort(PortType, this.InitParams, false);
         }
 
         #endregion  // Constructors

@@ -44,7 +44,7 @@ namespace BRITEVEX.Communication.Protocols
             var actionNameA = xeCmd.Attribute("ActionName");
             string actionName = actionNameA.Value;
             string respStr = string.Empty;
-            if ("GetDirective".Equals(actionName))
+            if (ControllerBase.GET_DIRECTIVE.Equals(actionName))
             {
                 respStr = RemoteControllerShared.DirectiveToXml(_controller.Directive, idA.Value);
             }

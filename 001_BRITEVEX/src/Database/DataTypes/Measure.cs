@@ -197,7 +197,7 @@ namespace BRITEVEX.Database.DataTypes
 
             // The placeholder name is shown as "File" plus the id padded to four digits, so id 7
             // gives "File0007". Name must not be null, since Equals is called on it.
-            return Name.Equals("%!FAKE_NAME!%") ? "File" + ID_Measure.ToString("D4") : Name;
+            return Name.Equals(Constants.FAKE_MEASURE_NAME) ? "File" + ID_Measure.ToString("D4") : Name;
         }
         #endregion
         #endregion Methods ----------------------------------------

@@ -58,28 +58,28 @@ namespace BRITEVEX.Threading.Tasks
     {
       // An empty range (iStop before iStart) runs nothing.
       if (iStop - iStart < 0) return;
-      int count, result;
+      int count, chunkCount;
       count = iStop - iStart + 1;
-      result = 1;
-      result = Environment.ProcessorCount;
+      chunkCount = 1;
+      chunkCount = Environment.ProcessorCount;
 
       // With fewer items than processors, the whole range goes to a single chunk.
-      if (count / result <= 0) result = 1; //ensure we have at least one thread
+      if (count / chunkCount <= 0) chunkCount = 1; //ensure we have at least one thread
 
       // Holds inclusive start/stop pairs, one pair per chunk.
-      int[] chunks = new int[result * 2];
+      int[] chunks = new int[chunkCount * 2];
       chunks[0] = iStart;
-      for (int i = 1; i < result; i++)
+      for (int i = 1; i < chunkCount; i++)
       {
-        chunks[i * 2 - 1] = iStart + count / result * i;
+        chunks[i * 2 - 1] = iStart + count / chunkCount * i;
         chunks[i * 2] = chunks[i * 2 - 1] + 1;
       }
       // The last chunk takes the remainder: 0..9 on 4 processors gives 0-2, 3-4, 5-6, 7-9.
       chunks[chunks.Length - 1] = iStart + count - 1;
 
-      Action[] actions = new Action[result];
+      Action[] actions = new Action[chunkCount];
 
-      for (int i = 0; i < result; i++)
+      for (int i = 0; i < chunkCount; i++)
       {
         int iStart_chunk = chunks[i * 2];
         int iStop_chunk = chunks[i * 2 + 1];
