@@ -239,7 +239,7 @@ namespace MireTro.Communication
                 && _measurePackets.Count > 0
                 && !waitZMotorBlocked)
             {
-                _waitEndAction[0].Set();
+                _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
             }
             // EFFETTUO LA LETTURA DEGLI EVENTI DELLO STATO
             foreach (int smEvent in lastevents)
@@ -294,7 +294,7 @@ namespace MireTro.Communication
                         && _waitEndAction != null
                         && Status.ZTraslatorState == MovingState.Still)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                     }
                     break;
                 case L_ASSE_X_HA_INIZIATO_IL_POSIZIONAMENTO:
@@ -502,7 +502,7 @@ namespace MireTro.Communication
                         // When running to a limit switch, the axis stopping without a switch event
                         // counts as an interruption (handle 1). The switch press itself signals
                         // success (handle 0).
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XTraslatorIsStopped;
@@ -515,7 +515,7 @@ namespace MireTro.Communication
                         )
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XTraslatorMovementHasBeenInterrupted;
@@ -523,7 +523,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorXAbsRel
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XTraslatorPositioningIsEnded;
@@ -531,7 +531,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorXUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XPositiveLimitSwitchPressed;
@@ -539,7 +539,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorXUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XNegativeLimitSwitchPressed;
@@ -548,7 +548,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorXAbsRel
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.XTraslatorPositioningCanTStart;
@@ -570,7 +570,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     // A stop during a move to tip contact is the expected end of that move, so it
@@ -578,7 +578,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZToContact
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZTraslatorIsStopped;
@@ -586,7 +586,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZAbsRel
                             && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZTraslatorPositioningIsEnded;
@@ -594,7 +594,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZAbsRel
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     // For a move to contact, an interrupted Z movement also counts as the normal
@@ -602,7 +602,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZToContact
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZTraslatorMovementHasBeenInterrupted;
@@ -611,7 +611,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZPositiveLimitSwitchPressed;
@@ -619,7 +619,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZNegativeLimitSwitchPressed;
@@ -627,7 +627,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingTraslatorZAbsRel
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.ZTraslatorPositioningCanTStart;
@@ -649,21 +649,21 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingLiftUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftIsStopped;
                 case IL_MOVIMENTO_DELL_ASSE_A_E_STATO_INTERROTTO:
                     if (_managerStatus == ManagerStatus.MovingLiftAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftMovementHasBeenInterrupted;
                 case IL_POSIZIONAMENTO_DELL_ASSE_A_E_FINITO:
                     if (_managerStatus == ManagerStatus.MovingLiftAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftPositioningIsEnded;
@@ -671,7 +671,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingLiftUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftPositiveLimitSwitchPressed;
@@ -679,7 +679,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingLiftUntilLimitSwitch
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftNegativeLimitSwitchPressed;
@@ -687,7 +687,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.MovingLiftAbsRel
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftPositioningCanTStart;
@@ -715,7 +715,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[5].Set();
+                        _waitEndAction[ACTION_DON_T_START].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.MeasurementNotStarted;
@@ -723,7 +723,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[4].Set();
+                        _waitEndAction[NOT_IN_START_POSITION].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.MeasurementCanTStartBecauseIsNotInTheRightPosition;
@@ -731,7 +731,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[2].Set();
+                        _waitEndAction[ACTION_INTERRUPTED_OVERFLOW_POS].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftIsInPositiveOverflow;
@@ -739,7 +739,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[3].Set();
+                        _waitEndAction[ACTION_INTERRUPTED_OVERFLOW_NEG].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.LiftIsInNegativeOverflow;
@@ -747,7 +747,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[6].Set();
+                        _waitEndAction[START_BUTTON_PRESSED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.StartButtonPressed;
@@ -760,13 +760,13 @@ namespace MireTro.Communication
                         && _managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[6].Set();
+                        _waitEndAction[START_BUTTON_PRESSED].Set();
                         return InstrumentEvent.Null;
                     }
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.MeasurementInterrupted;
@@ -774,7 +774,7 @@ namespace MireTro.Communication
                     if (_managerStatus == ManagerStatus.Measuring
                         && _waitEndAction != null)
                     {
-                        _waitEndAction[5].Set();
+                        _waitEndAction[ACTION_DON_T_START].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.MeasurementSettingsAreNotValid;
@@ -815,21 +815,21 @@ namespace MireTro.Communication
                 case IL_MOVIMENTO_DELL_ASSE_T_È_STATO_INTERROTTO:
                     if (_managerStatus == ManagerStatus.MovingTiltingAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.TiltingMovementHasBeenInterrupted;
                 case IL_POSIZIONAMENTO_DELL_ASSE_T_È_FINITO:
                     if (_managerStatus == ManagerStatus.MovingTiltingAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[0].Set();
+                        _waitEndAction[ACTION_CORRECTLY_ENDED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.TiltingPositioningIsEnded;
                 case IL_POSIZIONAMENTO_DELL_ASSE_T_NON_PUÒ_PARTIRE:
                     if (_managerStatus == ManagerStatus.MovingTiltingAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.TiltingPositioningCanTStart;
@@ -838,14 +838,14 @@ namespace MireTro.Communication
                 case IL_FINECORSA_ANTIORARIO_DELL_ASSE_T_È_STATO_PREMUTO:
                     if (_managerStatus == ManagerStatus.MovingTiltingAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.TiltingCCWLimitSwitchPressed;
                 case IL_FINECORSA_ORARIO_DELL_ASSE_T_È_STATO_PREMUTO:
                     if (_managerStatus == ManagerStatus.MovingTiltingAbsRel && _waitEndAction != null)
                     {
-                        _waitEndAction[1].Set();
+                        _waitEndAction[ACTION_INTERRUPTED].Set();
                         return InstrumentEvent.Null;
                     }
                     return InstrumentEvent.TiltingCWLimitSwitchPressed;
@@ -1051,22 +1051,22 @@ namespace MireTro.Communication
                 int index = WaitHandle.WaitAny(_waitEndAction);
                 switch (index)
                 {
-                    case 1:
+                    case ACTION_INTERRUPTED:
                         error = ErrorOccurred.MeasurementInterrupted;
                         break;
-                    case 2:
+                    case ACTION_INTERRUPTED_OVERFLOW_POS:
                         error = ErrorOccurred.OverflowPositive;
                         break;
-                    case 3:
+                    case ACTION_INTERRUPTED_OVERFLOW_NEG:
                         error = ErrorOccurred.OverflowNegative;
                         break;
-                    case 4:
+                    case NOT_IN_START_POSITION:
                         error = ErrorOccurred.NotInStartPosition;
                         break;
-                    case 5:
+                    case ACTION_DON_T_START:
                         error = ErrorOccurred.MeasurementDonTStart;
                         break;
-                    case 6:
+                    case START_BUTTON_PRESSED:
                         error = ErrorOccurred.StartButtonPressed;
                         break;
 
@@ -1466,22 +1466,22 @@ namespace MireTro.Communication
                             int index = WaitHandle.WaitAny(_waitEndAction);
                             switch (index)
                             {
-                                case 1:
+                                case ACTION_INTERRUPTED:
                                     error = ErrorOccurred.MeasurementInterrupted;
                                     break;
-                                case 2:
+                                case ACTION_INTERRUPTED_OVERFLOW_POS:
                                     error = ErrorOccurred.OverflowPositive;
                                     break;
-                                case 3:
+                                case ACTION_INTERRUPTED_OVERFLOW_NEG:
                                     error = ErrorOccurred.OverflowNegative;
                                     break;
-                                case 4:
+                                case NOT_IN_START_POSITION:
                                     error = ErrorOccurred.NotInStartPosition;
                                     break;
-                                case 5:
+                                case ACTION_DON_T_START:
                                     error = ErrorOccurred.MeasurementDonTStart;
                                     break;
-                                case 6:
+                                case START_BUTTON_PRESSED:
                                     error = ErrorOccurred.StartButtonPressed;
                                     break;
                             }
@@ -1663,7 +1663,7 @@ namespace MireTro.Communication
                         if (error == ErrorOccurred.NoError)
                             error = SetMeasureStep(StrumentoGenerico.Asse.X, stepM);
                         _measurementCurrentStep_nm = stepM;
-                        _measurementMaxPositions = 92000000 / stepM; // 92 mm è la lunghezza dei calibri
+                        _measurementMaxPositions = lenM / stepM; // 92 mm è la lunghezza dei calibri
                         // The three speeds alternate inside each cycle. The first error stops all
                         // remaining runs, because every run is guarded by error.
                         for (int i = 0; i < N; i++)
@@ -1797,22 +1797,22 @@ namespace MireTro.Communication
                             int index = WaitHandle.WaitAny(_waitEndAction);
                             switch (index)
                             {
-                                case 1:
+                                case ACTION_INTERRUPTED:
                                     error = ErrorOccurred.MeasurementInterrupted;
                                     break;
-                                case 2:
+                                case ACTION_INTERRUPTED_OVERFLOW_POS:
                                     error = ErrorOccurred.OverflowPositive;
                                     break;
-                                case 3:
+                                case ACTION_INTERRUPTED_OVERFLOW_NEG:
                                     error = ErrorOccurred.OverflowNegative;
                                     break;
-                                case 4:
+                                case NOT_IN_START_POSITION:
                                     error = ErrorOccurred.NotInStartPosition;
                                     break;
-                                case 5:
+                                case ACTION_DON_T_START:
                                     error = ErrorOccurred.MeasurementDonTStart;
                                     break;
-                                case 6:
+                                case START_BUTTON_PRESSED:
                                     error = ErrorOccurred.StartButtonPressed;
                                     break;
                             }
@@ -1832,8 +1832,8 @@ namespace MireTro.Communication
                             // sent above. If that read fails, step stays 0.
                             GetMeasureStep(StrumentoGenerico.Asse.X, out step);
 
-                            double[] declassed = MeasurementData.Select(P => P.LiftADC).ToArray();
-                            Profile pr = new Profile(declassed, step);
+                            double[] liftAdc = MeasurementData.Select(P => P.LiftADC).ToArray();
+                            Profile pr = new Profile(liftAdc, step);
 
                             // The original span is kept so the profile can be stretched back to it
                             // after rotation shortens it.
@@ -1859,7 +1859,7 @@ namespace MireTro.Communication
                             double length2p5 = Length.ToNm(Length.UNIT.mm, 2.5);
                             // Gaussian filter with a 2.5 mm cut-off. The filtered profile is taken
                             // from the first element of the returned array.
-                            pr = (Profile)((object[])pr.FiltroGaussianoISO11562(length2p5))[0];
+                            pr = (Profile)pr.FiltroGaussianoISO11562(length2p5)[0];
                             // Resampled every 16 µm; this is the spacing of the correction table.
                             pr = Profile.DecampionaProfilo(pr, Length.ToNm(Length.UNIT.µm, 16));
                             int i = 0, j = 0, k = 0;
@@ -1949,22 +1949,22 @@ namespace MireTro.Communication
                             int index = WaitHandle.WaitAny(_waitEndAction);
                             switch (index)
                             {
-                                case 1:
+                                case ACTION_INTERRUPTED:
                                     error = ErrorOccurred.MeasurementInterrupted;
                                     break;
-                                case 2:
+                                case ACTION_INTERRUPTED_OVERFLOW_POS:
                                     error = ErrorOccurred.OverflowPositive;
                                     break;
-                                case 3:
+                                case ACTION_INTERRUPTED_OVERFLOW_NEG:
                                     error = ErrorOccurred.OverflowNegative;
                                     break;
-                                case 4:
+                                case NOT_IN_START_POSITION:
                                     error = ErrorOccurred.NotInStartPosition;
                                     break;
-                                case 5:
+                                case ACTION_DON_T_START:
                                     error = ErrorOccurred.MeasurementDonTStart;
                                     break;
-                                case 6:
+                                case START_BUTTON_PRESSED:
                                     error = ErrorOccurred.StartButtonPressed;
                                     break;
                             }
@@ -1980,8 +1980,8 @@ namespace MireTro.Communication
                             int step = 0, packetLenght = 32;
                             GetMeasureStep(StrumentoGenerico.Asse.X, out step);
 
-                            double[] declassed = MeasurementData.Select(P => P.LiftADC).ToArray();
-                            Profile pr = new Profile(declassed, step);
+                            double[] liftAdc = MeasurementData.Select(P => P.LiftADC).ToArray();
+                            Profile pr = new Profile(liftAdc, step);
 
                             var len = pr.valori[pr.Lunghezza - 1, 0] - pr.valori[0, 0];
                             // This branch resamples to 75000 before levelling and does not move
@@ -1999,7 +1999,7 @@ namespace MireTro.Communication
                             pr = pr.riscala(len / newLen, 1);
                             //ISO11562
                             double length = Length.ToNm(Length.UNIT.mm, 0.8);
-                            pr = (Profile)((object[])pr.FiltroGaussianoISO11562(length))[0];
+                            pr = (Profile)pr.FiltroGaussianoISO11562(length)[0];
                             pr = Profile.DecampionaProfilo(pr, Length.ToNm(Length.UNIT.µm, 16));
                             int i = 0, j = 0, k = 0;
                             for (; i + 1 < pr.Lunghezza; k++)
@@ -2208,7 +2208,7 @@ namespace MireTro.Communication
                     case WaitHandle.WaitTimeout:
                         error = ErrorOccurred.Timeout;
                         break;
-                    case 1:
+                    case ACTION_INTERRUPTED:
                         error = ErrorOccurred.PositioningInterrupted;
                         break;
                 }
@@ -2356,7 +2356,7 @@ namespace MireTro.Communication
                         case WaitHandle.WaitTimeout:
                             error = ErrorOccurred.Timeout;
                             break;
-                        case 1:
+                        case ACTION_INTERRUPTED:
                             error = ErrorOccurred.PositioningInterrupted;
                             break;
                     }
@@ -2419,7 +2419,7 @@ namespace MireTro.Communication
                     case WaitHandle.WaitTimeout:
                         error = ErrorOccurred.Timeout;
                         break;
-                    case 1:
+                    case ACTION_INTERRUPTED:
                         error = ErrorOccurred.PositioningInterrupted;
                         break;
                 }
@@ -2503,7 +2503,7 @@ namespace MireTro.Communication
                     case WaitHandle.WaitTimeout:
                         error = ErrorOccurred.Timeout;
                         break;
-                    case 1:
+                    case ACTION_INTERRUPTED:
                         error = ErrorOccurred.PositioningInterrupted;
                         break;
                 }
