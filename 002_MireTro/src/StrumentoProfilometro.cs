@@ -29,7 +29,7 @@ namespace MireTro
         };
         /// <summary>
         /// Smallest X step the hardware can take. GetRequest_SetMeasureStep rejects any value below
-        /// it, and the literal 0.5 used in the X conversions is the same number.
+        /// it, and the X conversions divide or multiply by it.
         /// </summary>
         public const double m_nHardwareXRis = 0.5;
         /// <summary>
@@ -173,8 +173,7 @@ namespace MireTro
         }//GetRequest_GetName
         internal override string Parse_GetName(StruComando Comando)
         {
-            string RetValue = ParseString(Comando);
-            return RetValue;
+            return ParseString(Comando);
         }//Parse_GetName
 
         #region GetVersion
@@ -187,8 +186,7 @@ namespace MireTro
         }
         internal override string ParseRequestVersione(StruComando Comando)
         {
-            string RetValue = Parse_GetName(Comando);
-            return RetValue;
+            return Parse_GetName(Comando);
         }//Parse_GetVersion
 
         /// <summary>
@@ -274,8 +272,7 @@ namespace MireTro
 
         internal override string Parse_GetSerial(StruComando Comando)
         {
-            string RetValue = ParseString(Comando);
-            return RetValue;
+            return ParseString(Comando);
         }//Parse_GetSerial
 
         internal override bool GetRequest_GetLastStatus(ref StruComando RetComando)
@@ -387,7 +384,7 @@ namespace MireTro
             int i = ByteToInt(Comando.m_Input, 3);
             double RetValue = i;
             if (Comando.m_Input[2] == (byte)'X')
-                if (MakeCorrectionOnX) RetValue *= 0.5;
+                if (MakeCorrectionOnX) RetValue *= m_nHardwareXRis;
             return RetValue;
         }//Parse_ReadAxisPos
 
@@ -431,8 +428,7 @@ namespace MireTro
 
         internal override int Parse_ReadValue(StruComando Comando)
         {
-            int i = ByteToInt(Comando.m_Input, 3);
-            return i;
+            return ByteToInt(Comando.m_Input, 3);
         }//Parse_ReadValue
 
         /// <summary>
@@ -445,7 +441,7 @@ namespace MireTro
             if (Asse == StrumentoGenerico.Asse.X)
             {
                 cPar[0] = (byte)'X';
-                nValue /= 0.5;
+                nValue /= m_nHardwareXRis;
             }
             else if (Asse == StrumentoGenerico.Asse.Z) cPar[0] = (byte)'Z';
             else return false;
@@ -469,12 +465,12 @@ namespace MireTro
             if (Asse == StrumentoGenerico.Asse.X)
             {
                 cPar[0] = (byte)'X';
-                i = (int)(nValue / 0.5);
+                i = (int)(nValue / m_nHardwareXRis);
             }
             else if (Asse == StrumentoGenerico.Asse.Z) cPar[0] = (byte)'Z';
             else if (Asse == StrumentoGenerico.Asse.A) cPar[0] = (byte)'A';
             else return false;
-            cPar[1] = (byte)Mode;
+            cPar[1] = Mode;
             // Mode 0x3e sends one byte of nValue taken directly, without the X scaling, and a
             // 3-byte parameter list. Every other mode sends a 32-bit value and 6 bytes.
             if (Mode != 0x3e)
@@ -501,7 +497,7 @@ namespace MireTro
             if (Asse == StrumentoGenerico.Asse.X)
             {
                 cPar[0] = (byte)'X';
-                nValue /= 0.5;
+                nValue /= m_nHardwareXRis;
             }
             else if (Asse == StrumentoGenerico.Asse.Z) cPar[0] = (byte)'Z';
             else if (Asse == StrumentoGenerico.Asse.A) cPar[0] = (byte)'A';
@@ -646,7 +642,7 @@ namespace MireTro
             byte[] cPar = new byte[5];
             if (Asse == StrumentoGenerico.Asse.X) cPar[0] = (byte)'X';
             else return false;
-            int i = (int)(nValue / 0.5);
+            int i = (int)(nValue / m_nHardwareXRis);
             IntToByte(i, ref cPar, 1);
             PrepareCommand((byte)Commands.MeasureStart, cPar, 5, ref RetComando);
             return true;
@@ -661,16 +657,14 @@ namespace MireTro
         }//GetRequest_GetMeasureStart
         internal override double Parse_GetMeasureStart(ref StruComando RetComando)
         {
-            double RetValue = 0;
-            RetValue = (double)ByteToInt(RetComando.m_Input, 3) * 0.5;
-            return RetValue;
+            return (double)ByteToInt(RetComando.m_Input, 3) * m_nHardwareXRis;
         }//Parse_GetMeasureStart
         internal override bool GetRequest_SetMeasureLenght(ref StruComando RetComando, StrumentoGenerico.Asse Asse, double nValue)
         {
             byte[] cPar = new byte[5];
             if (Asse == StrumentoGenerico.Asse.X) cPar[0] = (byte)'X';
             else return false;
-            int i = (int)(nValue / 0.5);
+            int i = (int)(nValue / m_nHardwareXRis);
             IntToByte(i, ref cPar, 1);
             PrepareCommand((byte)Commands.MeasureLenght, cPar, 5, ref RetComando);
             return true;
@@ -685,9 +679,7 @@ namespace MireTro
         }//GetRequest_GetMeasureLenght
         internal override double Parse_GetMeasureLenght(ref StruComando RetComando)
         {
-            double RetValue = 0;
-            RetValue = (double)ByteToInt(RetComando.m_Input, 3) * 0.5;
-            return RetValue;
+            return (double)ByteToInt(RetComando.m_Input, 3) * m_nHardwareXRis;
         }//Parse_GetMeasureLenght
         /// <summary>
         /// Values below the hardware resolution return false before anything is stored. Otherwise
@@ -701,8 +693,8 @@ namespace MireTro
             else return false;
             //Controlla valore valido, altrimenti ritorna falso
             if (nValue < m_nHardwareXRis) return false;
-            m_nPasso = (double)nValue;
-            int i = (int)(nValue / 0.5);
+            m_nPasso = nValue;
+            int i = (int)(nValue / m_nHardwareXRis);
             ShortToByte(i, ref cPar, 1);
             PrepareCommand((byte)Commands.MeasureStep, cPar, 3, ref RetComando);
             return true;
@@ -722,7 +714,7 @@ namespace MireTro
         internal override double Parse_GetMeasureStep(ref StruComando RetComando)
         {
             double RetValue = 0;
-            RetValue = (double)ByteToShort(RetComando.m_Input, 3) * 0.5;
+            RetValue = (double)ByteToShort(RetComando.m_Input, 3) * m_nHardwareXRis;
             m_nPasso = RetValue;
             return RetValue;
         }//Parse_GetMeasureStep
@@ -748,8 +740,7 @@ namespace MireTro
         }//GetRequest_GetMeasureSpeed
         internal override int Parse_GetMeasureSpeed(ref StruComando RetComando)
         {
-            int i = ByteToInt(RetComando.m_Input, 3);
-            return i;
+            return ByteToInt(RetComando.m_Input, 3);
         }//Parse_GetMeasureSpeed
 
         /// <summary>
@@ -770,8 +761,7 @@ namespace MireTro
         }//GetRequest_GetJoyZPosToJump
         internal override short Parse_GetJoyZPosToJump(ref StruComando RetComando)
         {
-            short value = ByteToShort(RetComando.m_Input, 4);
-            return value;
+            return ByteToShort(RetComando.m_Input, 4);
         }//Parse_GetJoyZPosToJump
 
         /// <summary>
@@ -854,7 +844,7 @@ namespace MireTro
         internal override double Parse_GetCorrectMeasureSpeed(ref StruComando RetComando)
         {
             double i = ByteToShort(RetComando.m_Input, 4);
-            return (double)(((double)(100000 + i)) / (double)100000);
+            return (100000 + i) / 100000;
         }//Parse_GetCorrectMeasureSpeed
 
         /// <summary>
@@ -880,9 +870,7 @@ namespace MireTro
 
         internal override double Parse_GetMeasureCalibr(ref StruComando RetComando)
         {
-            double RetValue = 0;
-            RetValue = (double)ByteToFloat(RetComando.m_Input, 3);
-            return RetValue;
+            return (double)ByteToFloat(RetComando.m_Input, 3);
         }//Parse_GetMeasureCalibr
         /// <summary>
         /// Limite selects which overrange bound is meant. The reply echoes 'Z' and the limit, so
@@ -907,9 +895,7 @@ namespace MireTro
         }//GetRequest_GetMeasureOverrange
         internal override int Parse_GetMeasureOverrange(ref StruComando RetComando)
         {
-            int RetValue = 0;
-            RetValue = ByteToInt(RetComando.m_Input, 4);
-            return RetValue;
+            return ByteToInt(RetComando.m_Input, 4);
         }//Parse_GetMeasureOverrange
 
         /// <summary>
@@ -1074,7 +1060,7 @@ namespace MireTro
             int nCount = 0;
             // This is floating-point division, so a step that is not a whole number of 0.5 units
             // still scales correctly.
-            double ValueUmD = (double)(ValueTot / ((double)m_nPasso / 0.5));
+            double ValueUmD = ValueTot / (m_nPasso / m_nHardwareXRis);
             Values.Add(ValueUmD);
             nCount++;
             j += 4;
@@ -1086,7 +1072,7 @@ namespace MireTro
                 // Differences add up from the exact first value. One wrong length byte therefore
                 // shifts every later point in the packet.
                 ValueTot += nDiff;
-                ValueUmD = (double)(ValueTot / ((double)m_nPasso / 0.5));
+                ValueUmD = ValueTot / (m_nPasso / m_nHardwareXRis);
                 Values.Add(ValueUmD);
                 nCount++;
                 //Controlla lunghezza del pacchetto non superata
@@ -1248,8 +1234,7 @@ namespace MireTro
 
         internal override int Parse_MeasureCorrect(ref StruComando RetComando)
         {
-            int RetValue = ByteToShort(RetComando.m_Input, 3);
-            return RetValue;
+            return ByteToShort(RetComando.m_Input, 3);
         }//Parse_MeasureCorrect
         /// <summary>
         /// The factor is sent as a 4-byte float with no axis letter. The reply has it from byte 2.
@@ -1268,9 +1253,7 @@ namespace MireTro
         }
         internal override float Parse_GetKxTraslatore(ref StruComando RetComando)
         {
-            float RetValue = 0;
-            RetValue = (float)ByteToFloat(RetComando.m_Input, 2);
-            return RetValue;
+            return ByteToFloat(RetComando.m_Input, 2);
         }
     }//StrumentoProfilometro
 }
