@@ -203,14 +203,14 @@ namespace VirtualPrinter
           // coefficients and stroke length.
           if (this.Norma == "ISO4287")
           {
-            this.ParametriMisura.m_nLenCutoff = (double)GestComm.GetLenghtCutOff(this.ParametriMisura.m_Unita);
-            this.ParametriMisura.m_nNumCutoff = (int)GestComm.GetNumCutOff();
+            this.ParametriMisura.m_nLenCutoff = GestComm.GetLenghtCutOff(this.ParametriMisura.m_Unita);
+            this.ParametriMisura.m_nNumCutoff = GestComm.GetNumCutOff();
           }
           else
           {
             GestComm.GetParamAB(ref this.PA, ref this.PB);
-            this.ParametriMisura.m_nCoeffA = (double)this.PA;
-            this.ParametriMisura.m_nCoeffB = (double)this.PB;
+            this.ParametriMisura.m_nCoeffA = this.PA;
+            this.ParametriMisura.m_nCoeffB = this.PB;
             this.ParametriMisura.m_nLenCorsa = GestComm.GetParamLenCorsa(this.ParametriMisura.m_Unita);
           }
 
