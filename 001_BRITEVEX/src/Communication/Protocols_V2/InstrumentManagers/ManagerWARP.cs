@@ -343,7 +343,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 System.Threading.Thread.Sleep(1000);
                 lock (_statusLocker)
                 {
-                    if (_managerStatus != ManagerStatus.Downloading || _stopRequested)
+                    if (_stopRequested)
                     {
                         break;
                     }
@@ -397,7 +397,7 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentManagers
                 {
                     lock (_statusLocker)
                     {
-                        if (_managerStatus != ManagerStatus.Downloading || _stopRequested)
+                        if (_stopRequested)
                         {
                             success = false;
                             break;
