@@ -53,6 +53,8 @@ namespace Tests.Core
         public void CircularBuffer_BrowsesHistory()
         {
             CircularBuffer<string> b = new CircularBuffer<string>(4); // keeps 3 entries
+            Assert.False(b.HasNext());
+            Assert.Null(b.Forward());
             foreach (string s in new[] { "a", "b", "c", "d" }) b.Push(s);
             List<string> back = new List<string>();
             for (int k = 0; k < 5 && b.HasPrevious(); k++) back.Add(b.Back());

@@ -32,9 +32,8 @@ namespace BRITEVEX.Buffers
 			dati = new T[dimensione];
 			start = 0; //primo indice del buffer
 			index = 0;//primo indice del buffer
-			// Starts with stop ahead of index, so HasNext is true and Forward returns the unset
-			// slot 1 before any Push.
-			stop= 1;
+			// Starts with stop at index, so there is nothing to go Forward to before any Push.
+			stop= 0;
 		}
 
 
