@@ -37,6 +37,10 @@ namespace Tests.Instruments
                 Assert.True(p.StartMeasure(Profilometro.Asse.X, (byte)'H', (byte)'S', none, none, none));
                 int measuring = 0;
                 Assert.True(V1Loopback.WaitUntil(() => p.GetStatus((int)Profilometro.StatusName.IsMeasuring, ref measuring) && measuring == 0));
+                // A single status whose pair is not the first in the reply.
+                int available = 0;
+                Assert.True(p.GetStatus((int)Profilometro.StatusName.NumberOfAvailableData, ref available));
+                Assert.Equal(InstrumentSim.Profile.Length, available);
 
                 // DataCount and the packets after it: the packet decoding scales by the step read before it.
                 double step = 0;
@@ -46,6 +50,10 @@ namespace Tests.Instruments
                 Assert.Equal(InstrumentSim.Profile.Length, count);
                 while (p.ReadDataPacket(-1, ref values, ref first, ref read) && read > 0) { }
                 Assert.Equal(InstrumentSim.Profile.Select(V => (double)V), values);
+                // The step set scales the packets as the step read does.
+                var again = new List<double>();
+                Assert.True(p.SetMeasureStep(Profilometro.Asse.X, step) && p.ReadDataPacket(0, ref again, ref first, ref read));
+                Assert.Equal(values.Take(again.Count), again);
 
                 Assert.True(p.StartMeasure(Profilometro.Asse.X, (byte)'H', (byte)'S', none, none, none) && p.StopMeasure(Profilometro.Asse.X));
                 Assert.True(p.GetStatus((int)Profilometro.StatusName.IsMeasuring, ref measuring));

@@ -317,11 +317,11 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                     StatusCodeMatcher E = new StatusCodeMatcher();
                     E.nCode = packer.PopByte();
                     S = Stati.Find(E.Matches);
-                    // When no entry matches, the value byte is left unread. That only works if the
-                    // device sends codes the caller asked for, since an unread byte is taken as
-                    // the next code.
+                    // The value byte is read even when no entry matches, so the next code is read
+                    // from its own place.
+                    int nValue = packer.PopByte();
                     if (S != null)
-                        S.nValue = packer.PopByte();
+                        S.nValue = nValue;
                 }
 
                 return true;
@@ -810,13 +810,12 @@ namespace BRITEVEX.Communication.Protocols_V2.InstrumentProtocols
                 packer.PushByte((byte)asse);
 
                 // The step goes to the device as a count of hardware resolution units, truncated.
-                // Example: 1.3 / 0.5 = 2.6, sent as 2. m_nPasso keeps this count, while
-                // GetMeasureStep stores the step in units (count * 0.5), so the same field holds
-                // different scales depending on which call ran last.
+                // Example: 1.3 / 0.5 = 2.6, sent as 2. m_nPasso keeps the step sent in units
+                // (count * 0.5), as GetMeasureStep does.
                 nValue = (int)(nValue / m_nHardwareXRis);
 
                 packer.PushInt16((Int16)nValue);
-                m_nPasso = nValue;
+                m_nPasso = nValue * m_nHardwareXRis;
 
                 if (!packer.ExecuteSerialTransaction(_stream, Port.NeedsFlush, MaxErrors)) return false;
 
