@@ -255,9 +255,9 @@ namespace VirtualPrinter
           this.annullaMisura = true;
           return this.ListaParametri;
         }
-        GestComm.StartDownload();
         try
         {
+          GestComm.StartDownload();
           NParams = GestComm.GetParamsNum();
           GestComm.GetParams(MireTro.StrumentoGenerico.Norme.ALL, ref ListaParametri);
         }
@@ -301,9 +301,9 @@ namespace VirtualPrinter
           return this.ListaTolleranze;
         }
 
-        GestComm.StartDownload();
         try
         {
+          GestComm.StartDownload();
           GestComm.GetTolls(ref ListaTolleranze);
         }
         catch
@@ -373,9 +373,9 @@ namespace VirtualPrinter
           this.annullaMisura = true;
           return this.ListaPassoDati;
         }
-        GestComm.StartDownload();
         try
         {
+          GestComm.StartDownload();
           // The step is read from the instrument rather than computed from cutoff or stroke. If
           // this read throws, the array stays all zeros.
           PassoMis = GestComm.GetMeasureStep(MireTro.StrumentoGenerico.Asse.ASSE);
