@@ -27,6 +27,7 @@ namespace Tests.Instruments
             pgs.CurrentProbe.RodLength = 20e6;
             pgs.CurrentProbe.TipHeight = 1e6;
             Assert.Equal(16000 * 0.000625 / 1000, pgs.GetLiftRad(16000), 12);
+            Assert.Equal(pgs.GetLiftRad(16000), new PGS200((double)PGS200.LinearEncoder.None).GetLiftRad(16000));
             Assert.InRange(pgs.GetLiftAdc(pgs.GetTipZ(pgs.GetLiftRad(16000))), 15999, 16000);
             Assert.Equal(160000, pgs.GetLiftAdc(pgs.GetTipZ(0.5)));
             Assert.Equal(1000 - 20e6 * Math.Cos(0.1) + 20e6 - 1e6 * Math.Sin(0.1), pgs.GetTipX(1000, 0.1), 6);
@@ -62,9 +63,13 @@ namespace Tests.Instruments
             var rt120 = new RT120(2000);
             rt120.CurrentProbe.RodLength = 30e6;
             Profile total = rt120.GetTotalProfile(Positions(10));
+            // A 25 mm wave of amplitude 1000 through a 2.5 mm filter
+            double[] x = Enumerable.Range(0, 601).Select(I => I * 100.0).ToArray();
+            Profile wave = new Profile(x, x.Select(X => 1000 * Math.Sin(2 * Math.PI * X / 25000)).ToArray());
             AppDomain.CurrentDomain.SetData("result", string.Join(";", new object[] {
                 pgsc.GetTraslatorZ(1000), pgsc.GetTraslatorZSteps(500000), rt120.GetTraslatorZ(1000), rt120.GetLiftRad(80659692),
-                rt120.GetLiftAdc(15000000), rt120.GetLiftAdc(1e9), total.GetOrdinate[3], total.GetAscisse[3] }.Select(O => Convert.ToString(O, CultureInfo.InvariantCulture))));
+                rt120.GetLiftAdc(15000000), rt120.GetLiftAdc(1e9), total.GetOrdinate[3], total.GetAscisse[3],
+                rt120.GetCadProfile(wave, 2500).GetOrdinate.Max() }.Select(O => Convert.ToString(O, CultureInfo.InvariantCulture))));
         }
 
         [Fact]
@@ -76,6 +81,7 @@ namespace Tests.Instruments
             Assert.Equal(new[] { "500000", "1000", "500000", "1", "52000", "104000" }, r.Take(6));
             Assert.Equal(30e6 * Math.Sin(0.003), double.Parse(r[6], CultureInfo.InvariantCulture), 3);
             Assert.Equal(3000 - 30e6 * Math.Cos(0.003) + 30e6, double.Parse(r[7], CultureInfo.InvariantCulture), 3);
+            Assert.InRange(double.Parse(r[8], CultureInfo.InvariantCulture), 950, 1000);
         }
 
         [Fact]

@@ -18,9 +18,10 @@ namespace BRITEVEX.Instruments.SMI
         }
 
         #region Variabli correzione
-        private double _adcToRad;
+        private double _adcToRad = 0.000625 / 1000;
         /// <summary>
-        /// Clamp on raw lift counts; SetLinearEncoder overwrites this default.
+        /// Clamp on raw lift counts. Both defaults are the 50 nm encoder's; SetLinearEncoder
+        /// overwrites them.
         /// </summary>
         private int _µRad = 160000;
         private float _kx = 1;

@@ -204,7 +204,7 @@ namespace BRITEVEX.Instruments.SMI
             if (filterLength == 0)
                 profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(0)[0];
             else
-                profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(25.0 * 1000)[0];
+                profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(filterLength)[0];
 
             // Taglio gli estremidi per poter visulaizzare il profilo corretto
             profile = BRITEVEX.Mathematics.Profile.TagliaEstremi(profile, filterLength * 0.75);
