@@ -36,6 +36,10 @@ namespace Tests.Comm
         public void NamedPipe_CarriesBytesBothWays()
         {
             string name = "v1test_" + Guid.NewGuid().ToString("N");
+            // With no server, Open gives up after the timeouts.
+            var lone = System.Threading.Tasks.Task.Run(() => new NamedPipe(new NamedPipe.NamedPipeParams(PortMode.Client, ".", name, 200, 200)).Open());
+            Assert.True(lone.Wait(5000));
+            Assert.False(lone.Result);
             NamedPipe server = new NamedPipe(new NamedPipe.NamedPipeParams(PortMode.Server, ".", name, -1, -1));
             NamedPipe clientPort = new NamedPipe(new NamedPipe.NamedPipeParams(PortMode.Client, ".", name, -1, -1));
             EchoClient client = new EchoClient();

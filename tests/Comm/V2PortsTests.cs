@@ -84,6 +84,11 @@ namespace Tests.Comm
         public void NamedPipe_ServerAndClientCarryBytesBothWays()
         {
             string name = "v2test_" + Guid.NewGuid().ToString("N");
+            // With no server, Open gives up after the timeouts.
+            PortBase lone = PortBase.CreatePort(new NamedPipe.NamedPipeParams(PortMode.Client, ".", name, 200, 200));
+            Assert.True(System.Threading.Tasks.Task.Run(() => lone.Open()).Wait(5000));
+            Assert.False(lone.StreamOpened);
+            lone.Dispose();
             PortBase server = PortBase.CreatePort(new NamedPipe.NamedPipeParams(PortMode.Server, ".", name, -1, -1));
             PortBase client = PortBase.CreatePort(new NamedPipe.NamedPipeParams(PortMode.Client, ".", name, -1, -1));
             List<string> log = Record(client);

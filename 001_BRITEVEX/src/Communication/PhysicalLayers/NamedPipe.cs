@@ -166,9 +166,9 @@ namespace BRITEVEX.Communication.PhysicalLayers
                     NamedPipeClientStream outStream = new NamedPipeClientStream(_pipeParams.PipeServer, _pipeParams.PipeName + IN_SUFFIX, PipeDirection.Out, PipeOptions.WriteThrough);
                     // The client connects the server's out pipe first, then its in pipe. This
                     // matches the server's wait order in ListenerLoop; swapping one side can leave
-                    // both waiting for each other.
-                    inStream.Connect();
-                    outStream.Connect();
+                    // both waiting for each other. Each waits at most its direction's timeout.
+                    inStream.Connect(_pipeParams.ReadTimeout);
+                    outStream.Connect(_pipeParams.WriteTimeout);
                     _pipeClientStream = new NamedPipeStream(inStream, outStream);
                 }
                 IsOpen = true;
@@ -183,6 +183,7 @@ namespace BRITEVEX.Communication.PhysicalLayers
         override public void Close()
         {
             IsOpen = false;
+            _protocol = null;
             if (_pipeParams.PortMode == PortMode.Server)
             {
                 _pipeServerStream.InputStream.Close();
@@ -207,8 +208,9 @@ namespace BRITEVEX.Communication.PhysicalLayers
         #region Thread functions
         override public void Start(ProtocolBase protocol)
         {
-            // A second Start is ignored while a protocol session is running on this port.
-            if (_protocol != null && _protocol.IsRunning) return;
+            // A second Start is ignored until Close, while the loop of the first runs on this port.
+            if (_protocol != null) return;
+            _protocol = protocol;
             if (_pipeParams.PortMode == PortMode.Server)
                 (new Thread(() => ListenerLoop(protocol))).Start();
             else
@@ -217,9 +219,7 @@ namespace BRITEVEX.Communication.PhysicalLayers
 
         private void ClientLoop(ProtocolBase protocol)
         {
-            _protocol = protocol;
             protocol.Start(this, true);
-            _protocol = null;
         }
 
         /// <summary>
@@ -239,7 +239,6 @@ namespace BRITEVEX.Communication.PhysicalLayers
                     outStream.WaitForConnection();
                     inStream.WaitForConnection();
 
-                    _protocol = protocol;
                     protocol.Start(this, true);
 
                     outStream.Disconnect();
@@ -247,7 +246,6 @@ namespace BRITEVEX.Communication.PhysicalLayers
                 }
                 catch { }
             }
-            _protocol = null;
         }
 
         /// <summary>

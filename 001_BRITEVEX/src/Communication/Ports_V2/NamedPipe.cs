@@ -170,8 +170,8 @@ namespace BRITEVEX.Communication.Ports_V2
                     NamedPipeClientStream outStream = new NamedPipeClientStream(_pipeParams.PipeServer, _pipeParams.PipeName + IN_SUFFIX, PipeDirection.Out, PipeOptions.WriteThrough);
                     _inStream = inStream;
                     _outStream = outStream;
-                    inStream.Connect();
-                    outStream.Connect();
+                    inStream.Connect(_pipeParams.ReadTimeout);
+                    outStream.Connect(_pipeParams.WriteTimeout);
                 }
                 return true;
             }
