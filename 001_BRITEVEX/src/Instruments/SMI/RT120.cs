@@ -201,10 +201,7 @@ namespace BRITEVEX.Instruments.SMI
             BRITEVEX.Mathematics.Profile profile = totalProfile.Erosione(CurrentProbe.TipShape);
 
             // Applico il filtro gaussiano
-            if (filterLength == 0)
-                profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(0)[0];
-            else
-                profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(filterLength)[0];
+            profile = (BRITEVEX.Mathematics.Profile)profile.FiltroGaussianoISO11562(filterLength)[0];
 
             // Taglio gli estremidi per poter visulaizzare il profilo corretto
             profile = BRITEVEX.Mathematics.Profile.TagliaEstremi(profile, filterLength * 0.75);
